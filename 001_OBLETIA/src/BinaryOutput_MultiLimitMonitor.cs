@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Jigfdt.fdt100;
 using DRAVEVIO.DTM500.Library;
 using MELSANOR;
 

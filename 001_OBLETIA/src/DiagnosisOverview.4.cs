@@ -2,17 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Forms;
-using DRAVEVIO.DTM500.Common;
-using DRAVEVIO.DTM500.DTGSVItemManager;
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO.DTM500.Library.DiagnosticsUsingConditionCode;
-using DRAVEVIO.DTM500.Library.DiagnosticsUsingConditionCode.Alarms;
-using DRAVEVIO.DTM500.Library.Login;
 using OBLETIA.Properties;
 using MELSANOR;
-using DTGDebugger;
-using DTGHeaderBar;
-using Jigfdt;
 using Telerik.WinControls.UI;
 
 namespace OBLETIA

@@ -5,18 +5,6 @@ using System.Resources;
 
 
 using DRAVEVIO.DTM500.Library;
-using DTGCtrlItemHandler;
-using DTGButtonControl;
-using DTGLabel;
-using DTGLblTextUnit;
-using DTGIntermediateTextBox;
-using DTGXYPlot;
-using DTGTrend;
-using DTGUserCurveNew;
-using DTGInterMediateComboBox;
-using DTGHelper;
-using DTGLblCmbUnit;
-using Observe;
 
 namespace OBLETIA
 {

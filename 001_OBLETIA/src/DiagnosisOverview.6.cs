@@ -2,8 +2,6 @@ namespace OBLETIA
 {
     using DRAVEVIO.DTM500.Library;
     using MELSANOR;
-    using DTGButtonControl;
-    using DTGXYPlot;
     using System;
     using System.Collections;
     using System.Collections.Generic;

@@ -7,8 +7,6 @@ namespace OBLETIA
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
 	using DRAVEVIO.DTM500.Library;
-	using DRAVEVIO.DTM500.Library.SVStatus;
-	using DRAVEVIO.DTM500.Library.CommunicationStatus;
 	using Jigfdt.Fdt100;
 	using System.Collections;
 	/// <summary>

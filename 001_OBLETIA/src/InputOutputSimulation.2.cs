@@ -3,7 +3,6 @@ namespace OBLETIA
     using MELSANOR;
 
     using DRAVEVIO.DTM500.Library;
-    using DTGHelper;
     using System;
     using System.Drawing;
     using System.Windows.Forms;

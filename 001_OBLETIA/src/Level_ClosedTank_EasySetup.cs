@@ -9,17 +9,17 @@ using System.Resources;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
 using System.Windows.Forms;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 using Jigfdt.Fdt100;
 using Microsoft.Win32;
 
 namespace OBLETIA
 {
-	public sealed class Level_ClosedTank_EasySetup : UserControl, ABB.DTM500.Library.IResource, ABB.DTM500.Library.IView, Jigfdt.Fdt100.IDtmActiveXControl, ABB.DTM500.Library.IContextHelp
+	public sealed class Level_ClosedTank_EasySetup : UserControl, DRAVEVIO.DTM500.Library.IResource, DRAVEVIO.DTM500.Library.IView, Jigfdt.Fdt100.IDtmActiveXControl, DRAVEVIO.DTM500.Library.IContextHelp
 	{
 		#region "Data Members"
 		private MELSANOR.IAlwaysView objAlwaysView;
-		private ABB.DTM500.Library.DTGSVItems objSvItems;
+		private DRAVEVIO.DTM500.Library.DTGSVItems objSvItems;
 		/// <summary>
 		/// The component name tags every trace and error message from this page.
 		/// </summary>
@@ -27,16 +27,16 @@ namespace OBLETIA
 		private string strConnectState;
 		private string strSeparator;
 		private string strLevelClosedTank;
-		private ABB.DTM500.Library.IFDTManagerCallback objFDTManagerRef;
+		private DRAVEVIO.DTM500.Library.IFDTManagerCallback objFDTManagerRef;
 		//Dialog Implmentation 
-		private ABB.DTM500.Library.IDlg objDlg;
+		private DRAVEVIO.DTM500.Library.IDlg objDlg;
 
 		private string strInvokeID = "";
 		private bool blnDisposed;
-		private ABB.DTM500.Library.IView objIView;
-		private ABB.DTM500.Library.IAppletItemManager objAppManager;
+		private DRAVEVIO.DTM500.Library.IView objIView;
+		private DRAVEVIO.DTM500.Library.IAppletItemManager objAppManager;
 		private bool blnInNext;
-		private ABB.DTM500.Library.DTGSVItem objFlowLegTempSel;
+		private DRAVEVIO.DTM500.Library.DTGSVItem objFlowLegTempSel;
 		private bool blnDontRaiseEvent;
 		private bool IsLaunchedfromEasySetup;
 
@@ -44,31 +44,31 @@ namespace OBLETIA
 		private System.Windows.Forms.GroupBox gbClosedtank;
 		private System.Windows.Forms.PictureBox pictureBox1;
 		private System.Windows.Forms.GroupBox grpProcess;
-		private ABB.DTM500.Library.DTGLabelTextUnit dtgLTUMaxFluidTemp;
-		private ABB.DTM500.Library.DTGLabelTextUnit dtgLTUMinFluidTemperature;
-		private ABB.DTM500.Library.DTGLabelTextUnit dtgLTUMeasuredspan_CT;
-		private ABB.DTM500.Library.DTGLabelTextUnit dtgTUTransMountPos_CT;
-		private ABB.DTM500.Library.DTGLabelTextUnit dtgLTUUpperLevel_CT;
-		private ABB.DTM500.Library.DTGLabelTextUnit dtgLTULowerLevel_CT;
+		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUMaxFluidTemp;
+		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUMinFluidTemperature;
+		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUMeasuredspan_CT;
+		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgTUTransMountPos_CT;
+		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUUpperLevel_CT;
+		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTULowerLevel_CT;
 		private System.Windows.Forms.GroupBox grpUnits;
-		private ABB.DTM500.Library.DTGLblCmbUnit dtgLCUDensityUnit_CT;
-		private ABB.DTM500.Library.DTGLblCmbUnit dtgLCULevelUnit_CT;
-		private ABB.DTM500.Library.DTGLabelTextUnit dtgLTUPressGasDensity;
-		private ABB.DTM500.Library.DTGLabelTextUnit dtgLTUTempGasDensity;
-		private ABB.DTM500.Library.DTGLabelTextUnit dtgLTUGasDensity;
-		private ABB.DTM500.Library.DTGLblCmbUnit dtgLCUTubeTemp;
-		private ABB.DTM500.Library.DTGLabelTextUnit dtgLTUValveTubeTemp;
-		private ABB.DTM500.Library.DTGLabelTextUnit dtgLTUDistProcConn;
+		private DRAVEVIO.DTM500.Library.DTGLblCmbUnit dtgLCUDensityUnit_CT;
+		private DRAVEVIO.DTM500.Library.DTGLblCmbUnit dtgLCULevelUnit_CT;
+		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUPressGasDensity;
+		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUTempGasDensity;
+		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUGasDensity;
+		private DRAVEVIO.DTM500.Library.DTGLblCmbUnit dtgLCUTubeTemp;
+		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUValveTubeTemp;
+		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUDistProcConn;
 		private System.Windows.Forms.Panel panel5;
 		private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
 		private System.Windows.Forms.Panel panel3;
 		private System.Windows.Forms.Label lblWindowName;
 		private System.Windows.Forms.Label label2;
-		private ABB.DTM500.Library.DTGCtrlItemHandler dtgCtrlItemHandler1;
+		private DRAVEVIO.DTM500.Library.DTGCtrlItemHandler dtgCtrlItemHandler1;
 		private System.Windows.Forms.ImageList measuringTaskImages;
 		private MVTestButton mvTestButton1;
-		private ABB.DTM500.Library.DTGLblCmbUnit dtgLCUTempUnit_CT;
-		private ABB.DTM500.Library.DTGLblCmbUnit cboStaticPressureUnit;
+		private DRAVEVIO.DTM500.Library.DTGLblCmbUnit dtgLCUTempUnit_CT;
+		private DRAVEVIO.DTM500.Library.DTGLblCmbUnit cboStaticPressureUnit;
 		private System.Windows.Forms.RadioButton rdoFixedValueTemp;
 		private System.Windows.Forms.RadioButton rdoTempSelection;
 
@@ -77,13 +77,13 @@ namespace OBLETIA
 		public Level_ClosedTank_EasySetup()
 		{
 			InitializeComponent();
-			objHelp = new ABB.DTM500.Library.DlgHelp();
+			objHelp = new DRAVEVIO.DTM500.Library.DlgHelp();
 			this.HelpRequested += new HelpEventHandler(onHelpRequested);
 		}
 
 		#region IDlgHelp Implmentation
 
-		private ABB.DTM500.Library.IDlgHelp objHelp;
+		private DRAVEVIO.DTM500.Library.IDlgHelp objHelp;
 		#endregion
 		#region IView Implementation
 		/// <summary>
@@ -92,16 +92,16 @@ namespace OBLETIA
 		/// Else container will call this method automatically when container is closed.
 		/// As applet implements IDisposable, at the end of this method the container will  call the Dispose() method 
 		/// </summary>
-		ABB.DTM500.Library.ViewResult ABB.DTM500.Library.IView.Destroy()
+		DRAVEVIO.DTM500.Library.ViewResult DRAVEVIO.DTM500.Library.IView.Destroy()
 		{
-			return ABB.DTM500.Library.ViewResult.Succeeded;
+			return DRAVEVIO.DTM500.Library.ViewResult.Succeeded;
 		}
 		/// <summary>
 		/// This method is called to hide the applet in Monitor mode. Currently it is hide when the applet window is hide. The method is applet defined.
 		/// </summary>
-		ABB.DTM500.Library.ViewResult ABB.DTM500.Library.IView.Hide()
+		DRAVEVIO.DTM500.Library.ViewResult DRAVEVIO.DTM500.Library.IView.Hide()
 		{
-			return ABB.DTM500.Library.ViewResult.Succeeded;
+			return DRAVEVIO.DTM500.Library.ViewResult.Succeeded;
 		}
 		/// <summary>
 		/// This is called when the value changed by the other module
@@ -110,37 +110,37 @@ namespace OBLETIA
 		/// <param name="bShadowValue"></param>
 		/// <param name="lStateInfo"></param>
 		/// <param name="lUserlong"></param>
-		ABB.DTM500.Library.ViewResult ABB.DTM500.Library.IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
+		DRAVEVIO.DTM500.Library.ViewResult DRAVEVIO.DTM500.Library.IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
 		{
 			try
 			{
 				// A state of 0 carries no change to forward, so it is acknowledged without looking
 				// up the item.
 				if (lStateInfo == 0)
-					return ABB.DTM500.Library.ViewResult.Succeeded;
+					return DRAVEVIO.DTM500.Library.ViewResult.Succeeded;
 				if ((objSvItems == null))
-					return ABB.DTM500.Library.ViewResult.Failed;
-				ABB.DTM500.Library.DTGSVItem varItem = objSvItems.GetItemByHandle(lAppletItemHandle);
+					return DRAVEVIO.DTM500.Library.ViewResult.Failed;
+				DRAVEVIO.DTM500.Library.DTGSVItem varItem = objSvItems.GetItemByHandle(lAppletItemHandle);
 				object dbValue = objSvItems.GetItemCurrentValue(varItem);
 				// Only plant-session items are re-raised to their bound controls. Other item types
 				// are acknowledged without further action.
 				switch (varItem.ItemType)
 				{
 						//Fire an RaiseEvent)'s sequence when the value from session gets changed.
-					case ABB.DTM500.Library.DTGSVItemType.PlantSessionSVItem:
+					case DRAVEVIO.DTM500.Library.DTGSVItemType.PlantSessionSVItem:
 						varItem.RaiseEvent(dbValue, lStateInfo, bShadowValue);
 						break;
 				}
-				return ABB.DTM500.Library.ViewResult.Succeeded;
+				return DRAVEVIO.DTM500.Library.ViewResult.Succeeded;
 			}
 			catch (Exception ex)
 			{
 				//Tracing. 
-				ABB.DTM500.Library.DTGDebuggerHelper.GetInstance.DTGTraceMessage(strComponentName, Severity.SevError,
+				DRAVEVIO.DTM500.Library.DTGDebuggerHelper.GetInstance.DTGTraceMessage(strComponentName, Severity.SevError,
 				   ex.Message);
 				// Failures are traced but still reported as Succeeded, so one bad notification
 				// does not fail the caller's notification round.
-				return ABB.DTM500.Library.ViewResult.Succeeded;
+				return DRAVEVIO.DTM500.Library.ViewResult.Succeeded;
 			}
 		}
 
@@ -150,13 +150,13 @@ namespace OBLETIA
 		/// </summary>
 		/// <param name="lViewHandle"></param>
 		/// <param name="clsAppletItemManager">Contain pointer to applet refrence</param>
-		ABB.DTM500.Library.ViewResult ABB.DTM500.Library.IView.SetAppletItemManagRef(int lViewHandle, ABB.DTM500.Library.IAppletItemManager clsAppletItemManager)
+		DRAVEVIO.DTM500.Library.ViewResult DRAVEVIO.DTM500.Library.IView.SetAppletItemManagRef(int lViewHandle, DRAVEVIO.DTM500.Library.IAppletItemManager clsAppletItemManager)
 		{
 			try
 			{
-				ABB.DTM500.Library.ViewResult SetAppletItemManagerResult = ABB.DTM500.Library.ViewResult.Failed;
-				objSvItems = new ABB.DTM500.Library.DTGSVItems(clsAppletItemManager, lViewHandle);
-				objDlg = ABB.DTM500.Library.Dlg.GetInstance;
+				DRAVEVIO.DTM500.Library.ViewResult SetAppletItemManagerResult = DRAVEVIO.DTM500.Library.ViewResult.Failed;
+				objSvItems = new DRAVEVIO.DTM500.Library.DTGSVItems(clsAppletItemManager, lViewHandle);
+				objDlg = DRAVEVIO.DTM500.Library.Dlg.GetInstance;
 				if (!objSvItems.RegisterFDTItems())
 					return SetAppletItemManagerResult;
 				//e) SVDSPrepareToComm        - VARIANT_TRUE: Comm channel was closed, For DTM this flag is set.
@@ -176,25 +176,25 @@ namespace OBLETIA
 				// the read-only span field already holds a value when the page first appears.
 				objAlwaysView.CalculateLevelMeasuredSpan();
 				SelectDeSelectFixed(MELSANOR.Helper.GetUIntObjectValue("flowLegTempSubstSel", true));
-                return ABB.DTM500.Library.ViewResult.Succeeded;
+                return DRAVEVIO.DTM500.Library.ViewResult.Succeeded;
 			}
 			catch (NullReferenceException nrex)
 			{
 				if (objDlg == null)
 				{
-					objDlg = ABB.DTM500.Library.Dlg.GetInstance;
+					objDlg = DRAVEVIO.DTM500.Library.Dlg.GetInstance;
 				}
-				objDlg.DTGErrorMsg(strComponentName, ABB.DTM500.Library.SeverityLevel.ERR_MEDIUM, nrex.Message +  nrex.StackTrace);
+				objDlg.DTGErrorMsg(strComponentName, DRAVEVIO.DTM500.Library.SeverityLevel.ERR_MEDIUM, nrex.Message +  nrex.StackTrace);
 
-				return ABB.DTM500.Library.ViewResult.Failed;
+				return DRAVEVIO.DTM500.Library.ViewResult.Failed;
 			}
 	}
 		/// <summary>
 		/// This method is called to show the applet in Monitor mode. Currently it is show when the applet window is show. The method is applet defined.
 		/// </summary>
-		ABB.DTM500.Library.ViewResult ABB.DTM500.Library.IView.Show()
+		DRAVEVIO.DTM500.Library.ViewResult DRAVEVIO.DTM500.Library.IView.Show()
 		{
-			return ABB.DTM500.Library.ViewResult.Succeeded;
+			return DRAVEVIO.DTM500.Library.ViewResult.Succeeded;
 		}
 		#endregion
 		#region Activex Registration methods
@@ -287,7 +287,7 @@ namespace OBLETIA
 			catch (OutOfMemoryException th)
 			{
 				//Generate the Msg Box.
-				ABB.DTM500.Library.Dlg.GetInstance.DTGErrorMsg("Level", ABB.DTM500.Library.SeverityLevel.ERR_MEDIUM, th.Message);
+				DRAVEVIO.DTM500.Library.Dlg.GetInstance.DTGErrorMsg("Level", DRAVEVIO.DTM500.Library.SeverityLevel.ERR_MEDIUM, th.Message);
 			}
 		}
 
@@ -319,9 +319,9 @@ namespace OBLETIA
 			{
 				if (objDlg == null)
 				{
-					objDlg = ABB.DTM500.Library.Dlg.GetInstance;
+					objDlg = DRAVEVIO.DTM500.Library.Dlg.GetInstance;
 				}
-				objDlg.DTGErrorMsg(strComponentName, ABB.DTM500.Library.SeverityLevel.ERR_MEDIUM, nrex.Message + nrex.StackTrace);
+				objDlg.DTGErrorMsg(strComponentName, DRAVEVIO.DTM500.Library.SeverityLevel.ERR_MEDIUM, nrex.Message + nrex.StackTrace);
 			}
 		}
 		bool RegisterSVDObjects()
@@ -342,7 +342,7 @@ namespace OBLETIA
             Val[5] = 1;
             Val[6] = 1;
             Val[7] = 1;
-			PutObjectValue("&&ObjectLimit&&measuringTask", Val, ((ABB.DTM500.Library.DataTypeId)(DataTypeId.Float)), false);
+			PutObjectValue("&&ObjectLimit&&measuringTask", Val, ((DRAVEVIO.DTM500.Library.DataTypeId)(DataTypeId.Float)), false);
 		}
 		/// <summary>
 		/// Shows the help for this applet.
@@ -366,9 +366,9 @@ namespace OBLETIA
 		{
 			// The fatal message is taken from the language resources. The exception text and stack
 			// trace go only to the trace.
-			objDlg.DTGErrorMsg(strComponentName, (ABB.DTM500.Library.SeverityLevel.ERR_CRITICAL), objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
-			ABB.DTM500.Library.DTGDebuggerHelper.GetInstance.DTGTraceMessage(strComponentName, (ABB.DTM500.Library.Severity.SevFatalError), "Exception:" + ex.Message);
-			ABB.DTM500.Library.DTGDebuggerHelper.GetInstance.DTGTraceMessage(strComponentName, (ABB.DTM500.Library.Severity.SevFatalError), "Stack Trace :" + ex.StackTrace);
+			objDlg.DTGErrorMsg(strComponentName, (DRAVEVIO.DTM500.Library.SeverityLevel.ERR_CRITICAL), objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
+			DRAVEVIO.DTM500.Library.DTGDebuggerHelper.GetInstance.DTGTraceMessage(strComponentName, (DRAVEVIO.DTM500.Library.Severity.SevFatalError), "Exception:" + ex.Message);
+			DRAVEVIO.DTM500.Library.DTGDebuggerHelper.GetInstance.DTGTraceMessage(strComponentName, (DRAVEVIO.DTM500.Library.Severity.SevFatalError), "Stack Trace :" + ex.StackTrace);
 		}
 
 		/// <summary>
@@ -379,10 +379,10 @@ namespace OBLETIA
 		/// <param name="dataType"></param>
 		/// <param name="blnShadow"></param>
 		/// <returns>GeneralCodes.SVDSCGood</returns>
-		private ABB.DTM500.Library.GeneralCodes PutObjectValue(string objectName, object Value, ABB.DTM500.Library.DataTypeId dataType, bool blnShadow)
+		private DRAVEVIO.DTM500.Library.GeneralCodes PutObjectValue(string objectName, object Value, DRAVEVIO.DTM500.Library.DataTypeId dataType, bool blnShadow)
 		{
 			//Initial set to bad
-			ABB.DTM500.Library.GeneralCodes retVal = ABB.DTM500.Library.GeneralCodes.SVDSCBad;
+			DRAVEVIO.DTM500.Library.GeneralCodes retVal = DRAVEVIO.DTM500.Library.GeneralCodes.SVDSCBad;
 			// If the object does not exist it is first registered as a plant-session item, then
 			// written. The item is unregistered again afterwards, so every call registers it anew
 			// if needed.
@@ -405,7 +405,7 @@ namespace OBLETIA
 			}
 			catch (NullReferenceException ex)
 			{
-				ABB.DTM500.Library.DTGDebuggerHelper.GetInstance.DTGTraceMessage(strComponentName, ABB.DTM500.Library.Severity.SevFatalError, ex.Message);
+				DRAVEVIO.DTM500.Library.DTGDebuggerHelper.GetInstance.DTGTraceMessage(strComponentName, DRAVEVIO.DTM500.Library.Severity.SevFatalError, ex.Message);
 			}
 
 			return retVal;
@@ -518,7 +518,7 @@ namespace OBLETIA
 			objFDTManagerRef.ProcessAuditTrailVariableEvent(ParameterName, ChangedFrom, ChangedTo);
 		}
 
-		void IResource.UpdateParameterDataState(string ObjectName, ABB.DTM500.Library.DataState ParameterState)
+		void IResource.UpdateParameterDataState(string ObjectName, DRAVEVIO.DTM500.Library.DataState ParameterState)
 		{ }
 		#endregion
 
@@ -531,7 +531,7 @@ namespace OBLETIA
 				// The frame's DTM object must also implement IFDTManagerCallback. If it does not,
 				// the cast yields null and the next call raises the NullReferenceException caught
 				// below.
-				objFDTManagerRef = dtm as ABB.DTM500.Library.IFDTManagerCallback;
+				objFDTManagerRef = dtm as DRAVEVIO.DTM500.Library.IFDTManagerCallback;
 				bool blnRegfdt = false;
 				IDTMStartAlwaysCallback objSAVRef = null;
 				objSAVRef = objFDTManagerRef.FetchStartAlwaysView();
@@ -543,7 +543,7 @@ namespace OBLETIA
 				blnRegfdt = objFDTManagerRef.InvokeSVAppletRegisterView(ref this.objIView, invokeId, functionCall);
 				if (!blnRegfdt)
 				{
-					ABB.DTM500.Library.DTGDebuggerHelper.GetInstance.DTGTraceMessage(strComponentName, ABB.DTM500.Library.Severity.SevFatalError, "Returning since not registered.");
+					DRAVEVIO.DTM500.Library.DTGDebuggerHelper.GetInstance.DTGTraceMessage(strComponentName, DRAVEVIO.DTM500.Library.Severity.SevFatalError, "Returning since not registered.");
 					return false;
 				}
 				//get appItemmanager refrence 
@@ -551,7 +551,7 @@ namespace OBLETIA
 				//register control handler and pass Irsource to each test button contral on an applet
 				dtgCtrlItemHandler1.Register(objAppManager, this);
 
-				ABB.DTM500.Library.GeneralCodes returncode = ((ABB.DTM500.Library.GeneralCodes)(ABB.DTM500.Library.GeneralCodes.SVDSCGood));
+				DRAVEVIO.DTM500.Library.GeneralCodes returncode = ((DRAVEVIO.DTM500.Library.GeneralCodes)(DRAVEVIO.DTM500.Library.GeneralCodes.SVDSCGood));
 				//call to startFormbyref() IAPPMGR interface from container 
 				returncode = objAppManager.fncStartFormbyRef(ref this.objIView, "OBLETIA.Level_ClosedTank_EasySetup");
 				// Layout and resource loading touch controls, so they run on the UI thread. When
@@ -575,7 +575,7 @@ namespace OBLETIA
 				}
 				// The return code is checked only after the display work has been queued, so those
 				// updates still run when starting the form fails.
-				if (returncode != ABB.DTM500.Library.GeneralCodes.SVDSCGood)
+				if (returncode != DRAVEVIO.DTM500.Library.GeneralCodes.SVDSCGood)
 				{
 					return false;//since start form ref shows the error handel our appp return code
 				}
@@ -650,7 +650,7 @@ namespace OBLETIA
 			}
 			catch (Exception ex)
 			{
-				ABB.DTM500.Library.DTGDebuggerHelper.GetInstance.DTGTraceMessage(strComponentName, ABB.DTM500.Library.Severity.SevFatalError, "Exception Occured in Radiobutton checkchanged :" + ex.Message);
+				DRAVEVIO.DTM500.Library.DTGDebuggerHelper.GetInstance.DTGTraceMessage(strComponentName, DRAVEVIO.DTM500.Library.Severity.SevFatalError, "Exception Occured in Radiobutton checkchanged :" + ex.Message);
 			}
 		}
 
@@ -729,29 +729,29 @@ namespace OBLETIA
 			this.rdoFixedValueTemp = new System.Windows.Forms.RadioButton();
 			this.rdoTempSelection = new System.Windows.Forms.RadioButton();
 			this.mvTestButton1 = new MVTestButton();
-			this.dtgLTUDistProcConn = new ABB.DTM500.Library.DTGLabelTextUnit();
-			this.dtgLTUValveTubeTemp = new ABB.DTM500.Library.DTGLabelTextUnit();
-			this.dtgLCUTubeTemp = new ABB.DTM500.Library.DTGLblCmbUnit();
-			this.dtgLTUGasDensity = new ABB.DTM500.Library.DTGLabelTextUnit();
-			this.dtgLTUPressGasDensity = new ABB.DTM500.Library.DTGLabelTextUnit();
-			this.dtgLTUTempGasDensity = new ABB.DTM500.Library.DTGLabelTextUnit();
-			this.dtgLTUMaxFluidTemp = new ABB.DTM500.Library.DTGLabelTextUnit();
-			this.dtgLTUMinFluidTemperature = new ABB.DTM500.Library.DTGLabelTextUnit();
-			this.dtgLTUMeasuredspan_CT = new ABB.DTM500.Library.DTGLabelTextUnit();
-			this.dtgTUTransMountPos_CT = new ABB.DTM500.Library.DTGLabelTextUnit();
-			this.dtgLTUUpperLevel_CT = new ABB.DTM500.Library.DTGLabelTextUnit();
-			this.dtgLTULowerLevel_CT = new ABB.DTM500.Library.DTGLabelTextUnit();
+			this.dtgLTUDistProcConn = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+			this.dtgLTUValveTubeTemp = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+			this.dtgLCUTubeTemp = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
+			this.dtgLTUGasDensity = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+			this.dtgLTUPressGasDensity = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+			this.dtgLTUTempGasDensity = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+			this.dtgLTUMaxFluidTemp = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+			this.dtgLTUMinFluidTemperature = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+			this.dtgLTUMeasuredspan_CT = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+			this.dtgTUTransMountPos_CT = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+			this.dtgLTUUpperLevel_CT = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+			this.dtgLTULowerLevel_CT = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
 			this.grpUnits = new System.Windows.Forms.GroupBox();
-			this.cboStaticPressureUnit = new ABB.DTM500.Library.DTGLblCmbUnit();
-			this.dtgLCUTempUnit_CT = new ABB.DTM500.Library.DTGLblCmbUnit();
-			this.dtgLCUDensityUnit_CT = new ABB.DTM500.Library.DTGLblCmbUnit();
-			this.dtgLCULevelUnit_CT = new ABB.DTM500.Library.DTGLblCmbUnit();
+			this.cboStaticPressureUnit = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
+			this.dtgLCUTempUnit_CT = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
+			this.dtgLCUDensityUnit_CT = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
+			this.dtgLCULevelUnit_CT = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
 			this.panel5 = new System.Windows.Forms.Panel();
 			this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
 			this.panel3 = new System.Windows.Forms.Panel();
 			this.lblWindowName = new System.Windows.Forms.Label();
 			this.label2 = new System.Windows.Forms.Label();
-			this.dtgCtrlItemHandler1 = new ABB.DTM500.Library.DTGCtrlItemHandler();
+			this.dtgCtrlItemHandler1 = new DRAVEVIO.DTM500.Library.DTGCtrlItemHandler();
 			this.measuringTaskImages = new System.Windows.Forms.ImageList(this.components);
 			this.gbClosedtank.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
@@ -876,7 +876,7 @@ namespace OBLETIA
 			this.dtgLTUDistProcConn.RegisterStatusText = false;
 			this.dtgLTUDistProcConn.RegisterStatusUnit = false;
 			this.dtgLTUDistProcConn.ScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.dtgLTUDistProcConn.SetIcon = ABB.DTM500.Library.ParameterIcon.Normal;
+			this.dtgLTUDistProcConn.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Normal;
 			this.dtgLTUDistProcConn.SetPrecision = 2;
 			this.dtgLTUDistProcConn.ShowIcon = true;
 			this.dtgLTUDistProcConn.Size = new System.Drawing.Size(407, 20);
@@ -931,7 +931,7 @@ namespace OBLETIA
 			this.dtgLTUValveTubeTemp.RegisterStatusText = false;
 			this.dtgLTUValveTubeTemp.RegisterStatusUnit = false;
 			this.dtgLTUValveTubeTemp.ScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.dtgLTUValveTubeTemp.SetIcon = ABB.DTM500.Library.ParameterIcon.Normal;
+			this.dtgLTUValveTubeTemp.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Normal;
 			this.dtgLTUValveTubeTemp.SetPrecision = 2;
 			this.dtgLTUValveTubeTemp.ShowIcon = true;
 			this.dtgLTUValveTubeTemp.Size = new System.Drawing.Size(392, 20);
@@ -988,7 +988,7 @@ namespace OBLETIA
 			this.dtgLCUTubeTemp.SelectedIndex = -1;
 			this.dtgLCUTubeTemp.SelectedItem = null;
 			this.dtgLCUTubeTemp.SelectedValue = null;
-			this.dtgLCUTubeTemp.SetIcon = ABB.DTM500.Library.ComboParameterIcon.Normal;
+			this.dtgLCUTubeTemp.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Normal;
 			this.dtgLCUTubeTemp.ShowIcon = true;
 			this.dtgLCUTubeTemp.Size = new System.Drawing.Size(553, 21);
 			this.dtgLCUTubeTemp.Sorted = false;
@@ -1039,7 +1039,7 @@ namespace OBLETIA
 			this.dtgLTUGasDensity.RegisterStatusText = false;
 			this.dtgLTUGasDensity.RegisterStatusUnit = false;
 			this.dtgLTUGasDensity.ScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.dtgLTUGasDensity.SetIcon = ABB.DTM500.Library.ParameterIcon.Normal;
+			this.dtgLTUGasDensity.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Normal;
 			this.dtgLTUGasDensity.SetPrecision = 4;
 			this.dtgLTUGasDensity.ShowIcon = true;
 			this.dtgLTUGasDensity.Size = new System.Drawing.Size(472, 20);
@@ -1094,7 +1094,7 @@ namespace OBLETIA
 			this.dtgLTUPressGasDensity.RegisterStatusText = false;
 			this.dtgLTUPressGasDensity.RegisterStatusUnit = false;
 			this.dtgLTUPressGasDensity.ScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.dtgLTUPressGasDensity.SetIcon = ABB.DTM500.Library.ParameterIcon.Normal;
+			this.dtgLTUPressGasDensity.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Normal;
 			this.dtgLTUPressGasDensity.SetPrecision = 3;
 			this.dtgLTUPressGasDensity.ShowIcon = true;
 			this.dtgLTUPressGasDensity.Size = new System.Drawing.Size(472, 20);
@@ -1149,7 +1149,7 @@ namespace OBLETIA
 			this.dtgLTUTempGasDensity.RegisterStatusText = false;
 			this.dtgLTUTempGasDensity.RegisterStatusUnit = false;
 			this.dtgLTUTempGasDensity.ScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.dtgLTUTempGasDensity.SetIcon = ABB.DTM500.Library.ParameterIcon.Normal;
+			this.dtgLTUTempGasDensity.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Normal;
 			this.dtgLTUTempGasDensity.SetPrecision = 2;
 			this.dtgLTUTempGasDensity.ShowIcon = true;
 			this.dtgLTUTempGasDensity.Size = new System.Drawing.Size(472, 20);
@@ -1204,7 +1204,7 @@ namespace OBLETIA
 			this.dtgLTUMaxFluidTemp.RegisterStatusText = false;
 			this.dtgLTUMaxFluidTemp.RegisterStatusUnit = false;
 			this.dtgLTUMaxFluidTemp.ScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.dtgLTUMaxFluidTemp.SetIcon = ABB.DTM500.Library.ParameterIcon.Normal;
+			this.dtgLTUMaxFluidTemp.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Normal;
 			this.dtgLTUMaxFluidTemp.SetPrecision = 4;
 			this.dtgLTUMaxFluidTemp.ShowIcon = true;
 			this.dtgLTUMaxFluidTemp.Size = new System.Drawing.Size(407, 20);
@@ -1259,7 +1259,7 @@ namespace OBLETIA
 			this.dtgLTUMinFluidTemperature.RegisterStatusText = false;
 			this.dtgLTUMinFluidTemperature.RegisterStatusUnit = false;
 			this.dtgLTUMinFluidTemperature.ScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.dtgLTUMinFluidTemperature.SetIcon = ABB.DTM500.Library.ParameterIcon.Normal;
+			this.dtgLTUMinFluidTemperature.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Normal;
 			this.dtgLTUMinFluidTemperature.SetPrecision = 4;
 			this.dtgLTUMinFluidTemperature.ShowIcon = true;
 			this.dtgLTUMinFluidTemperature.Size = new System.Drawing.Size(407, 20);
@@ -1314,7 +1314,7 @@ namespace OBLETIA
 			this.dtgLTUMeasuredspan_CT.RegisterStatusText = false;
 			this.dtgLTUMeasuredspan_CT.RegisterStatusUnit = false;
 			this.dtgLTUMeasuredspan_CT.ScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.dtgLTUMeasuredspan_CT.SetIcon = ABB.DTM500.Library.ParameterIcon.Normal;
+			this.dtgLTUMeasuredspan_CT.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Normal;
 			this.dtgLTUMeasuredspan_CT.SetPrecision = 2;
 			this.dtgLTUMeasuredspan_CT.ShowIcon = true;
 			this.dtgLTUMeasuredspan_CT.Size = new System.Drawing.Size(407, 20);
@@ -1370,7 +1370,7 @@ namespace OBLETIA
 			this.dtgTUTransMountPos_CT.RegisterStatusText = false;
 			this.dtgTUTransMountPos_CT.RegisterStatusUnit = false;
 			this.dtgTUTransMountPos_CT.ScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.dtgTUTransMountPos_CT.SetIcon = ABB.DTM500.Library.ParameterIcon.Normal;
+			this.dtgTUTransMountPos_CT.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Normal;
 			this.dtgTUTransMountPos_CT.SetPrecision = 2;
 			this.dtgTUTransMountPos_CT.ShowIcon = true;
 			this.dtgTUTransMountPos_CT.Size = new System.Drawing.Size(407, 20);
@@ -1425,7 +1425,7 @@ namespace OBLETIA
 			this.dtgLTUUpperLevel_CT.RegisterStatusText = false;
 			this.dtgLTUUpperLevel_CT.RegisterStatusUnit = false;
 			this.dtgLTUUpperLevel_CT.ScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.dtgLTUUpperLevel_CT.SetIcon = ABB.DTM500.Library.ParameterIcon.Normal;
+			this.dtgLTUUpperLevel_CT.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Normal;
 			this.dtgLTUUpperLevel_CT.SetPrecision = 2;
 			this.dtgLTUUpperLevel_CT.ShowIcon = true;
 			this.dtgLTUUpperLevel_CT.Size = new System.Drawing.Size(407, 20);
@@ -1480,7 +1480,7 @@ namespace OBLETIA
 			this.dtgLTULowerLevel_CT.RegisterStatusText = false;
 			this.dtgLTULowerLevel_CT.RegisterStatusUnit = false;
 			this.dtgLTULowerLevel_CT.ScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.dtgLTULowerLevel_CT.SetIcon = ABB.DTM500.Library.ParameterIcon.Normal;
+			this.dtgLTULowerLevel_CT.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Normal;
 			this.dtgLTULowerLevel_CT.SetPrecision = 2;
 			this.dtgLTULowerLevel_CT.ShowIcon = true;
 			this.dtgLTULowerLevel_CT.Size = new System.Drawing.Size(407, 20);
@@ -1552,7 +1552,7 @@ namespace OBLETIA
 			this.cboStaticPressureUnit.SelectedIndex = -1;
 			this.cboStaticPressureUnit.SelectedItem = null;
 			this.cboStaticPressureUnit.SelectedValue = null;
-			this.cboStaticPressureUnit.SetIcon = ABB.DTM500.Library.ComboParameterIcon.Normal;
+			this.cboStaticPressureUnit.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Normal;
 			this.cboStaticPressureUnit.ShowIcon = true;
 			this.cboStaticPressureUnit.Size = new System.Drawing.Size(284, 21);
 			this.cboStaticPressureUnit.Sorted = false;
@@ -1604,7 +1604,7 @@ namespace OBLETIA
 			this.dtgLCUTempUnit_CT.SelectedIndex = -1;
 			this.dtgLCUTempUnit_CT.SelectedItem = null;
 			this.dtgLCUTempUnit_CT.SelectedValue = null;
-			this.dtgLCUTempUnit_CT.SetIcon = ABB.DTM500.Library.ComboParameterIcon.Normal;
+			this.dtgLCUTempUnit_CT.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Normal;
 			this.dtgLCUTempUnit_CT.ShowIcon = true;
 			this.dtgLCUTempUnit_CT.Size = new System.Drawing.Size(284, 21);
 			this.dtgLCUTempUnit_CT.Sorted = false;
@@ -1657,7 +1657,7 @@ namespace OBLETIA
 			this.dtgLCUDensityUnit_CT.SelectedIndex = -1;
 			this.dtgLCUDensityUnit_CT.SelectedItem = null;
 			this.dtgLCUDensityUnit_CT.SelectedValue = null;
-			this.dtgLCUDensityUnit_CT.SetIcon = ABB.DTM500.Library.ComboParameterIcon.Normal;
+			this.dtgLCUDensityUnit_CT.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Normal;
 			this.dtgLCUDensityUnit_CT.ShowIcon = true;
 			this.dtgLCUDensityUnit_CT.Size = new System.Drawing.Size(284, 21);
 			this.dtgLCUDensityUnit_CT.Sorted = false;
@@ -1710,7 +1710,7 @@ namespace OBLETIA
 			this.dtgLCULevelUnit_CT.SelectedIndex = -1;
 			this.dtgLCULevelUnit_CT.SelectedItem = null;
 			this.dtgLCULevelUnit_CT.SelectedValue = null;
-			this.dtgLCULevelUnit_CT.SetIcon = ABB.DTM500.Library.ComboParameterIcon.Normal;
+			this.dtgLCULevelUnit_CT.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Normal;
 			this.dtgLCULevelUnit_CT.ShowIcon = true;
 			this.dtgLCULevelUnit_CT.Size = new System.Drawing.Size(284, 21);
 			this.dtgLCULevelUnit_CT.Sorted = false;

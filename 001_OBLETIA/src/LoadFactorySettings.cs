@@ -6,7 +6,7 @@ namespace OBLETIA
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using ABB.DTM500.Library;
+    using DRAVEVIO.DTM500.Library;
     using MELSANOR;
 
     /// <summary>
@@ -16,7 +16,7 @@ namespace OBLETIA
     /// IView.SetAppletItemManagRef before a button is clicked, or the store writes and sequences
     /// have nothing to act on.
     /// </summary>
-    public sealed class LoadFactorySettings : UserControl, ABB.DTM500.Library.IView
+    public sealed class LoadFactorySettings : UserControl, DRAVEVIO.DTM500.Library.IView
     {
         private const string COMPONENT_NAME = "Extras-> Load Factory Settings";
 
@@ -44,7 +44,7 @@ namespace OBLETIA
             InitializeComponent();
         }
 
-        internal ABB.DTM500.Library.DTGSequenceManager SetSequenceManager
+        internal DRAVEVIO.DTM500.Library.DTGSequenceManager SetSequenceManager
         {
             set { objSeqManager = value; }
         }
@@ -106,7 +106,7 @@ namespace OBLETIA
             }
         }
 
-        private ABB.DTM500.Library.GeneralCodes ResetSensorTrimming(string sequence)
+        private DRAVEVIO.DTM500.Library.GeneralCodes ResetSensorTrimming(string sequence)
         {
             this.objAlwaysView.CommunicationActive = true;
             GeneralCodes functionResult = GeneralCodes.Failure;
@@ -257,7 +257,7 @@ namespace OBLETIA
         /// Starts the output trim reset. Unlike the sensor path, it leaves CommunicationActive
         /// untouched.
         /// </summary>
-        private ABB.DTM500.Library.GeneralCodes DownloadToDevice(string sequence)
+        private DRAVEVIO.DTM500.Library.GeneralCodes DownloadToDevice(string sequence)
         {
             GeneralCodes functionResult = GeneralCodes.Failure;
             if (!string.IsNullOrEmpty(sequence))
@@ -319,7 +319,7 @@ namespace OBLETIA
             }
         }
 
-        private ABB.DTM500.Library.GeneralCodes ReadCalibration(string sequence)
+        private DRAVEVIO.DTM500.Library.GeneralCodes ReadCalibration(string sequence)
         {
             GeneralCodes functionResult = GeneralCodes.Failure;
             this.objAlwaysView.CommunicationActive = true;

@@ -1,8 +1,4 @@
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO.DTM500.PILVisuObjWrapper.WrapperControl;
-using DRAVEVIO.DTM500.VisuObjPILWrapper.WrapperControl;
-using DRAVEVIO.EDD.EDDRuntime;
-using EDD_Accessors;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,12 +1,8 @@
-using DTGSVItemManager;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ABB.DTM500.Library;
-using DTGDebugger;
-using Jigfdt.fdt100;
+using DRAVEVIO.DTM500.Library;
 using System.Timers;
-using MELSANOR.CommonFiles;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 namespace OBLETIA
@@ -57,7 +53,7 @@ namespace OBLETIA
             dtgLTUT5P7.RegisterStatusText = false;
             dtgLTUT5P7.RegisterStatusUnit = false;
             dtgLTUT5P7.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLTUT5P7.SetIcon = ABB.DTM500.Library.ParameterIcon.EmergenyToFinal;
+            dtgLTUT5P7.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.EmergenyToFinal;
             dtgLTUT5P7.SetPrecision = 4;
             dtgLTUT5P7.ShowIcon = true;
             dtgLTUT5P7.Size = new System.Drawing.Size(84, 20);
@@ -108,7 +104,7 @@ namespace OBLETIA
             dtgLTUT5P6.RegisterStatusText = false;
             dtgLTUT5P6.RegisterStatusUnit = false;
             dtgLTUT5P6.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLTUT5P6.SetIcon = ABB.DTM500.Library.ParameterIcon.EmergenyToFinal;
+            dtgLTUT5P6.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.EmergenyToFinal;
             dtgLTUT5P6.SetPrecision = 4;
             dtgLTUT5P6.ShowIcon = true;
             dtgLTUT5P6.Size = new System.Drawing.Size(84, 20);
@@ -159,7 +155,7 @@ namespace OBLETIA
             dtgLTUT5P5.RegisterStatusText = false;
             dtgLTUT5P5.RegisterStatusUnit = false;
             dtgLTUT5P5.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLTUT5P5.SetIcon = ABB.DTM500.Library.ParameterIcon.EmergenyToFinal;
+            dtgLTUT5P5.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.EmergenyToFinal;
             dtgLTUT5P5.SetPrecision = 4;
             dtgLTUT5P5.ShowIcon = true;
             dtgLTUT5P5.Size = new System.Drawing.Size(84, 20);
@@ -210,7 +206,7 @@ namespace OBLETIA
             dtgLTUT5P4.RegisterStatusText = false;
             dtgLTUT5P4.RegisterStatusUnit = false;
             dtgLTUT5P4.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLTUT5P4.SetIcon = ABB.DTM500.Library.ParameterIcon.EmergenyToFinal;
+            dtgLTUT5P4.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.EmergenyToFinal;
             dtgLTUT5P4.SetPrecision = 4;
             dtgLTUT5P4.ShowIcon = true;
             dtgLTUT5P4.Size = new System.Drawing.Size(84, 20);
@@ -261,7 +257,7 @@ namespace OBLETIA
             dtgLTUT5P3.RegisterStatusText = false;
             dtgLTUT5P3.RegisterStatusUnit = false;
             dtgLTUT5P3.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLTUT5P3.SetIcon = ABB.DTM500.Library.ParameterIcon.EmergenyToFinal;
+            dtgLTUT5P3.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.EmergenyToFinal;
             dtgLTUT5P3.SetPrecision = 4;
             dtgLTUT5P3.ShowIcon = true;
             dtgLTUT5P3.Size = new System.Drawing.Size(84, 20);
@@ -312,7 +308,7 @@ namespace OBLETIA
             dtgLTUT5P2.RegisterStatusText = false;
             dtgLTUT5P2.RegisterStatusUnit = false;
             dtgLTUT5P2.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLTUT5P2.SetIcon = ABB.DTM500.Library.ParameterIcon.EmergenyToFinal;
+            dtgLTUT5P2.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.EmergenyToFinal;
             dtgLTUT5P2.SetPrecision = 4;
             dtgLTUT5P2.ShowIcon = true;
             dtgLTUT5P2.Size = new System.Drawing.Size(84, 20);
@@ -363,7 +359,7 @@ namespace OBLETIA
             dtgLTUT5P1.RegisterStatusText = false;
             dtgLTUT5P1.RegisterStatusUnit = false;
             dtgLTUT5P1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLTUT5P1.SetIcon = ABB.DTM500.Library.ParameterIcon.EmergenyToFinal;
+            dtgLTUT5P1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.EmergenyToFinal;
             dtgLTUT5P1.SetPrecision = 4;
             dtgLTUT5P1.ShowIcon = true;
             dtgLTUT5P1.Size = new System.Drawing.Size(84, 20);
@@ -414,7 +410,7 @@ namespace OBLETIA
             dtgLTUT4P9.RegisterStatusText = false;
             dtgLTUT4P9.RegisterStatusUnit = false;
             dtgLTUT4P9.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLTUT4P9.SetIcon = ABB.DTM500.Library.ParameterIcon.EmergenyToFinal;
+            dtgLTUT4P9.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.EmergenyToFinal;
             dtgLTUT4P9.SetPrecision = 4;
             dtgLTUT4P9.ShowIcon = true;
             dtgLTUT4P9.Size = new System.Drawing.Size(84, 20);
@@ -465,7 +461,7 @@ namespace OBLETIA
             dtgLTUT4P8.RegisterStatusText = false;
             dtgLTUT4P8.RegisterStatusUnit = false;
             dtgLTUT4P8.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLTUT4P8.SetIcon = ABB.DTM500.Library.ParameterIcon.EmergenyToFinal;
+            dtgLTUT4P8.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.EmergenyToFinal;
             dtgLTUT4P8.SetPrecision = 4;
             dtgLTUT4P8.ShowIcon = true;
             dtgLTUT4P8.Size = new System.Drawing.Size(84, 20);
@@ -516,7 +512,7 @@ namespace OBLETIA
             dtgLTUT4P7.RegisterStatusText = false;
             dtgLTUT4P7.RegisterStatusUnit = false;
             dtgLTUT4P7.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLTUT4P7.SetIcon = ABB.DTM500.Library.ParameterIcon.EmergenyToFinal;
+            dtgLTUT4P7.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.EmergenyToFinal;
             dtgLTUT4P7.SetPrecision = 4;
             dtgLTUT4P7.ShowIcon = true;
             dtgLTUT4P7.Size = new System.Drawing.Size(84, 20);
@@ -567,7 +563,7 @@ namespace OBLETIA
             dtgLTUT4P6.RegisterStatusText = false;
             dtgLTUT4P6.RegisterStatusUnit = false;
             dtgLTUT4P6.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLTUT4P6.SetIcon = ABB.DTM500.Library.ParameterIcon.EmergenyToFinal;
+            dtgLTUT4P6.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.EmergenyToFinal;
             dtgLTUT4P6.SetPrecision = 4;
             dtgLTUT4P6.ShowIcon = true;
             dtgLTUT4P6.Size = new System.Drawing.Size(84, 20);
@@ -618,7 +614,7 @@ namespace OBLETIA
             dtgLTUT4P5.RegisterStatusText = false;
             dtgLTUT4P5.RegisterStatusUnit = false;
             dtgLTUT4P5.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLTUT4P5.SetIcon = ABB.DTM500.Library.ParameterIcon.EmergenyToFinal;
+            dtgLTUT4P5.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.EmergenyToFinal;
             dtgLTUT4P5.SetPrecision = 4;
             dtgLTUT4P5.ShowIcon = true;
             dtgLTUT4P5.Size = new System.Drawing.Size(84, 20);

@@ -3,16 +3,10 @@ namespace OBLETIA {
     using System.Windows.Forms;
     using System.Xml.XPath;
     using DRAVEVIO.DTM500.Library;
-    using DRAVEVIO.Nautilus.Core.HostService.HostServiceInterface;
-    using DRAVEVIO.Nautilus.Core.HostService.HostServiceInterface.Enums;
-    using DRAVEVIO.DTM500.Library.MenuNavigation;
     using Telerik.WinControls;
     using Telerik.WinControls.UI;
-    using Telerik.WinControls.UI.Docking;
-    using DRAVEVIO.DTM500.Library.Helper;
-    using DRAVEVIO.Nautilus.Library.Exceptions;
 
-    public sealed partial class Medium_CompressibilityFactor_EasySetup : System.Windows.Forms.UserControl, INautilusDeviceMenu {
+    public sealed partial class Medium_CompressibilityFactor_EasySetup : System.Windows.Forms.UserControl {
         
         /// <summary>
         /// Field n binds table index n-1 and sits 35 px lower per row; e.g. dtgLTUT1P8 binds

@@ -29,10 +29,10 @@ namespace OBLETIA
         private void InitializeComponent()
         {
             this.gbGasAGANX19 = new System.Windows.Forms.GroupBox();
-            this.dtgLCURefTemp = new ABB.DTM500.Library.DTGLblCmbUnit();
+            this.dtgLCURefTemp = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
             this.btnTest = new System.Windows.Forms.Button();
-            this.dtgLTUNitrogen = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.dtgLabelTextUnit1 = new ABB.DTM500.Library.DTGLabelTextUnit();
+            this.dtgLTUNitrogen = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.dtgLabelTextUnit1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
             this.gbGasAGANX19.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -87,7 +87,7 @@ namespace OBLETIA
             this.dtgLCURefTemp.SelectedIndex = -1;
             this.dtgLCURefTemp.SelectedItem = null;
             this.dtgLCURefTemp.SelectedValue = null;
-            this.dtgLCURefTemp.SetIcon = ABB.DTM500.Library.ComboParameterIcon.IconType_A4;
+            this.dtgLCURefTemp.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.IconType_A4;
             this.dtgLCURefTemp.ShowIcon = true;
             this.dtgLCURefTemp.Size = new System.Drawing.Size(452, 21);
             this.dtgLCURefTemp.Sorted = false;
@@ -147,7 +147,7 @@ namespace OBLETIA
             this.dtgLTUNitrogen.RegisterStatusText = false;
             this.dtgLTUNitrogen.RegisterStatusUnit = false;
             this.dtgLTUNitrogen.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLTUNitrogen.SetIcon = ABB.DTM500.Library.ParameterIcon.IconType_A4;
+            this.dtgLTUNitrogen.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.IconType_A4;
             this.dtgLTUNitrogen.SetPrecision = 2;
             this.dtgLTUNitrogen.ShowIcon = true;
             this.dtgLTUNitrogen.Size = new System.Drawing.Size(507, 20);
@@ -201,7 +201,7 @@ namespace OBLETIA
             this.dtgLabelTextUnit1.RegisterStatusText = false;
             this.dtgLabelTextUnit1.RegisterStatusUnit = false;
             this.dtgLabelTextUnit1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit1.SetIcon = ABB.DTM500.Library.ParameterIcon.IconType_A4;
+            this.dtgLabelTextUnit1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.IconType_A4;
             this.dtgLabelTextUnit1.SetPrecision = 4;
             this.dtgLabelTextUnit1.ShowIcon = true;
             this.dtgLabelTextUnit1.Size = new System.Drawing.Size(502, 20);
@@ -237,9 +237,9 @@ namespace OBLETIA
         #endregion
 
         private System.Windows.Forms.GroupBox gbGasAGANX19;
-        private ABB.DTM500.Library.DTGLabelTextUnit dtgLabelTextUnit1;
-        private ABB.DTM500.Library.DTGLabelTextUnit dtgLTUNitrogen;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLabelTextUnit1;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUNitrogen;
         private System.Windows.Forms.Button btnTest;
-        private ABB.DTM500.Library.DTGLblCmbUnit dtgLCURefTemp;
+        private DRAVEVIO.DTM500.Library.DTGLblCmbUnit dtgLCURefTemp;
     }
 }

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 using MELSANOR;
 
 namespace OBLETIA
@@ -8,7 +8,7 @@ namespace OBLETIA
     /// <summary>
     /// AGA NX19 medium/gas properties
     /// </summary>
-    public sealed partial class Medium_GasAGANX19 : UserControl, ABB.DTM500.Library.IView
+    public sealed partial class Medium_GasAGANX19 : UserControl, DRAVEVIO.DTM500.Library.IView
     {
 
         string strComponentName = "Parameterize - Medium/Gas AGA NX19";

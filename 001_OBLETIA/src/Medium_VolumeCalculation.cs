@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
-using InterMcCheckedItems;
-using InterMcCommonLibClss;
 using MELSANOR;
 
 namespace OBLETIA

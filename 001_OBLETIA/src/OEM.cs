@@ -8,7 +8,6 @@ using System.Windows;
 using DRAVEVIO.DTM500.Library;
 
 using Jigfdt.Fdt100;
-using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 
 namespace OBLETIA

@@ -348,7 +348,7 @@ namespace OBLETIA
             }
         }
 
-        private Library.GeneralCodes LoadObserveObjects()
+        private GeneralCodes LoadObserveObjects()
         {
             ObserveObject_struct[] temp = null;
             temp = this.objSvItems.GetObserveObjects();
@@ -471,7 +471,7 @@ namespace OBLETIA
             }
         }
 
-        private Library.GeneralCodes PutObjectValue(string objectName, object Value, DataTypeId dataType, bool blnShadow)
+        private GeneralCodes PutObjectValue(string objectName, object Value, DataTypeId dataType, bool blnShadow)
         {
             GeneralCodes PutObjectValueResult = GeneralCodes.COMCanNotAppendDLLWrongName;
             try

@@ -1,9 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 using MELSANOR;
-using MELSANOR.Properties;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
@@ -724,7 +723,7 @@ namespace OBLETIA
         /// <param name="lAppletItemHandle">Appletitem handle </param>
         /// <param name="bShadowValue">Specifies wether the changed value from download or upload buffer. True if the changed value for download buffer.</param>
         /// <param name="lStateInfo">
-        /// State info (event type), identifies as to what type of event this message triggered by <see cref="T:ABB.DTM500.Library.eESM_NOTIFYCODES"></see></param>
+        /// State info (event type), identifies as to what type of event this message triggered by <see cref="T:DRAVEVIO.DTM500.Library.eESM_NOTIFYCODES"></see></param>
         /// <param name="lUserlong">Userlong parameter.</param>
         /// <returns></returns>
         public ViewResult NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo,
@@ -990,7 +989,7 @@ namespace OBLETIA
             txtSensorTemperature.RegisterStatusText = false;
             txtSensorTemperature.RegisterStatusUnit = false;
             txtSensorTemperature.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            txtSensorTemperature.SetIcon = ABB.DTM500.Library.ParameterIcon.PARAM_READ_ONLY;
+            txtSensorTemperature.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.PARAM_READ_ONLY;
             txtSensorTemperature.SetPrecision = 4;
             txtSensorTemperature.ShowIcon = true;
             txtSensorTemperature.Size = new System.Drawing.Size(435, 20);
@@ -1045,7 +1044,7 @@ namespace OBLETIA
             txtProcessValue.RegisterStatusText = false;
             txtProcessValue.RegisterStatusUnit = false;
             txtProcessValue.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            txtProcessValue.SetIcon = ABB.DTM500.Library.ParameterIcon.PARAM_READ_ONLY;
+            txtProcessValue.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.PARAM_READ_ONLY;
             txtProcessValue.SetPrecision = 4;
             txtProcessValue.ShowIcon = true;
             txtProcessValue.Size = new System.Drawing.Size(435, 20);
@@ -1128,7 +1127,7 @@ namespace OBLETIA
             txtIntegrationTime.RegisterStatusText = false;
             txtIntegrationTime.RegisterStatusUnit = false;
             txtIntegrationTime.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            txtIntegrationTime.SetIcon = ABB.DTM500.Library.ParameterIcon.PARAM_NOT_WRITASABLE;
+            txtIntegrationTime.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.PARAM_NOT_WRITASABLE;
             txtIntegrationTime.SetPrecision = 2;
             txtIntegrationTime.ShowIcon = true;
             txtIntegrationTime.Size = new System.Drawing.Size(435, 20);
@@ -1214,7 +1213,7 @@ namespace OBLETIA
             txtSensorTemp.RegisterStatusText = false;
             txtSensorTemp.RegisterStatusUnit = false;
             txtSensorTemp.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            txtSensorTemp.SetIcon = ABB.DTM500.Library.ParameterIcon.PARAM_NOT_WRITASABLE;
+            txtSensorTemp.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.PARAM_NOT_WRITASABLE;
             txtSensorTemp.SetPrecision = 4;
             txtSensorTemp.ShowIcon = true;
             txtSensorTemp.Size = new System.Drawing.Size(435, 20);
@@ -1267,7 +1266,7 @@ namespace OBLETIA
             txtUpperBalancePoint.RegisterStatusText = false;
             txtUpperBalancePoint.RegisterStatusUnit = false;
             txtUpperBalancePoint.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            txtUpperBalancePoint.SetIcon = ABB.DTM500.Library.ParameterIcon.PARAM_NOT_WRITASABLE;
+            txtUpperBalancePoint.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.PARAM_NOT_WRITASABLE;
             txtUpperBalancePoint.SetPrecision = 4;
             txtUpperBalancePoint.ShowIcon = true;
             txtUpperBalancePoint.Size = new System.Drawing.Size(435, 20);
@@ -1320,7 +1319,7 @@ namespace OBLETIA
             txtLowerBalancePoint.RegisterStatusText = false;
             txtLowerBalancePoint.RegisterStatusUnit = false;
             txtLowerBalancePoint.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            txtLowerBalancePoint.SetIcon = ABB.DTM500.Library.ParameterIcon.PARAM_NOT_WRITASABLE;
+            txtLowerBalancePoint.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.PARAM_NOT_WRITASABLE;
             txtLowerBalancePoint.SetPrecision = 4;
             txtLowerBalancePoint.ShowIcon = true;
             txtLowerBalancePoint.Size = new System.Drawing.Size(435, 20);

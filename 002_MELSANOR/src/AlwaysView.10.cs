@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using DRAVEVIO.DTM500.Library;
 using System.Resources;
-using DTGItemManagerCLR;
-using DRAVEVIO.DTG.Tools.Debugger;
 
 
 namespace MELSANOR
@@ -18,7 +16,6 @@ namespace MELSANOR
         #region Members
         int intRetunValue1;
         DTGMEBMTypes.enmValueType enmValueType;
-        ItemListtype objEnumType;
         #endregion
         #region IDTMStartAlwaysCallback Members
 

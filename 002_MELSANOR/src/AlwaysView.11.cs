@@ -1,15 +1,14 @@
 using System;
 using System.Drawing;
 using System.Data;
-using DTGDebugger;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 using System.Text;
 
 namespace MELSANOR
 {
     #region System Function
 
-    public sealed partial class AlwaysView : ABB.DTM500.Library.IView, ABB.DTM500.Library.IDTMStartAlwaysCallback, IAlwaysView, ABB.DTM500.Library.IResource, IDisposable, ABB.DTM500.Library.IUploadDownloadHandlingByDriver
+    public sealed partial class AlwaysView : DRAVEVIO.DTM500.Library.IView, DRAVEVIO.DTM500.Library.IDTMStartAlwaysCallback, IAlwaysView, DRAVEVIO.DTM500.Library.IResource, IDisposable, DRAVEVIO.DTM500.Library.IUploadDownloadHandlingByDriver
     {
         #region Interface implementation IResource
         public DTGMenu GetMenu(string menuIdentifier)
@@ -66,24 +65,24 @@ namespace MELSANOR
 
         private void OnCultureChanged()
         {
-            if (this.j != null)
+            if (this._cultureChanged != null)
             {
-                this.j(this, new CustomEventArgs());
+                this._cultureChanged(this, new CustomEventArgs());
             }
         }
         private void OnUserLevelChanged()
         {
-            if (this.t != null)
+            if (this._userLevelChanged != null)
             {
-                this.t(this, new CustomEventArgs());
+                this._userLevelChanged(this, new CustomEventArgs());
             }
         }
 
         private void OnConnectStateChanged()
         {
-            if (this.u != null)
+            if (this._connectStateChanged != null)
             {
-                this.u(this, new CustomEventArgs());
+                this._connectStateChanged(this, new CustomEventArgs());
             }
         }
 
@@ -104,33 +103,33 @@ namespace MELSANOR
 
         private void SimulationReadSequenceComplete(string seqName)
         {
-            if (this.n != null)
+            if (this._simulationReadSequenceComplete != null)
             {
-                this.n(this, new CustomEventArgs(seqName));
+                this._simulationReadSequenceComplete(this, new CustomEventArgs(seqName));
             }
         }
 
         private void CalibrationReadSequenceComplete(string seqName)
         {
-            if (this.o != null)
+            if (this._calibrationReadSequenceComplete != null)
             {
-                this.o(this, new CustomEventArgs(seqName));
+                this._calibrationReadSequenceComplete(this, new CustomEventArgs(seqName));
             }
         }
 
         private void OperateReadSequenceComplete(string seqName)
         {
-            if (this.p != null)
+            if (this._operateReadSequenceComplete != null)
             {
-                this.p(this, new CustomEventArgs(seqName));
+                this._operateReadSequenceComplete(this, new CustomEventArgs(seqName));
             }
         }
 
         private void SimulationDownloadSequenceComplete(string seqName)
         {
-            if (this.r != null)
+            if (this._simulationDownloadSequenceComplete != null)
             {
-                this.r(this, new CustomEventArgs(seqName));
+                this._simulationDownloadSequenceComplete(this, new CustomEventArgs(seqName));
             }
         }
 
@@ -148,17 +147,17 @@ namespace MELSANOR
                 ReadLinTable22Points(mvLinearTableType, true);
             }
 
-            if (this.q != null)
+            if (this._parameterizeReadSequenceComplete != null)
             {
-                this.q(this, new CustomEventArgs(seqName));
+                this._parameterizeReadSequenceComplete(this, new CustomEventArgs(seqName));
             }
         }
 
         private void DiagnosisReadSequenceComplete(string seqName)
         {
-            if (this.s != null)
+            if (this._diagnosisReadSequenceComplete != null)
             {
-                this.s(this, new CustomEventArgs(seqName));
+                this._diagnosisReadSequenceComplete(this, new CustomEventArgs(seqName));
             }
         }
         #endregion
@@ -327,12 +326,12 @@ namespace MELSANOR
 
         #region resource interface implementation
 
-        System.Drawing.Icon ABB.DTM500.Library.IResource.GetIconFromResource(string ResourceId)
+        System.Drawing.Icon DRAVEVIO.DTM500.Library.IResource.GetIconFromResource(string ResourceId)
         {
             return (System.Drawing.Icon)LoadResIcon(ResourceId);
         }
 
-        System.Drawing.Image ABB.DTM500.Library.IResource.GetImageFromResource(string ResourceId)
+        System.Drawing.Image DRAVEVIO.DTM500.Library.IResource.GetImageFromResource(string ResourceId)
         {
             return (Image)LoadResImage(ResourceId);
         }
@@ -341,7 +340,7 @@ namespace MELSANOR
         /// Unlike IAlwaysView.LoadResString, there is no null fallback here: a null from the server
         /// is returned as is.
         /// </summary>
-        string ABB.DTM500.Library.IResource.GetTextFromResource(string ResourceId)
+        string DRAVEVIO.DTM500.Library.IResource.GetTextFromResource(string ResourceId)
         {
             string strLocalized = this.objResourceServer.GetString(ResourceId);
             if (strLocalized == ResourceId)
@@ -353,16 +352,16 @@ namespace MELSANOR
 
         }
 
-        bool ABB.DTM500.Library.IResource.IsLaunchedfromMDI
+        bool DRAVEVIO.DTM500.Library.IResource.IsLaunchedfromMDI
         {
             set { }
         }
 
-        void ABB.DTM500.Library.IResource.PerformAuditTrailVariableEvent(string ParameterName, string ChangedFrom, string ChangedTo)
+        void DRAVEVIO.DTM500.Library.IResource.PerformAuditTrailVariableEvent(string ParameterName, string ChangedFrom, string ChangedTo)
         {
         }
 
-        void ABB.DTM500.Library.IResource.UpdateParameterDataState(string ObjectName, ABB.DTM500.Library.DataState ParameterState)
+        void DRAVEVIO.DTM500.Library.IResource.UpdateParameterDataState(string ObjectName, DRAVEVIO.DTM500.Library.DataState ParameterState)
         {
         }
 
@@ -374,7 +373,7 @@ namespace MELSANOR
         {
         }
 
-        void ABB.DTM500.Library.IResource.NextClickedinEasySetup(ref int NextControlIndex, ref bool IsLastControl, ref bool IsError)
+        void DRAVEVIO.DTM500.Library.IResource.NextClickedinEasySetup(ref int NextControlIndex, ref bool IsLastControl, ref bool IsError)
         {
 
 

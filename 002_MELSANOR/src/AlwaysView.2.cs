@@ -46,7 +46,7 @@ namespace MELSANOR
                         ConnectState enConnectState = GetConnectState();
                         SetConnectionStateMenus(enConnectState);
 
-                        if (ConnectStateChanged != null)
+                        if (_connectStateChanged != null)
                             OnConnectStateChanged();
 
                         break;
@@ -160,7 +160,7 @@ namespace MELSANOR
                         String strHelpFilePath = objDlg.GetInstallationRoot + objDtgItems.FetchHelpFileName();
                         objResCodeReader = new ResponseCodesReader(strHelpFilePath, this);
 
-                        if (CultureChanged != null)
+                        if (_cultureChanged != null)
                             OnCultureChanged();
                         break;
                     case "&&private&&UserLevel":
@@ -169,7 +169,7 @@ namespace MELSANOR
                         // SV4USER with no range check.
                         objUserLevel = (SV4USER)dUserLevel;
 
-                        if (UserLevelChanged != null)
+                        if (_userLevelChanged != null)
                             OnUserLevelChanged();
                         break;
                     case "swRevision1":
@@ -570,8 +570,8 @@ namespace MELSANOR
             // on to ReadSequenceComplete as an integer code.
             if (Convert.ToInt32(e.Value, objCurrentFrameCulture) == 0)
                 return;
-            if (null != ReadSequenceComplete)
-                ReadSequenceComplete(this, new CustomEventArgs(System.Convert.ToInt32(e.Value, objCurrentFrameCulture)));
+            if (null != _businessRuleParameterize)
+                _businessRuleParameterize(this, new CustomEventArgs(System.Convert.ToInt32(e.Value, objCurrentFrameCulture)));
         }
 	}
 }

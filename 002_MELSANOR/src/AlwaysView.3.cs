@@ -53,9 +53,9 @@ namespace MELSANOR
                         else if (blnAdjustComplete)
                         {
                             CallFDTItemListChanged();
-                            if (k != null)
+                            if (_fullUploadDownloadCompleted != null)
                             {
-                                k(this, new CustomEventArgs("upload"));
+                                _fullUploadDownloadCompleted(this, new CustomEventArgs("upload"));
                             }
 
                             // Device info is read before the unit and business rules below run.
@@ -134,9 +134,9 @@ namespace MELSANOR
                         // Clearing this after a download means only a full upload enables the
                         // linear table write.
                         blnReadLinearTable = false;
-                        if (k != null)
+                        if (_fullUploadDownloadCompleted != null)
                         {
-                            k(this, new CustomEventArgs("download"));
+                            _fullUploadDownloadCompleted(this, new CustomEventArgs("download"));
                         }
                         // This flag is set even when disconnected; the follow-up work runs only
                         // while connected.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DRAVEVIO.DTM500.Library;
-using DTGConnection;
 using System.Windows.Forms;
 using System.Threading;
 
@@ -602,9 +601,9 @@ namespace MELSANOR
         private void recordMgr_OnAbortSequence(object sender, AbortSeqEventArgs e)
         {
             // The abort is passed on only when a handler is attached. Otherwise it is dropped.
-            if (this.l != null)
+            if (this._abortSequence != null)
             {
-                this.l(sender, e);
+                this._abortSequence(sender, e);
             }
         }
 

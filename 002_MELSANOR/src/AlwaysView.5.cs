@@ -4,10 +4,7 @@ using System.Windows.Forms;
 using System.Globalization;
 using System.Diagnostics;
 using System.Resources;
-using DRAVEVIO.DTM500.Ressource;
 using DRAVEVIO.DTM500.Library;
-using MeasurementCalculation;
-using SuperVisory;
 
 
 namespace MELSANOR

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Xml.XPath;
 using System.Diagnostics;
 using System.Xml.Serialization;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 using MvCalcs;
 
 namespace MELSANOR

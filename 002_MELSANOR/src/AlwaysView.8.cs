@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DRAVEVIO.DTM500.Line;
 using System.Diagnostics;
 using DRAVEVIO.DTM500.Library;
 using System.Threading;

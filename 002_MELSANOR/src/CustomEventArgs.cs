@@ -22,31 +22,4 @@ namespace MELSANOR
         /// </summary>
         SIMULATION = 12
     }
-
-    /// <summary>
-    /// custom event args for UI events
-    /// Any handler can update the gui argument parameter
-    /// and return an updated selection
-    /// </summary>
-    public class CustomEventArgs : EventArgs
-    {
-        /// <summary>
-        /// Property to get or set the state of the enum values
-        /// </summary>
-        public RaiseEventForGUI state;
-
-        /// <summary>
-        /// Property to set if this has to be an Async call or not
-        /// </summary>
-        public bool AsyncCall=false;
-
-        /// <summary>
-        /// Initializes a new instance of type CustomEventArgs with specified arguments.
-        /// </summary>
-        /// <param name="value">Values to set the state to</param>
-        public CustomEventArgs(RaiseEventForGUI value)
-        {
-            state = value;
-        }
-    }
 }

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 using System.Globalization;
 
 

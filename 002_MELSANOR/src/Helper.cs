@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 using System.Diagnostics;
 
 namespace MELSANOR
@@ -739,6 +739,11 @@ namespace MELSANOR
         /// </summary>
         /// <param name="objectName"></param>
         /// <param name="value"></param>
+        public static void UpdateUIntSVDObject(string objectName, uint value)
+        {
+            UpdateUIntSVDObject(objectName, (int)value);
+        }
+
         public static void UpdateUIntSVDObject(string objectName, int value)
         {
             // Every item manager accessor follows the same pattern: resolve the handle by name,
@@ -878,7 +883,7 @@ namespace MELSANOR
         /// </summary>
         /// <param name="objectName"></param>
         /// <returns></returns>
-        public static int GetUIntObjectValue(string objectName, bool shadow)
+        public static int GetUIntObjectValue(string objectName, bool shadow = false)
         {
             // -1 is what the caller gets back when the handle or the read fails, so it cannot be
             // told apart from a stored -1.
@@ -914,7 +919,7 @@ namespace MELSANOR
         /// </summary>
         /// <param name="objectName"></param>
         /// <returns></returns>
-        public static float GetFloatObjectValue(string objectName, bool shadow)
+        public static float GetFloatObjectValue(string objectName, bool shadow = false)
         {
             int phVar = -1;
             float value = -1;

@@ -2,9 +2,6 @@ using System;
 
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO.DTM500.Server;
-using DRAVEVIO.DTM500.Common;
-using ABBDTM266MVHART;
 
 namespace MELSANOR
 {

@@ -196,7 +196,7 @@ namespace MELSANOR
                 //output_X HART_CMD's don't need a error message (already present on PV & SV)
                 if (objAlwaysView.MVCalculationMode == MVCalculation.NO_CALCULATION ||
                     objAlwaysView.MVCalculationMode == MVCalculation.LEVEL ||
-                    objAlwaysView.FlowTypeSelectionMode == FlowFormSelectionState.DpGauge)
+                    (FlowFormSelectionState)objAlwaysView.FlowTypeSelectionMode == FlowFormSelectionState.DpGauge)
                 {
                     // In these calculation or gauge modes, the output records are completed
                     // silently because the values already show on PV and SV.

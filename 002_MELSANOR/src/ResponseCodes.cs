@@ -24,7 +24,8 @@ namespace MELSANOR
     {
         LINTABLE_22PT = 0,
         LINTABLE_FLOW = 1,
-        LINTABLE_LEVEL = 2
+        LINTABLE_LEVEL = 2,
+        LINTABLE_HEIGHT = LINTABLE_22PT
     }
 
     /// <summary>

@@ -1,0 +1,14 @@
+// Stand-in (see README): written from its callers in 001_OBLETIA and 002_MELSANOR.
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace DRAVEVIO.DTM500.Library
+{
+    public class DTGCheckBox : System.Windows.Forms.UserControl
+    {
+        public System.Windows.Forms.CheckState CheckState { get; set; }
+        public bool Checked { get; set; }
+        public void CommitParameterChange() { throw new System.NotImplementedException(); }
+    }
+}

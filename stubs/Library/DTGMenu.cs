@@ -1,0 +1,11 @@
+// Stand-in (see README): written from its callers in 001_OBLETIA and 002_MELSANOR.
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace DRAVEVIO.DTM500.Library
+{
+    public class DTGMenu
+    {
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in (see README): written from its callers in 001_OBLETIA and 002_MELSANOR.
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace DRAVEVIO.DTM500.Library
+{
+    public class DTGSequence
+    {
+        public void Adjust() { throw new System.NotImplementedException(); }
+        public GeneralCodes DOAction(Sequence p0) { throw new System.NotImplementedException(); }
+        public GeneralCodes Force() { throw new System.NotImplementedException(); }
+        public string Identifier { get; set; }
+        public void RaiseEvent(string p0, object p1, int p2, bool p3) { throw new System.NotImplementedException(); }
+        public event System.EventHandler<SequenceStateEventArgs> SequenceStateChanged;
+        public GeneralCodes Start() { throw new System.NotImplementedException(); }
+    }
+}
