@@ -92,4 +92,15 @@ namespace MELSANOR
     {
         LevelWithDifferentialPressureTransmitter = LevelCalculationType.DIFFPRESSURETRANSMITTER
     }
+
+    /// <summary>
+    /// Easy setup page index of the level with differential pressure transmitter. On a failed
+    /// validation MeasuringTaskStep3 goes back to its own page, which holds the height unit
+    /// ("HightUnit") selection; it sits where its flow twin FlowMeasurement sits, which goes back
+    /// to index 5 the same way.
+    /// </summary>
+    public enum TitleManager_LevelDiffPres3
+    {
+        HighPslctForUnitSetting = 5
+    }
 }

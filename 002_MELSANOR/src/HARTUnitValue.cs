@@ -47,6 +47,7 @@ namespace MELSANOR
         FARENHEIGHT = 33, // 	°F
         RANKINE = 34, // 	°R
         KELVIN = 35, // 	K
+        C = CELCIUS, // °C
 
         /* MASS FLOW */
         GRAM_PER_SEC = 70,  // g/s

@@ -15,7 +15,7 @@ namespace MELSANOR
      */
 
     [ComVisible(false)]
-    public interface IAlwaysView
+    public interface IAlwaysView : IResource
     {
         #region IApplet (read only, No need to add/change any thing here!!!)
 

@@ -10,6 +10,16 @@ namespace MELSANOR
         LEVELWITHONEREMOTESEALOPENTANK = 2,
         LEVELWITHTWOREMOTESEALOPENTANK = 3,
         STEAMDRUMLEVELMEASUREMENT = 4,
-        OTHERS = 5
+        OTHERS = 5,
+        /// <summary>
+        /// MeasuringTaskStep3 (level with differential pressure transmitter, gas density above the
+        /// liquid) calculates and validates with this.
+        /// </summary>
+        Adaptive = DIFFPRESSURETRANSMITTER,
+        /// <summary>
+        /// FlowMeasurement enters the range itself, so validation reads "pdpScaleIn_loLim" and
+        /// "pdpScaleIn_hiLim" as for OTHERS.
+        /// </summary>
+        FLOWMEASUREMENTTYPE = OTHERS
     }
 }

@@ -19,6 +19,24 @@ namespace MELSANOR
         Glycerin_Water = 11,
         Mineral_Oil = 12,
         Silicon_Oil_DC704 = 13,
+        Silicon200 = Silicon_Oil_DC_200,
+        NeobeeM20 = Neobee_M20,
+        Halocarbon_4_2 = Inert_Halocarbon,
+        /// <summary>
+        /// The fluids from here on (DTMHelper.CalculateTempRangesForFillingFluidRS, which nothing
+        /// calls) are not in the list above; each has a value of its own, distinct because that
+        /// method switches on them.
+        /// </summary>
+        Ultrapure = 14,
+        Silicon500 = 15,
+        FoodGradeOil = 16,
+        PFPE = 17,
+        Fluorolube = 18,
+        Syltherm800_SyltherXLT = 19,
+        Neovac_SeriesY = 20,
+        Neovac_D01_25Cst = 21,
+        Nikko_Type_A = 22,
+        Neo_OMegaNKI = 23,
     } ;  
 
     /// <summary>
@@ -29,6 +47,7 @@ namespace MELSANOR
         INPUT_SIMULATION_ACTIVE =0,
         LOOP_TEST =1,
         BOTH =2,
-        NONE =3
+        NONE =3,
+        None = NONE
     }
 }

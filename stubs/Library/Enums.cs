@@ -1,53 +1,41 @@
-// Stand-in (see README): written from its callers in 001_OBLETIA and 002_MELSANOR.
-using System;
-using System.Collections.Generic;
-using System.Windows.Forms;
-
+// Stand-in for the enums of the DTM runtime library (DRAVEVIO.DTM500.Library), written from their
+// callers in 001_OBLETIA and 002_MELSANOR. The callers spell one meaning several ways; each meaning
+// has one value and the other spellings are aliases of it. Members that share a switch with
+// another member keep a value of their own.
 namespace DRAVEVIO.DTM500.Library
 {
     public enum Availability
     {
-
     }
 
     public enum ComboParameterIcon
     {
-        DTG_NODIALOG,
-        Default,
-        Device,
-        Empty,
-        IconType_A4,
-        Icon_Warn,
-        Modified,
-        NONE,
-        None,
-        Normal,
-        PARAM_DYN,
-        Parameter,
-        ReadWrite,
-        TYPE_UNSPECIFIED
+        None = 0, NONE = None, Empty = None, Default = None, Normal = None, TYPE_UNSPECIFIED = None,
+        Parameter = 1, PARAM_DYN = Parameter, ReadWrite = Parameter,
+        Modified = 2,
+        Device = 3,
+        Icon_Warn = 4,
+        DTG_NODIALOG = 5,
+        IconType_A4 = 6
     }
 
+    /// <summary>Connection state of the DTM as the frame reports it.</summary>
     public enum ConnectState
     {
-        CONNECT_STATE_CONNECTED,
-        CONNECT_STATE_UNKNOWN,
-        CON_IS_CONNECT,
-        Connected
+        CONNECT_STATE_UNKNOWN = 0,
+        Connected = 1, CONNECT_STATE_CONNECTED = Connected, CON_IS_CONNECT = Connected
     }
 
+    /// <summary>The connection item of the runtime.</summary>
     public enum ConnectionParams
     {
         CONS_ITEM_Connect
     }
 
+    /// <summary>Connection shown in the status bar.</summary>
     public enum ConnectionState
     {
-        Disconnected,
-        NOT_CONNECTED,
-        OFFLINE,
-        Offline,
-        cnstate_NotConnected
+        Disconnected = 0, NOT_CONNECTED = Disconnected, OFFLINE = Disconnected, Offline = Disconnected, cnstate_NotConnected = Disconnected
     }
 
     public enum CrossState
@@ -58,648 +46,366 @@ namespace DRAVEVIO.DTM500.Library
 
     public enum DTGAppItemMgrNotifiedStateID
     {
-        VARIABLE_STATE_DEVICECOMM_STATE_CHANGE
+        VARIABLE_STATE_DEVICECOMM_STATE_CHANGE = 0x100
     }
 
+    /// <summary>State bits passed to IView.NotifyChanged.</summary>
     public enum DTGSVItemState
     {
-        ITEM_STATE_INITIAL,
-        ITEM_STATE_SHADOWDATA
+        ITEM_STATE_INITIAL = 0x1,
+        ITEM_STATE_SHADOWDATA = 0x2
     }
 
+    /// <summary>
+    /// Kind of an applet item, as the code that registers it names it; a view's NotifyChanged
+    /// dispatches on the kind it registered. AlwaysView dispatches value items as
+    /// DTG_SVITEM_TYPE_VARIABLE, so the kinds MELSANOR registers its value items with are that
+    /// value. A sequence item is DTG_SVITEM_TYPE_SEQUENCE and a record item DTG_SVITEM_TYPE_RECORD.
+    /// </summary>
     public enum DTGSVItemType
     {
-        APPLETITEM,
-        CONSUMED,
-        CON_SV_LOCAL,
-        CYCLIC,
-        Configuration,
-        CurrentValue,
-        Cyclic,
-        DATA_BUFFER,
-        DDDATA,
-        DEVICE,
-        DEVICE_INFO,
-        DTGSVITEM_VIEW,
-        DTGSVParam,
-        DTG_PARAM,
-        DTG_ST,
-        DTG_SVITEM_TYPE_RECORD,
-        DTG_SVITEM_TYPE_SEQUENCE,
-        DTG_SVITEM_TYPE_VARIABLE,
-        DTG_VALUE_ITEM,
-        GroupOfSV,
-        HARTCommand,
-        HART_VARIABLE,
-        ItemTypeConditional,
-        Local,
-        MeasurementValue,
-        NON_CYCLIC,
-        PV,
-        PlantSessionSVItem,
-        Private,
-        READWRITE,
-        ReadOnly,
-        Record,
-        SC_RECORD_ITEM,
-        SC_SV_ITEM,
-        SEQUENCE,
-        STANDARD_VARIABLE,
-        STATUS,
-        STORE_VARIABLE,
-        SV,
-        SV4USER,
-        SV4XX,
-        SVD,
-        SVI_GENERAL_PARAMETER,
-        Sequence,
-        Shadow,
-        WORKING,
-        sequenceItem,
-        valueItem
+        DTG_SVITEM_TYPE_VARIABLE = 0,
+        READWRITE = DTG_SVITEM_TYPE_VARIABLE, SVD = DTG_SVITEM_TYPE_VARIABLE, Configuration = DTG_SVITEM_TYPE_VARIABLE,
+        HARTCommand = DTG_SVITEM_TYPE_VARIABLE, DEVICE_INFO = DTG_SVITEM_TYPE_VARIABLE, DDDATA = DTG_SVITEM_TYPE_VARIABLE,
+        CON_SV_LOCAL = DTG_SVITEM_TYPE_VARIABLE,
+        DTG_SVITEM_TYPE_SEQUENCE = 1, SEQUENCE = DTG_SVITEM_TYPE_SEQUENCE, Sequence = DTG_SVITEM_TYPE_SEQUENCE, sequenceItem = DTG_SVITEM_TYPE_SEQUENCE,
+        DTG_SVITEM_TYPE_RECORD = 2, Record = DTG_SVITEM_TYPE_RECORD, SC_RECORD_ITEM = DTG_SVITEM_TYPE_RECORD,
+        APPLETITEM = 3, CONSUMED = 4, CYCLIC = 5, CurrentValue = 6, Cyclic = 7, DATA_BUFFER = 8,
+        DEVICE = 9, DTGSVITEM_VIEW = 10, DTGSVParam = 11, DTG_PARAM = 12, DTG_ST = 13, DTG_VALUE_ITEM = 14,
+        GroupOfSV = 15, HART_VARIABLE = 16, ItemTypeConditional = 17, Local = 18, MeasurementValue = 19, NON_CYCLIC = 20,
+        PV = 21, PlantSessionSVItem = 22, Private = 23, ReadOnly = 24, SC_SV_ITEM = 25, STANDARD_VARIABLE = 26,
+        STATUS = 27, STORE_VARIABLE = 28, SV = 29, SV4USER = 30, SV4XX = 31, SVI_GENERAL_PARAMETER = 32,
+        Shadow = 33, WORKING = 34, valueItem = 35
     }
 
     public enum DataSource
     {
-        DATABASE,
-        DEVICE,
-        DataSet,
-        Database,
-        HHD,
-        ds_Undefined
+        ds_Undefined = 0,
+        DATABASE = 1, Database = DATABASE,
+        DEVICE = 2,
+        DataSet = 3,
+        HHD = 4
     }
 
     public enum DataState
     {
-        MODIFIED,
-        NODATACHANGE,
-        UNVALIDDATA
+        NODATACHANGE = 0,
+        MODIFIED = 1,
+        UNVALIDDATA = 2
     }
 
+    /// <summary>
+    /// Data type of an item; it decides how the item manager stores and converts its value.
+    /// </summary>
     public enum DataTypeId
     {
-        BOOLEAN,
-        BOOLEAN_T,
-        BUS_FLOAT,
-        BYTE,
-        Boolean,
-        Byte_Enumerated,
-        CON_USL_T_INT32,
-        Char,
-        DATATYPE_BIT_ENUMERATED,
-        DATATYPE_FLOAT,
-        DATATYPE_TEXT,
-        DATATYPE_U1,
-        DATATYPE_VISIBLESTRING,
-        DTG_BOOL,
-        DTG_FLOAT,
-        DTG_LONG,
-        DTG_SHORT,
-        DTMUint16,
-        DTM_SEENUM,
-        DTM_STRING,
-        DT_FLOAT,
-        DT_INT,
-        ENUM,
-        Enum,
-        Enumerated,
-        FLOAT,
-        Float,
-        FloatingPoint,
-        HartDate,
-        INT_8,
-        IPPRT,
-        Integer,
-        IntegerEnum,
-        IntegerEnumerated,
-        LONG,
-        Long,
-        LongDataTypeID,
-        Packed_ASCII,
-        Real,
-        SHORT,
-        STRING,
-        SVFloat,
-        SVShort,
-        StatusEnumerated,
-        String,
-        TYPE_ASCII,
-        TYPE_FLOAT,
-        TYPE_INTEGER,
-        TYPE_TIME,
-        TYPE_UNICODESTRING,
-        TYPE_UNSIGNED8,
-        T_Enum16,
-        T_Float32,
-        T_String,
-        T_StringAscii,
-        T_Time,
-        Time,
-        UINT8,
-        UNSIGNED32,
-        Unsigned,
-        Unsigned16,
-        Unsigned8,
-        VT_ARRAY,
-        VT_BOOL,
-        VT_DATE,
-        VT_I2,
-        VT_I4,
-        VT_R4,
-        VT_STRING,
-        VT_UI4,
-        VT_WSTR,
-        Word,
-        dtgList,
-        enumerated,
-        fdtuint8,
-        mvEasyLevelCTankSepTag,
-        mvEnumBitstring16,
-        ooBoolean,
-        ooFloat,
-        ooString
+        Float = 1,
+        BUS_FLOAT = Float, DATATYPE_FLOAT = Float, DTG_FLOAT = Float, DT_FLOAT = Float, FLOAT = Float, FloatingPoint = Float,
+        Real = Float, SVFloat = Float, TYPE_FLOAT = Float, T_Float32 = Float, VT_R4 = Float, ooFloat = Float,
+        Integer = 2,
+        CON_USL_T_INT32 = Integer, DTG_LONG = Integer, DTG_SHORT = Integer, DT_INT = Integer, INT_8 = Integer, LONG = Integer,
+        Long = Integer, LongDataTypeID = Integer, SHORT = Integer, SVShort = Integer, TYPE_INTEGER = Integer, VT_I2 = Integer, VT_I4 = Integer,
+        Unsigned = 3,
+        BYTE = Unsigned, DATATYPE_U1 = Unsigned, DTMUint16 = Unsigned, TYPE_UNSIGNED8 = Unsigned, UINT8 = Unsigned, UNSIGNED32 = Unsigned,
+        Unsigned16 = Unsigned, Unsigned8 = Unsigned, VT_UI4 = Unsigned, Word = Unsigned, fdtuint8 = Unsigned, mvEasyLevelCTankSepTag = Unsigned,
+        Enumerated = 4,
+        Byte_Enumerated = Enumerated, DTM_SEENUM = Enumerated, ENUM = Enumerated, Enum = Enumerated, IPPRT = Enumerated,
+        T_Enum16 = Enumerated, dtgList = Enumerated, enumerated = Enumerated,
+        IntegerEnumerated = 5, IntegerEnum = IntegerEnumerated,
+        StatusEnumerated = 6, DATATYPE_BIT_ENUMERATED = StatusEnumerated, mvEnumBitstring16 = StatusEnumerated,
+        Char = 7,
+        DATATYPE_TEXT = Char, DATATYPE_VISIBLESTRING = Char, DTM_STRING = Char, Packed_ASCII = Char, STRING = Char, String = Char,
+        TYPE_ASCII = Char, TYPE_UNICODESTRING = Char, T_String = Char, T_StringAscii = Char, VT_STRING = Char, VT_WSTR = Char, ooString = Char,
+        Boolean = 8, BOOLEAN = Boolean, BOOLEAN_T = Boolean, DTG_BOOL = Boolean, VT_BOOL = Boolean, ooBoolean = Boolean,
+        HartDate = 9, VT_DATE = HartDate,
+        Time = 10, TYPE_TIME = Time, T_Time = Time,
+        VT_ARRAY = 11
     }
 
     public enum DatasetComparisonStatusFlag
     {
-        Stat_Compatible,
-        Stat_Incompatible
+        Stat_Compatible = 0,
+        Stat_Incompatible = 1
     }
 
     public enum DeviceDiagnosisStatus
     {
-        CONFIGURATION_MISSING,
-        DIAG_OUT_OF_RANGE,
-        FAILURE,
-        FUNCTION_CHECK,
-        MAINTENANCE_REQUIRED,
-        NoError,
-        OK,
-        Ok,
-        RCOFF,
-        diag_Ok
+        OK = 0, Ok = OK, NoError = OK, diag_Ok = OK,
+        FAILURE = 1,
+        FUNCTION_CHECK = 2,
+        DIAG_OUT_OF_RANGE = 3,
+        MAINTENANCE_REQUIRED = 4,
+        CONFIGURATION_MISSING = 5,
+        RCOFF = 6
     }
 
     public enum DeviceStatusFlag
     {
-        STATUS_FAILURE,
-        STATUS_OK
+        STATUS_OK = 0,
+        STATUS_FAILURE = 1
     }
 
     public enum ESMNotifyCodes
     {
-        DTM_SVRANGECHANGE,
-        DTM_SVTYPECHANGE
+        DTM_SVRANGECHANGE = 1,
+        DTM_SVTYPECHANGE = 2
     }
 
     public enum EnumCurveBehaviour
     {
-        ContinuousIncreasing,
-        DuplicateOrConstantOrIncrementing,
-        None,
-        NotReversed
+        None = 0,
+        ContinuousIncreasing = 1,
+        DuplicateOrConstantOrIncrementing = 2,
+        NotReversed = 3
     }
 
     public enum EnumCurveMode
     {
-        Equation,
-        Free,
-        ReadFromDT,
-        Standard
+        Standard = 0,
+        Free = 1,
+        Equation = 2,
+        ReadFromDT = 3
     }
 
     public enum EnumFreeCurveStartupMode
     {
-        Linear,
-        MinimumRowsData,
-        Polynomial,
-        ReadValueOffline
+        Linear = 0,
+        Polynomial = 1,
+        MinimumRowsData = 2,
+        ReadValueOffline = 3
     }
 
     public enum EnumLegendPosition
     {
-        Top
+        Top = 0
     }
 
     public enum EnumUserExternalCurve
     {
-        CUSTOM,
-        HYDRAULIC,
-        LINEAR,
-        LINEAR_LOWFLOWCUT,
-        POLYNOMIAL,
-        ROOT_CUBED,
-        SQUARE_ROOT,
-        TRUE_LINEAR
+        LINEAR = 0,
+        SQUARE_ROOT = 1,
+        ROOT_CUBED = 2,
+        POLYNOMIAL = 3,
+        CUSTOM = 4,
+        TRUE_LINEAR = 5,
+        LINEAR_LOWFLOWCUT = 6,
+        HYDRAULIC = 7
     }
 
+    /// <summary>Result of a runtime call: success, failure, or one of the two sequence answers.</summary>
     public enum GeneralCodes
     {
-        BusyError,
-        COMCanNotAppendDLLWrongName,
-        CON_FAILED,
-        CON_SUCCESS,
-        DTG_FAIL,
-        DTG_NOTHING_TO_DO,
-        DTG_OK,
-        DTG_TOO_BUSY,
-        DTM500_OK,
-        DTM_S_OK,
-        E_FAIL,
-        E_OK,
-        Error,
-        FAIL,
-        FAILURE,
-        Fail,
-        Failure,
-        GENERALCODE_UNCLEAR,
-        GeneralErrorP1,
-        NO_ERROR,
-        Normal,
-        OK,
-        Ok,
-        RC_ERROR,
-        RC_OK,
-        SUCCESS,
-        SVDSCBad,
-        SVDSCGood,
-        SomethingWentWrong,
-        Success,
-        error,
-        ok,
-        success
+        OK = 0,
+        CON_SUCCESS = OK, DTG_OK = OK, DTM500_OK = OK, DTM_S_OK = OK, E_OK = OK, NO_ERROR = OK, Normal = OK, Ok = OK,
+        RC_OK = OK, SUCCESS = OK, SVDSCGood = OK, Success = OK, ok = OK, success = OK,
+        FAIL = 1,
+        COMCanNotAppendDLLWrongName = FAIL, CON_FAILED = FAIL, DTG_FAIL = FAIL, E_FAIL = FAIL, Error = FAIL, FAILURE = FAIL, Fail = FAIL,
+        Failure = FAIL, GENERALCODE_UNCLEAR = FAIL, GeneralErrorP1 = FAIL, RC_ERROR = FAIL, SVDSCBad = FAIL, SomethingWentWrong = FAIL, error = FAIL,
+        DTG_NOTHING_TO_DO = 2,
+        DTG_TOO_BUSY = 3, BusyError = DTG_TOO_BUSY
     }
 
     public enum InstanceDataSet
     {
-        ALL_DATA_LOADED,
-        NA,
-        None,
-        UNDEFINED,
-        tool_tag_not_used
+        None = 0, NA = None, UNDEFINED = None, tool_tag_not_used = None,
+        ALL_DATA_LOADED = 1
     }
 
     public enum ItemListtype
     {
-        DTM_Items,
-        DatabaseItems,
-        Deviceitems,
-        OM_Items
+        DTM_Items = 0,
+        Deviceitems = 1,
+        DatabaseItems = 2,
+        OM_Items = 3
     }
 
+    /// <summary>State bits of a notification that concern all items or the item description.</summary>
     public enum ItemStateFlags
     {
-        ChangeAllRegisteredDisplayItems,
-        DescriptionChanged
+        ChangeAllRegisteredDisplayItems = 0x10,
+        DescriptionChanged = 0x20
     }
 
+    /// <summary>Menu state value: bit 2 marks a menu as activated (see AlwaysView.SetMenuState).</summary>
     public enum MenuState
     {
-        Act,
-        UnAct
+        UnAct = 1,
+        Act = 2
     }
 
     public enum MenuType
     {
-        MenuActionNoDialog,
-        MenuClick,
-        MenuIdentification,
-        MenuMainOperation
+        MenuMainOperation = 0,
+        MenuIdentification = 1,
+        MenuActionNoDialog = 2,
+        MenuClick = 3
     }
 
     public enum Mode
     {
-        WriteDIAGSimulation
+        WriteDIAGSimulation = 1
     }
 
     public enum OnlineParameterizeRequest
     {
-        CancelFullUpDownload,
-        FullDownload,
-        FullDownloadEasySetup,
-        FullUpload
+        FullUpload = 0,
+        FullDownload = 1,
+        FullDownloadEasySetup = 2,
+        CancelFullUpDownload = 3
     }
 
     public enum ParameterIcon
     {
-        Any,
-        DATA_OLD_QUESTIONABLE,
-        DISPLAY,
-        DTG_NODIALOG,
-        Default,
-        Device,
-        Dynamic,
-        EmergenyToFinal,
-        Empty,
-        GoToInterpreter,
-        Grey,
-        HArtRead,
-        ICON_YT,
-        INFO,
-        IconType_A4,
-        Icon_Off,
-        Icon_Warn,
-        Inherit,
-        LOCAL_OVERWRITTEN,
-        Modified,
-        NONE,
-        NonSelectable,
-        None,
-        Normal,
-        NotEqual,
-        OFFLINE,
-        PARAM_DYN,
-        PARAM_NOT_WRITASABLE,
-        PARAM_READ_ONLY,
-        Parameter,
-        ReadOnly,
-        ReadWrite,
-        Sine,
-        Status,
-        UNLOCKED,
-        View,
-        WRITABLE,
-        Yellow,
-        iParasud
+        None = 0, NONE = None, Empty = None, Default = None, Normal = None, Any = None, Inherit = None,
+        Parameter = 1, PARAM_DYN = Parameter, ReadWrite = Parameter, WRITABLE = Parameter, Dynamic = Parameter, UNLOCKED = Parameter,
+        ReadOnly = 2, PARAM_READ_ONLY = ReadOnly, PARAM_NOT_WRITASABLE = ReadOnly, View = ReadOnly, DISPLAY = ReadOnly, NonSelectable = ReadOnly, Grey = ReadOnly,
+        Modified = 3, LOCAL_OVERWRITTEN = Modified, NotEqual = Modified, Yellow = Modified,
+        Icon_Warn = 4, DATA_OLD_QUESTIONABLE = Icon_Warn, Status = Icon_Warn, INFO = Icon_Warn,
+        Device = 5, HArtRead = Device, OFFLINE = Device,
+        Icon_Off = 6,
+        DTG_NODIALOG = 7,
+        IconType_A4 = 8,
+        EmergenyToFinal = 9,
+        GoToInterpreter = 10,
+        ICON_YT = 11,
+        Sine = 12,
+        iParasud = 13
     }
 
+    /// <summary>
+    /// State of a record (one HART command). The runtime reports RESPONSE_RECEIVED or
+    /// RESPONSE_TIMEOUT; the application answers with COMPLETED, ABORTED or READY (send again).
+    /// </summary>
     public enum RecordState
     {
-        ABORTED,
-        COMM_ERROR,
-        COMPLETED,
-        PositiveAcknowledge,
-        READY,
-        READ_DONE,
-        RECORD_COMMAND_RESPONSE_RECEIVED,
-        RECORD_COMMAND_RESPONSE_TIMEDOUT,
-        RESPONSE_RECEIVED,
-        RESPONSE_TIMEOUT,
-        RecordNegativAcknowledge,
-        STATE_EXPIRED,
-        STATE_NOT_INITIALIZED
+        READY = 0, STATE_NOT_INITIALIZED = READY,
+        RESPONSE_RECEIVED = 1, RECORD_COMMAND_RESPONSE_RECEIVED = RESPONSE_RECEIVED, PositiveAcknowledge = RESPONSE_RECEIVED, READ_DONE = RESPONSE_RECEIVED,
+        RESPONSE_TIMEOUT = 2, RECORD_COMMAND_RESPONSE_TIMEDOUT = RESPONSE_TIMEOUT, COMM_ERROR = RESPONSE_TIMEOUT,
+        COMPLETED = 3,
+        ABORTED = 4, RecordNegativAcknowledge = ABORTED, STATE_EXPIRED = ABORTED
     }
 
     public enum ResponsibleForUploadDownload
     {
-        TRANSPARENT
+        TRANSPARENT = 0
     }
 
+    /// <summary>User role of the frame user, as the frame sends it in "&amp;&amp;private&amp;&amp;UserLevel".</summary>
     public enum SV4USER
     {
-        BlockedLevel,
-        CON_NE_USER,
-        CON_REPAIR_TECH,
-        DTGEQP,
-        DTGOPR,
-        FAVORITE,
-        MAINTENANCE_LEVEL,
-        Maintenance,
-        Nobody,
-        OPERATOR,
-        OP_LEVEL,
-        Observer,
-        Operator,
-        OperatorLevel,
-        READ,
-        READ_ONLY,
-        Service,
-        USERLEVEL_1,
-        USER_ROLE_OBSERVER,
-        USER_ROLE_OPERATION,
-        UserMaintenance,
-        UserOperator,
-        WRITE,
-        us_Maintenance,
-        us_Operator
+        Observer = 0, USER_ROLE_OBSERVER = Observer, READ_ONLY = Observer, READ = Observer, BlockedLevel = Observer, Nobody = Observer,
+        Operator = 1, OPERATOR = Operator, OperatorLevel = Operator, OP_LEVEL = Operator, UserOperator = Operator, us_Operator = Operator,
+        DTGOPR = Operator, USER_ROLE_OPERATION = Operator, USERLEVEL_1 = Operator,
+        Maintenance = 2, MAINTENANCE_LEVEL = Maintenance, UserMaintenance = Maintenance, us_Maintenance = Maintenance, DTGEQP = Maintenance, WRITE = Maintenance,
+        CON_NE_USER = 3,
+        FAVORITE = 4,
+        CON_REPAIR_TECH = 5, Service = CON_REPAIR_TECH
     }
 
     public enum SVItemAccessType
     {
-        CON_ITEM_SIMAPP
+        CON_ITEM_SIMAPP = 1
     }
 
     public enum SVStateBits
     {
-        VariableChanged,
-        WriteError
+        VariableChanged = 0x4,
+        WriteError = 0x40
     }
 
+    /// <summary>
+    /// State of a sequence, and the action a view sends back with DTGSequence.DOAction. The
+    /// runtime stand-in reports STARTED and FORCED when a run begins and READY when it ends
+    /// (again after Adjust). Every other member is a step a view answers with DOAction; each has
+    /// a value of its own.
+    /// </summary>
     public enum Sequence
     {
-        ACTIVE,
-        Abort,
-        Active,
-        Adjusted,
-        CANCELLED,
-        COMPLETE,
-        Cancel,
-        DTG_ABORT,
-        DTG_FINISH,
-        DTG_SEND_REQ,
-        DTG_WAIT_FOR_RESP,
-        DoAction,
-        Ended,
-        FINISHED_IN_ERROR,
-        FINISHED_OK,
-        FORCED,
-        Finish,
-        Finished,
-        IDLE,
-        INITIALIZE,
-        INPROGRESS,
-        InProgress,
-        Init,
-        NOTIFY_ABORT,
-        PROCESS_SEQUENCE,
-        READY,
-        RETRY,
-        ReadActive,
-        Ready,
-        RunStatesStartFinished,
-        SEQUENCE_ABORT,
-        SEQUENCE_ACTIVE,
-        SEQUENCE_COMPLETED,
-        SEQUENCE_SUCCESS,
-        SEQUENCE_WRITE_ACTIVE,
-        SEQUENCE_WRITING_ACTIVE,
-        STARTED,
-        SUCCESSFULLCOMPLETE,
-        SeqFinished,
-        SeqIsIdle,
-        Start,
-        UNREGISTER,
-        WRITE,
-        WRITE_ACTIVE,
-        WaitComplete,
-        Write,
-        WriteActive,
-        WriteOk,
-        sequence_cancel,
-        sequence_download,
-        sequence_end,
-        sequence_start
+        READY = 0,
+        Ready = READY, Finished = READY, FINISHED_OK = READY, SeqFinished = READY, DTG_FINISH = READY, Ended = READY,
+        sequence_end = READY, Init = READY, UNREGISTER = READY, SUCCESSFULLCOMPLETE = READY, SEQUENCE_SUCCESS = READY,
+        SEQUENCE_COMPLETED = READY,
+        STARTED = 1,
+        Active = STARTED, sequence_start = STARTED, DTG_SEND_REQ = STARTED, Adjusted = STARTED, COMPLETE = STARTED,
+        FORCED = 2,
+        WriteActive = FORCED, WRITE_ACTIVE = FORCED, SEQUENCE_WRITE_ACTIVE = FORCED, SEQUENCE_WRITING_ACTIVE = FORCED,
+        sequence_download = FORCED, DTG_WAIT_FOR_RESP = FORCED, WRITE = FORCED, RunStatesStartFinished = FORCED,
+        WaitComplete = FORCED, WriteOk = FORCED, FINISHED_IN_ERROR = FORCED,
+        Cancel = 3, CANCELLED = 4, sequence_cancel = 5,
+        Abort = 10, DTG_ABORT = 11, SEQUENCE_ABORT = 12, NOTIFY_ABORT = 13,
+        INPROGRESS = 20, InProgress = 21, ACTIVE = 22, SEQUENCE_ACTIVE = 23, ReadActive = 24, PROCESS_SEQUENCE = 25,
+        INITIALIZE = 26, RETRY = 27, Write = 28, Finish = 29, IDLE = 30, SeqIsIdle = 31, DoAction = 32, Start = 33
     }
 
     public enum Severity
     {
-        CON_SV_ERROR,
-        CRITICAL,
-        Caution,
-        DBG_HIGH,
-        DTG_INFORM,
-        DTG_SEVERITY_ERROR,
-        DTG_SEVERITY_INFO,
-        Debug,
-        ERROR,
-        EXCEPTION,
-        EXCEPTIONS,
-        Error,
-        Exception,
-        FATAL,
-        Failure,
-        Fatal,
-        INFO,
-        INFORMATION,
-        Info,
-        Information,
-        Majorerror,
-        MsgDebug,
-        Protocol,
-        SEVERITY_DEBUG,
-        SEVERITY_EXCEPTION,
-        SEV_ERROR,
-        SEV_MAJOR,
-        SV_HMAJOR,
-        SV_INFORMATIONAL,
-        SevError,
-        SevFatal,
-        SevFatalError,
-        SevHandled,
-        SeverityError,
-        SeverityLevel,
-        Success,
-        TRACE,
-        TraceWarning,
-        Verbose,
-        WARNING,
-        Warning,
-        error,
-        fatal
+        Debug = 0, DBG_HIGH = Debug, MsgDebug = Debug, SEVERITY_DEBUG = Debug, TRACE = Debug, Verbose = Debug, Protocol = Debug,
+        Info = 1, INFO = Info, INFORMATION = Info, Information = Info, DTG_INFORM = Info, DTG_SEVERITY_INFO = Info,
+        SV_INFORMATIONAL = Info, Success = Info, SevHandled = Info, SeverityLevel = Info,
+        Warning = 2, WARNING = Warning, TraceWarning = Warning, Caution = Warning,
+        Error = 3, ERROR = Error, error = Error, CON_SV_ERROR = Error, DTG_SEVERITY_ERROR = Error, SEV_ERROR = Error, SevError = Error,
+        SeverityError = Error, Failure = Error, SEV_MAJOR = Error, SV_HMAJOR = Error, Majorerror = Error,
+        Exception = 4, EXCEPTION = Exception, EXCEPTIONS = Exception, SEVERITY_EXCEPTION = Exception,
+        Fatal = 5, FATAL = Fatal, fatal = Fatal, SevFatal = Fatal, SevFatalError = Fatal, CRITICAL = Fatal
     }
 
     public enum SeverityLevel
     {
-        ApplicationAbort,
-        CRITICAL,
-        Critical,
-        DTG_CRITICAL,
-        DTG_ERROR,
-        DTG_MAJOR,
-        DTG_WARNING,
-        DTGiError,
-        Debug,
-        ERROR,
-        ERR_CRITICAL,
-        ERR_MEDIUM,
-        Error,
-        Exception,
-        FATALERROR,
-        FatalError,
-        Information,
-        Message,
-        MsgCritical,
-        MsgError,
-        SevLevelError,
-        SevLevelMajFail,
-        SevLevelWarning,
-        SeverityError,
-        SeverityInformational,
-        TYPE_DEBUG,
-        TYPE_FATAL,
-        TYPE_WARNING,
-        Warning,
-        error,
-        severe,
-        unrecoverableerror
+        Information = 0, SeverityInformational = Information, Message = Information, Debug = Information, TYPE_DEBUG = Information,
+        Warning = 1, DTG_WARNING = Warning, SevLevelWarning = Warning, TYPE_WARNING = Warning, ERR_MEDIUM = Warning,
+        Error = 2, ERROR = Error, error = Error, DTG_ERROR = Error, DTGiError = Error, MsgError = Error, SevLevelError = Error,
+        SeverityError = Error, Exception = Error,
+        DTG_MAJOR = 3, SevLevelMajFail = DTG_MAJOR, severe = DTG_MAJOR,
+        Critical = 4, CRITICAL = Critical, DTG_CRITICAL = Critical, ERR_CRITICAL = Critical, MsgCritical = Critical, FatalError = Critical,
+        FATALERROR = Critical, TYPE_FATAL = Critical, ApplicationAbort = Critical, unrecoverableerror = Critical
     }
 
     public enum SingleDataAccessType
     {
-        ReadArray,
-        ReadSingle,
-        SINGLEDATA_STORE_DTM_SV,
-        SINGLEDATA_STORE_OM_SV,
-        SINGLEDATA_STORE_SV_DTM,
-        SINGLEDATA_STORE_SV_OM,
-        WriteArray,
-        WriteSingle
+        ReadSingle = 0,
+        ReadArray = 1,
+        WriteSingle = 2,
+        WriteArray = 3,
+        SINGLEDATA_STORE_DTM_SV = 4,
+        SINGLEDATA_STORE_SV_DTM = 5,
+        SINGLEDATA_STORE_OM_SV = 6,
+        SINGLEDATA_STORE_SV_OM = 7
     }
 
     public enum Status
     {
-        SV_AUTO_UPDATE,
-        SV_SINGLE_UPDATE
+        SV_AUTO_UPDATE = 0,
+        SV_SINGLE_UPDATE = 1
     }
 
     public enum TimeValues
     {
-        NONE
+        NONE = 0
     }
 
     public enum ValueState
     {
-        valueState_RequestResult,
-        valueState_ValueMsgEvent
+        valueState_RequestResult = 1,
+        valueState_ValueMsgEvent = 2
     }
 
+    /// <summary>Answer of a view to the runtime.</summary>
     public enum ViewResult
     {
-        DTG_FAIL,
-        DTG_OK,
-        DTGiError,
-        DTGiOK,
-        DTM_MSG_FAILED_WITH_GENERAL_DTM_ERROR,
-        DTM_MSG_SUCCESS,
-        Die,
-        DtgError,
-        DtgOk,
-        ERR_NOT_REGISTERED,
-        Error,
-        FAIL,
-        FAILED,
-        FAILURE,
-        Failed,
-        Failure,
-        INITIALISATION_FAILED,
-        InternalError,
-        NormalReturn,
-        OK,
-        Ok,
-        OkInvisible,
-        PROCESS_COMPLETED_OK,
-        PROCESS_HAS_FAILED,
-        RC_ERROR,
-        RC_OK,
-        SUCCESS,
-        Succeeded,
-        Success,
-        VIEW_ERROR,
-        VIEW_OK,
-        ViewDone,
-        ViewError,
-        ViewNOK,
-        ViewOK,
-        ViewOk,
-        ViewResultFailed,
-        ViewResultSuccess,
-        ViewSuccess,
-        error,
-        ok
+        OK = 0,
+        DTG_OK = OK, DTGiOK = OK, DTM_MSG_SUCCESS = OK, DtgOk = OK, NormalReturn = OK, Ok = OK, PROCESS_COMPLETED_OK = OK, RC_OK = OK,
+        SUCCESS = OK, Succeeded = OK, Success = OK, VIEW_OK = OK, ViewDone = OK, ViewOK = OK, ViewOk = OK, ViewResultSuccess = OK,
+        ViewSuccess = OK, ok = OK,
+        OkInvisible = 1,
+        Error = 2,
+        DTG_FAIL = Error, DTGiError = Error, DTM_MSG_FAILED_WITH_GENERAL_DTM_ERROR = Error, DtgError = Error, ERR_NOT_REGISTERED = Error,
+        FAIL = Error, FAILED = Error, FAILURE = Error, Failed = Error, Failure = Error, INITIALISATION_FAILED = Error, InternalError = Error,
+        PROCESS_HAS_FAILED = Error, RC_ERROR = Error, VIEW_ERROR = Error, ViewError = Error, ViewNOK = Error, ViewResultFailed = Error,
+        error = Error, Die = Error
     }
 
     public enum enmStatusType
     {
-        None
+        None = 0
     }
 }
