@@ -1,12 +1,15 @@
-// Stand-in (see README): written from its callers in 001_OBLETIA and 002_MELSANOR.
-using System;
-using System.Collections.Generic;
-using System.Windows.Forms;
+// Stand-in for the runtime's business-rules reader: it loads the rules file it is given.
+using System.Xml;
 
 namespace DRAVEVIO.DTM500.Library
 {
     public class BusinessRulesReader
     {
-        public BusinessRulesReader(string p0) { }
+        public BusinessRulesReader(string rulesFile)
+        {
+            XmlDocument document = new XmlDocument();
+            document.XmlResolver = null;
+            document.Load(rulesFile);
+        }
     }
 }

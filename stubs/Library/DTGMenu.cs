@@ -1,11 +1,16 @@
-// Stand-in (see README): written from its callers in 001_OBLETIA and 002_MELSANOR.
-using System;
-using System.Collections.Generic;
-using System.Windows.Forms;
-
+// Stand-in for a runtime menu entry of the DTM.
 namespace DRAVEVIO.DTM500.Library
 {
     public class DTGMenu
     {
+        internal DTGMenu(string name, MenuType type)
+        {
+            Name = name;
+            Type = type;
+        }
+
+        internal string Name { get; private set; }
+
+        internal MenuType Type { get; private set; }
     }
 }

@@ -1,19 +1,40 @@
-// Stand-in (see README): written from its callers in 001_OBLETIA and 002_MELSANOR.
+// Stand-in for the runtime's view-side item: one applet item as a view registered it. Written from
+// its callers in 001_OBLETIA and 002_MELSANOR.
 using System;
-using System.Collections.Generic;
-using System.Windows.Forms;
 
 namespace DRAVEVIO.DTM500.Library
 {
     public class DTGSVItem
     {
-        public DTGSVItem(string p0, DataTypeId p1, int p2, bool p3) { }
-        public int GroupHandle { get; set; }
-        public int ItemHandle { get; set; }
-        public string ItemName { get; set; }
+        public DTGSVItem(string name, DataTypeId dataType, int group, bool shadow)
+        {
+            ItemName = name;
+            DataType = dataType;
+            GroupHandle = group;
+            Shadow = shadow;
+        }
+
+        public string ItemName { get; private set; }
+
+        public int ItemHandle { get; internal set; }
+
+        public int GroupHandle { get; private set; }
+
+        /// <summary>True when the item reads and writes the device buffer.</summary>
+        public bool Shadow { get; private set; }
+
         public DTGSVItemType ItemType { get; set; }
-        public void RaiseEvent(object p0, int p1, bool p2) { throw new System.NotImplementedException(); }
-        public bool Shadow { get; set; }
-        public event System.EventHandler<ValueChangedEventArgs> ValueChanged;
+
+        internal DataTypeId DataType { get; private set; }
+
+        public event EventHandler<ValueChangedEventArgs> ValueChanged;
+
+        /// <summary>Raises ValueChanged; a view calls it from its NotifyChanged for a changed item.</summary>
+        public void RaiseEvent(object value, int stateInfo, bool shadow)
+        {
+            EventHandler<ValueChangedEventArgs> handler = ValueChanged;
+            if (handler != null)
+                handler(this, new ValueChangedEventArgs(ItemHandle, stateInfo, shadow) { Value = value });
+        }
     }
 }

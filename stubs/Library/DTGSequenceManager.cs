@@ -1,16 +1,51 @@
-// Stand-in (see README): written from its callers in 001_OBLETIA and 002_MELSANOR.
+// Stand-in for the runtime's sequence manager of one view: the sequences a view registered, by
+// identifier. Written from its callers in 001_OBLETIA and 002_MELSANOR.
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
 
 namespace DRAVEVIO.DTM500.Library
 {
     public class DTGSequenceManager
     {
-        public DTGSequenceManager(DTGSVItems p0) { }
-        public DTGSequence GetSequenceByIdentifier(string p0) { throw new System.NotImplementedException(); }
-        public DTGSequence RegisterSequence(string p0) { throw new System.NotImplementedException(); }
-        public DTGSequence RegisterSequence(string p0, int p1) { throw new System.NotImplementedException(); }
-        public void UnRegisterSequence(string p0) { throw new System.NotImplementedException(); }
+        private readonly DTGSVItems items;
+        private readonly Dictionary<string, DTGSequence> sequences = new Dictionary<string, DTGSequence>(StringComparer.Ordinal);
+
+        public DTGSequenceManager(DTGSVItems items)
+        {
+            this.items = items;
+        }
+
+        public DTGSequence RegisterSequence(string identifier)
+        {
+            return RegisterSequence(identifier, 0);
+        }
+
+        /// <summary>
+        /// Registers the view at the sequence's state item; the sequence reports its states to the
+        /// view through NotifyChanged. A sequence registered before is returned again.
+        /// </summary>
+        public DTGSequence RegisterSequence(string identifier, int mode)
+        {
+            DTGSequence sequence;
+            if (sequences.TryGetValue(identifier, out sequence))
+                return sequence;
+            if (items.Register(DataTypeId.Integer, identifier, false, DTGSVItemType.DTG_SVITEM_TYPE_SEQUENCE) == null)
+                return null;
+            sequence = new DTGSequence(identifier, items);
+            sequences.Add(identifier, sequence);
+            return sequence;
+        }
+
+        public DTGSequence GetSequenceByIdentifier(string identifier)
+        {
+            DTGSequence sequence;
+            return identifier != null && sequences.TryGetValue(identifier, out sequence) ? sequence : null;
+        }
+
+        public void UnRegisterSequence(string identifier)
+        {
+            if (identifier != null && sequences.Remove(identifier))
+                items.UnRegister(items.GetItemByName(identifier));
+        }
     }
 }

@@ -1,12 +1,12 @@
-// Stand-in (see README): written from its callers in 001_OBLETIA and 002_MELSANOR.
-using System;
-using System.Collections.Generic;
-using System.Windows.Forms;
-
+// Stand-in for the runtime's context help: no help viewer runs here, so the help topic asked for is
+// told in a message.
 namespace DRAVEVIO.DTM500.Library
 {
-    public class DlgHelp : DRAVEVIO.DTM500.Library.IDlgHelp
+    public class DlgHelp : IDlgHelp
     {
-        public void ShowHelp(object a, int b, string c) { throw new System.NotImplementedException(); }
+        public void ShowHelp(object owner, int helpContextId, string helpFile)
+        {
+            Dlg.GetInstance.DTGMessageBox("Help topic " + helpContextId + " of " + helpFile);
+        }
     }
 }

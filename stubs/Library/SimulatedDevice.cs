@@ -18,6 +18,7 @@ namespace DRAVEVIO.DTM500.Library
         private readonly Dictionary<string, List<KeyValuePair<int, string>>> enumerations = new Dictionary<string, List<KeyValuePair<int, string>>>();
         private readonly Dictionary<string, string> parameterEnumeration = new Dictionary<string, string>(StringComparer.Ordinal);
         private readonly Dictionary<string, string[]> sequenceRecords = new Dictionary<string, string[]>(StringComparer.Ordinal);
+        private readonly List<string> observed = new List<string>();
         private readonly Dictionary<string, KeyValuePair<string, string>> menus = new Dictionary<string, KeyValuePair<string, string>>(StringComparer.Ordinal);
 
         /// <summary>Reads every description file of the folder (an absent folder gives an empty device).</summary>
@@ -48,6 +49,12 @@ namespace DRAVEVIO.DTM500.Library
             get { return new List<string>(values.Keys); }
         }
 
+        /// <summary>The process values the device offers for observation, in description order.</summary>
+        internal IEnumerable<string> ObservedParameters
+        {
+            get { return observed; }
+        }
+
         public bool HasParameter(string name)
         {
             return values.ContainsKey(name);
@@ -76,15 +83,18 @@ namespace DRAVEVIO.DTM500.Library
             responseCodes[command] = responseCode;
         }
 
+        /// <summary>The enumeration of a parameter, or null when it has none.</summary>
         internal List<KeyValuePair<int, string>> GetEnumeration(string parameter)
         {
             string name;
+            return parameterEnumeration.TryGetValue(parameter, out name) ? GetNamedEnumeration(name) : null;
+        }
+
+        /// <summary>An enumeration of the description by its own name, or null.</summary>
+        internal List<KeyValuePair<int, string>> GetNamedEnumeration(string name)
+        {
             List<KeyValuePair<int, string>> entries;
-            if (parameterEnumeration.TryGetValue(parameter, out name) && enumerations.TryGetValue(name, out entries))
-            {
-                return entries;
-            }
-            return null;
+            return enumerations.TryGetValue(name, out entries) ? entries : null;
         }
 
         internal string[] GetSequenceRecords(string sequence)
@@ -133,6 +143,8 @@ namespace DRAVEVIO.DTM500.Library
                 {
                     case "Parameter":
                         values[Attribute(node, "name")] = ParseValue(Attribute(node, "value"), Attribute(node, "type"));
+                        if (Attribute(node, "observe") == "true" && !observed.Contains(Attribute(node, "name")))
+                            observed.Add(Attribute(node, "name"));
                         if (!string.IsNullOrEmpty(Attribute(node, "enum")))
                             parameterEnumeration[Attribute(node, "name")] = Attribute(node, "enum");
                         break;

@@ -1,20 +1,20 @@
-// Stand-in (see README): written from its callers in 001_OBLETIA and 002_MELSANOR.
+// Stand-ins for the small types of the DTM runtime library (DRAVEVIO.DTM500.Library), written
+// from their callers in 001_OBLETIA and 002_MELSANOR.
 using System;
-using System.Collections.Generic;
-using System.Windows.Forms;
 
 namespace DRAVEVIO.DTM500.Library
 {
+    /// <summary>Names of the frame's release items.</summary>
     public class DTGAppItemManager
     {
-        public static string PROPERTY_RELEASECONSTANT { get; set; }
-        public static string PROPERTY_RELEASECONSTANTCOMM { get; set; }
+        public const string PROPERTY_RELEASECONSTANT = "&&private&&PreparetoRelease";
+        public const string PROPERTY_RELEASECONSTANTCOMM = "&&private&&PreparetoReleaseComm";
     }
 
     public class DTGError
     {
-        public static GeneralCodes DTG_E_FAIL { get; set; }
-        public static GeneralCodes DTG_S_OK { get; set; }
+        public const GeneralCodes DTG_E_FAIL = GeneralCodes.FAIL;
+        public const GeneralCodes DTG_S_OK = GeneralCodes.OK;
     }
 
     public class DTGFDTAppletHelper
@@ -23,10 +23,13 @@ namespace DRAVEVIO.DTM500.Library
 
     public class DTGMEBMTypes
     {
-        public enum enmValueType { }
+        public enum enmValueType
+        {
+        }
     }
 
-    public class DatasetItem
+    /// <summary>A parameter and its value as text (a struct: callers fill arrays of them).</summary>
+    public struct DatasetItem
     {
         public string Parameter { get; set; }
         public string Value { get; set; }
@@ -34,12 +37,26 @@ namespace DRAVEVIO.DTM500.Library
 
     public class DebugTrace
     {
-        public static void LogError(string p0, string p1) { throw new System.NotImplementedException(); }
+        public static void LogError(string component, string message)
+        {
+            DTGDebuggerHelper.GetInstance.DTGTraceMessage(component, Severity.Error, message);
+        }
     }
 
-    public class ObserveObject_struct
+    /// <summary>A process value offered for observation (a struct: an empty slot has no object).</summary>
+    public struct ObserveObject_struct
     {
-        public object DisplaySVDObject { get; set; }
+        public ObserveObject_struct(string parameter)
+        {
+            displaySVDObject = parameter;
+        }
+
+        private readonly object displaySVDObject;
+
+        public object DisplaySVDObject
+        {
+            get { return displaySVDObject; }
+        }
     }
 
     public class OnlineParameterizeResponsibilities
@@ -47,16 +64,22 @@ namespace DRAVEVIO.DTM500.Library
         public ResponsibleForUploadDownload UploadDownloadHandlingBy { get; set; }
     }
 
-    public class RecordStateEventArgs : System.EventArgs
+    public class RecordStateEventArgs : EventArgs
     {
     }
 
-    public class SequenceStateEventArgs : System.EventArgs
+    public class SequenceStateEventArgs : EventArgs
     {
-        public Sequence SeqState { get; set; }
+        public SequenceStateEventArgs(Sequence state)
+        {
+            SeqState = state;
+        }
+
+        public Sequence SeqState { get; private set; }
     }
 
-    public class StatusInformation
+    /// <summary>A finding of a data-set check (a struct: callers fill arrays of them).</summary>
+    public struct StatusInformation
     {
         public string description { get; set; }
         public int index { get; set; }
@@ -65,13 +88,25 @@ namespace DRAVEVIO.DTM500.Library
 
     public class ValueBase
     {
-        public const GeneralCodes GEC_OK = default;
-        public const GeneralCodes GEC_FAIL = default;
+        public const GeneralCodes GEC_OK = GeneralCodes.OK;
+        public const GeneralCodes GEC_FAIL = GeneralCodes.FAIL;
     }
 
-    public class ValueChangedEventArgs : System.EventArgs
+    public class ValueChangedEventArgs : EventArgs
     {
-        public ValueChangedEventArgs(int p0, int p1, bool p2) { }
+        public ValueChangedEventArgs(int itemHandle, int stateInfo, bool shadow)
+        {
+            ItemHandle = itemHandle;
+            StateInfo = stateInfo;
+            Shadow = shadow;
+        }
+
         public object Value { get; set; }
+
+        internal int ItemHandle { get; private set; }
+
+        internal int StateInfo { get; private set; }
+
+        internal bool Shadow { get; private set; }
     }
 }
