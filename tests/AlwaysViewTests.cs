@@ -1,24 +1,28 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 using Frame;
+using MELSANOR;
 using Xunit;
 
 namespace Tests
 {
+    /// <summary>The always view started as the runtime starts it, on the stand-in runtime.</summary>
     public class AlwaysViewTests
     {
-        private static DtmHost Connected()
+        internal static DtmHost Connected(SimulatedDevice device = null)
         {
-            DtmHost host = new DtmHost();
+            DtmHost host = device == null ? new DtmHost() : new DtmHost(device);
             host.Start(SV4USER.CON_NE_USER);
             host.Connect();
             return host;
         }
 
-        private static void Put(DtmHost host, string name, object value)
+        private static object Value(DtmHost host, string name)
         {
-            int handle;
-            host.ItemManager.GetItemHandle(name, out handle);
-            host.ItemManager.fncPutValueAsString(handle, System.Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture));
+            return host.AlwaysView.AppletItemsCollection.GetItemCurrentValue(name, false);
         }
 
         [Fact]
@@ -28,12 +32,71 @@ namespace Tests
             host.Device.SetValue("pdpScaleIn_hiLim", 400f);
             Assert.Equal(GeneralCodes.OK, host.Transfer(OnlineParameterizeRequest.FullUpload));
             Assert.True(host.LastTransferCompleted);
-            Assert.Equal(400f, host.AlwaysView.AppletItemsCollection.GetItemCurrentValue("pdpScaleIn_hiLim", false));
+            Assert.Equal(400f, Value(host, "pdpScaleIn_hiLim"));
 
-            Put(host, "pdpScaleIn_hiLim", 250f);
+            host.AlwaysView.AppletItemsCollection.PutItemValue("pdpScaleIn_hiLim", 250f);
+            host.LastTransferCompleted = null;
             Assert.Equal(GeneralCodes.OK, host.Transfer(OnlineParameterizeRequest.FullDownload));
             Assert.True(host.LastTransferCompleted);
             Assert.Equal(250f, host.Device.GetValue("pdpScaleIn_hiLim"));
+        }
+
+        [Fact]
+        public void RecordErrorAbortsTheSequenceWithTheResponseDescription()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "device-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "Device.xml"),
+                "<Device><Sequence name=\"WriteProtection_Write\" records=\"HART_CMD_045_W\" /></Device>");
+            SimulatedDevice device = new SimulatedDevice(folder);
+            device.SetResponseCode(45, 7);
+            DtmHost host = Connected(device);
+            AbortSeqEventArgs aborted = null;
+            host.AlwaysView.OnAbortSequence += (sender, e) => aborted = aborted ?? e;
+            Dlg.GetInstance.Answer = (text, caption) => DialogResult.OK;
+            try
+            {
+                host.AlwaysView.ForceSequence("WriteProtection_Write");
+            }
+            finally
+            {
+                Dlg.GetInstance.Answer = null;
+            }
+            Assert.NotNull(aborted);
+            Assert.Equal(7, aborted.ResponseCode);
+            Assert.Equal("HART_CMD_045_W", aborted.RecordName);
+            Assert.Contains("In write protect mode", Dlg.GetInstance.LastMessage);
+        }
+
+        [Fact]
+        public void OnlineComparisonReportsAValueTheDataSetChanged()
+        {
+            DtmHost host = Connected();
+            host.Transfer(OnlineParameterizeRequest.FullUpload);
+            IDTMStartAlwaysCallback callback = host.AlwaysView;
+            DatasetComparisonStatusFlag status = DatasetComparisonStatusFlag.Stat_Incompatible;
+            StatusInformation[] info = null;
+
+            Assert.True(callback.CompareOnlineDiagnosisDataset(ref status, ref info));
+            Assert.Equal(DatasetComparisonStatusFlag.Stat_Compatible, status);
+
+            host.AlwaysView.AppletItemsCollection.PutItemValue("pdpScaleIn_hiLim", 55f);
+            Assert.True(callback.CompareOnlineDiagnosisDataset(ref status, ref info));
+            Assert.Equal(DatasetComparisonStatusFlag.Stat_Incompatible, status);
+            Assert.Equal("pdpScaleIn_hiLim", info[0].name);
+        }
+
+        [Fact]
+        public void PressureUnitChangeRescalesTheSensorLimits()
+        {
+            DtmHost host = Connected();
+            host.Device.SetValue("pdpScaleIn_unit", (int)HARTUnitValue.BAR);
+            host.Device.SetValue("pdpSensorLimits_hiLim", 2f);
+            host.Transfer(OnlineParameterizeRequest.FullUpload);
+
+            host.AlwaysView.AppletItemsCollection.PutItemValue("pdpScaleIn_unit", (int)HARTUnitValue.KILOPASCAL);
+
+            Assert.Equal(200.0, Convert.ToDouble(Value(host, "pdpSensorLimits_hiLim"), CultureInfo.InvariantCulture), 3);
         }
     }
 }

@@ -1,7 +1,6 @@
 namespace OBLETIA
 {
     using DRAVEVIO.DTM500.Library;
-    using OBLETIA.Properties;
     using MELSANOR;
     using System;
     using System.Collections.Generic;

@@ -1063,7 +1063,7 @@ namespace OBLETIA
             // 
             // dtgStatusBar1
             // 
-            this.dtgStatusBar1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("dtgStatusBar1.BackgroundImage")));
+            this.dtgStatusBar1.BackgroundImage = new System.Drawing.Bitmap(758, 22);
             this.dtgStatusBar1.ChangeDirectOnDevice = false;
             this.dtgStatusBar1.CommunicationActive = false;
             this.dtgStatusBar1.CommunicationInProgress = false;
@@ -1128,7 +1128,7 @@ namespace OBLETIA
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.configurationTree.BackColor = System.Drawing.Color.Transparent;
-            this.configurationTree.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("configurationTree.BackgroundImage")));
+            this.configurationTree.BackgroundImage = new System.Drawing.Bitmap(159, 504);
             this.configurationTree.Font = new System.Drawing.Font("Tahoma", 8.6F);
             this.configurationTree.Location = new System.Drawing.Point(0, 0);
             this.configurationTree.Margin = new System.Windows.Forms.Padding(0, 0, 0, 4);

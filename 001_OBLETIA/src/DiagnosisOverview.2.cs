@@ -1084,6 +1084,10 @@ namespace OBLETIA
                     // bits into the individual flag items.
                     break;
 
+                  case "WRITE_DIAG_SIMLN":
+                    objWriteDiagSimulation.RaiseEvent(currentItem.ItemName, value, lStateInfo, bShadowValue);
+                    break;
+
                   case "&&Record_Response&&HART_CMD_048_R":
                     // The record is read by name and cast to int[]. Bytes 0 and 2 are read below,
                     // so the record needs at least three elements.

@@ -24,6 +24,7 @@ namespace OBLETIA {
     /// </summary>
     private void InitializeComponent()
     {
+        this.components = new System.ComponentModel.Container();
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DiagnosisOverview));
         this.gbxDiagnosisRecording = new System.Windows.Forms.GroupBox();
         this.btnDelete = new System.Windows.Forms.Button();
@@ -181,7 +182,7 @@ namespace OBLETIA {
         // 
         // imglstIcons
         // 
-        this.imglstIcons.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imglstIcons.ImageStream")));
+        this.imglstIcons.Images.AddStrip(new System.Drawing.Bitmap(176, 16));
         this.imglstIcons.TransparentColor = System.Drawing.Color.Transparent;
         this.imglstIcons.Images.SetKeyName(0, "COMN_ERRORALARM");
         this.imglstIcons.Images.SetKeyName(1, "COMN_FAILURE");

@@ -14,7 +14,7 @@ namespace OBLETIA {
 
     #region "Class Members"
 
-    private const string COMPONENT_NAME    = "DRAVEVIO DTM 266 HART->Diagnosis->Overview";
+    private readonly string COMPONENT_NAME    = "DRAVEVIO DTM 266 HART->Diagnosis->Overview";
     private const short DIAG_UPDATEINTERVAL = 10;
 
     private int[] intarrDiagExtTmp = new int[8];

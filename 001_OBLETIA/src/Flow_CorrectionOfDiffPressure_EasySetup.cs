@@ -751,6 +751,8 @@ namespace OBLETIA
             userCurve.ReadUserCurve += new EventHandler(userCurve_ReadUserCurve);
             userCurve.WriteUserCurve += new EventHandler(userCurve_WriteUserCurve);
             objAlwaysView.ConnectStateChanged += new EventHandler<CustomEventArgs>(objAlwaysView_ConnectStateChanged);
+            // The connect state the page opens in enables the read and write commands too.
+            OnConnect();
         }
         /// <summary>
         /// This event occurs on connect state changed.
@@ -863,7 +865,7 @@ namespace OBLETIA
             this.tableLayoutPanel3.RowCount = 3;
             this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 29F));
             this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel3.Size = new System.Drawing.Size(638, 540);
             this.tableLayoutPanel3.TabIndex = 21;
             // 
@@ -1018,7 +1020,7 @@ namespace OBLETIA
             this.userCurve.TabStop = false;
             this.userCurve.Tag = "1";
             this.userCurve.UserCurveCaptionID = "DTGUserCurve_Curve";
-            this.userCurve.VisibleReadWriteCmdItems = false;
+            this.userCurve.VisibleReadWriteCmdItems = true;
             this.userCurve.X_AxisTitle = "DTM_DIFF_PRESSURE";
             this.userCurve.X_DuplicatesAllowed = false;
             this.userCurve.X_MaxValue = 100D;

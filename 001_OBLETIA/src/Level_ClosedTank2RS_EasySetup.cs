@@ -470,7 +470,7 @@ namespace OBLETIA
                 return null;
             }
             Icon icon;
-            icon = this.objAlwaysView.LoadResIcon(ResourceId);
+            icon = (Icon)this.objAlwaysView.LoadResIcon(ResourceId);
             return icon;
         }
 
@@ -481,7 +481,7 @@ namespace OBLETIA
                 return null;
             }
             Image image;
-            image = this.objAlwaysView.LoadResImage(ResourceId);
+            image = (Image)this.objAlwaysView.LoadResImage(ResourceId);
             return image;
         }
 

@@ -282,7 +282,7 @@ namespace OBLETIA
 		{
 			try
 			{
-				pictureBox1.Image = objAlwaysView.LoadResImage("Level_ClosedTank");
+				pictureBox1.Image = (System.Drawing.Image)objAlwaysView.LoadResImage("Level_ClosedTank");
 			}
 			catch (OutOfMemoryException th)
 			{
@@ -471,14 +471,14 @@ namespace OBLETIA
 		{
 			if ((objAlwaysView == null))
 				return null;
-			return objAlwaysView.LoadResIcon(ResourceId);
+			return (Icon)objAlwaysView.LoadResIcon(ResourceId);
 		}
 
 		System.Drawing.Image IResource.GetImageFromResource(string ResourceId)
 		{
 			if ((objAlwaysView == null))
 				return null;
-			return objAlwaysView.LoadResImage(ResourceId);
+			return (System.Drawing.Image)objAlwaysView.LoadResImage(ResourceId);
 		}
 
 		string IResource.GetTextFromResource(string ResourceId)

@@ -470,7 +470,7 @@ namespace OBLETIA
             string ValidationResult = objAlwaysView.EasySetupValidate(LevelCalculationType.Adaptive);
             if (!string.IsNullOrEmpty(ValidationResult))
             {
-                objDlg.DTGMessageBox(objAlwaysView.LoadResString(ValidationResult), MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.None, objAlwaysView.LoadResString("DTM_EASYSETUP"), string.Empty, 0);
+                objDlg.DTGMessageBox(objAlwaysView.LoadResString(ValidationResult), MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, 0, objAlwaysView.LoadResString("DTM_EASYSETUP"), string.Empty, 0);
                 // On failure the wizard is sent back to the unit setting control and is not marked
                 // finished, so the user can correct the input.
                 NextControlIndex = (int)TitleManager_LevelDiffPres3.HighPslctForUnitSetting;
@@ -750,6 +750,8 @@ namespace OBLETIA
                 {
                     return false;
                 }
+                // The open page's measurement type is the active one, so its recalculation runs.
+                Helper.EasySetupCurrentLevelGui = (int)LevelMeasurement.LevelWithDifferentialPressureTransmitter;
                 // The first calculation fills the LRV, URV and both spans before the page is first
                 // shown.
                 CalculateLRVURV(this, new ValueChangedEventArgs(0, 0, false));

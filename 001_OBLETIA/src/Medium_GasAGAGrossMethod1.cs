@@ -330,8 +330,8 @@ namespace OBLETIA
 
                     // Calling DLL to Calculate
                     iRetVal = MVCalcMgr.AGA8GrossMethod1Calc(dblPresVal4Table, intPressUnit, dblTempVal4Table, intTempUnit
-                            , intCalTemp, dblGasDensity, intStandardUnit, dblCurrFloVal, Convert.ToDouble(0), dblCO2, dblHydrogen
-                            , dblCO, out dblMolarMass, out dblCompressFact);
+                            , intCalTemp, dblGasDensity, intStandardUnit, dblCurrFloVal, 0, dblCO2, dblHydrogen
+                            , dblCO, ref dblMolarMass, ref dblCompressFact);
 
                     // A return code of zero or below counts as success, and only then is a table
                     // cell written. A positive code is looked up as a response description under

@@ -51,7 +51,7 @@ namespace OBLETIA
 		private void button1_Click(object sender, EventArgs e)
 		{
 			((IRegUnregister)dtgLabelTextUnit1).CommitParameterChange();
-			ParamCommonObjects.AlwaysView.StartSequence("MVConfigComplt", blnForce: true);
+			ParamCommonObjects.AlwaysView.ForceSequence("MVConfigComplt");
 		}
 
 		internal void ApplyRules()
@@ -369,7 +369,7 @@ namespace OBLETIA
 							blnAdjustComplete = false;
 							if (objReadSequence.Identifier == "READ_ERRORS")
 							{
-								int uIntObjectValue = Helper.GetUIntObjectValue("flowReportNumberActiveCodes", blnNeedRefresh: true);
+								int uIntObjectValue = Helper.GetUIntObjectValue("flowReportNumberActiveCodes", shadow: true);
 								// Entries are numbered from 1. A count of 3 queues entries 1, 2
 								// and 3. A count of 0 leaves the queue empty, so the chain stops
 								// with an empty list.
@@ -395,7 +395,7 @@ namespace OBLETIA
 							}
 							else if (objReadSequence.Identifier == "READ_REPORT_CODE")
 							{
-								int errorcode = Helper.GetUIntObjectValue("flowReportCode", blnNeedRefresh: true);
+								int errorcode = Helper.GetUIntObjectValue("flowReportCode", shadow: true);
 								// Sequence callbacks may arrive off the UI thread. The list box is
 								// only touched through BeginInvoke in that case.
 								if (InvokeRequired)

@@ -165,7 +165,7 @@ namespace OBLETIA
             // 
             // dtgStatusBar1
             // 
-            this.dtgStatusBar1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("dtgStatusBar1.BackgroundImage")));
+            this.dtgStatusBar1.BackgroundImage = new System.Drawing.Bitmap(758, 22);
             this.dtgStatusBar1.ChangeDirectOnDevice = false;
             this.dtgStatusBar1.CommunicationActive = false;
             this.dtgStatusBar1.CommunicationInProgress = false;
@@ -228,7 +228,7 @@ namespace OBLETIA
             this.objOEMTree.AccessibleRole = System.Windows.Forms.AccessibleRole.List;
             this.objOEMTree.AllowDefaultContextMenu = false;
             this.objOEMTree.BackColor = System.Drawing.Color.Transparent;
-            this.objOEMTree.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("objOEMTree.BackgroundImage")));
+            this.objOEMTree.BackgroundImage = new System.Drawing.Bitmap(159, 499);
             this.objOEMTree.Dock = System.Windows.Forms.DockStyle.Fill;
             this.objOEMTree.EnableKeyMap = true;
             this.objOEMTree.Font = new System.Drawing.Font("Tahoma", 8.6F);

@@ -189,7 +189,7 @@ namespace OBLETIA
             this.trvOperateTree.AccessibleRole = System.Windows.Forms.AccessibleRole.List;
             this.trvOperateTree.AllowDefaultContextMenu = false;
             this.trvOperateTree.BackColor = System.Drawing.Color.Transparent;
-            this.trvOperateTree.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("trvOperateTree.BackgroundImage")));
+            this.trvOperateTree.BackgroundImage = new System.Drawing.Bitmap(159, 477);
             this.trvOperateTree.Controls.Add(this.btnGUILoadSequence);
             this.trvOperateTree.Dock = System.Windows.Forms.DockStyle.Fill;
             this.trvOperateTree.EnableKeyMap = true;
@@ -305,7 +305,7 @@ namespace OBLETIA
             // 
             // dtgStatusBar1
             // 
-            this.dtgStatusBar1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("dtgStatusBar1.BackgroundImage")));
+            this.dtgStatusBar1.BackgroundImage = new System.Drawing.Bitmap(758, 44);
             this.dtgStatusBar1.ChangeDirectOnDevice = false;
             this.dtgStatusBar1.CommunicationActive = false;
             this.dtgStatusBar1.CommunicationInProgress = false;

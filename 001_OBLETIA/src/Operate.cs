@@ -5,6 +5,7 @@ namespace OBLETIA
     using System.Windows.Forms;
     using DRAVEVIO.DTM500;
     using DRAVEVIO.DTM500.Library;
+    using Library = DRAVEVIO.DTM500.Library;
     using MELSANOR;
     using Jigfdt.Fdt100;
 

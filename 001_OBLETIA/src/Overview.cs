@@ -1060,7 +1060,7 @@ namespace OBLETIA
             // picOverviewgPaP
             // 
             this.picOverviewgPaP.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.picOverviewgPaP.Image = ((System.Drawing.Image)(resources.GetObject("picOverviewgPaP.Image")));
+            this.picOverviewgPaP.Image = new System.Drawing.Bitmap(50, 50);
             this.picOverviewgPaP.Location = new System.Drawing.Point(495, 25);
             this.picOverviewgPaP.Name = "picOverviewgPaP";
             this.picOverviewgPaP.Size = new System.Drawing.Size(50, 50);
@@ -1118,7 +1118,7 @@ namespace OBLETIA
             // 
             // pictureBox8
             // 
-            this.pictureBox8.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox8.Image")));
+            this.pictureBox8.Image = new System.Drawing.Bitmap(35, 33);
             this.pictureBox8.Location = new System.Drawing.Point(600, 158);
             this.pictureBox8.Name = "pictureBox8";
             this.pictureBox8.Size = new System.Drawing.Size(35, 33);
@@ -1139,7 +1139,7 @@ namespace OBLETIA
             // 
             // pictureBox6
             // 
-            this.pictureBox6.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox6.Image")));
+            this.pictureBox6.Image = new System.Drawing.Bitmap(20, 22);
             this.pictureBox6.Location = new System.Drawing.Point(110, 166);
             this.pictureBox6.Name = "pictureBox6";
             this.pictureBox6.Size = new System.Drawing.Size(20, 22);
@@ -1148,7 +1148,7 @@ namespace OBLETIA
             // 
             // pictureBox7
             // 
-            this.pictureBox7.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox7.Image")));
+            this.pictureBox7.Image = new System.Drawing.Bitmap(20, 22);
             this.pictureBox7.Location = new System.Drawing.Point(218, 168);
             this.pictureBox7.Name = "pictureBox7";
             this.pictureBox7.Size = new System.Drawing.Size(20, 22);
@@ -1157,7 +1157,7 @@ namespace OBLETIA
             // 
             // pictureBox2
             // 
-            this.pictureBox2.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox2.Image")));
+            this.pictureBox2.Image = new System.Drawing.Bitmap(20, 22);
             this.pictureBox2.Location = new System.Drawing.Point(321, 168);
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.Size = new System.Drawing.Size(20, 22);
@@ -1356,7 +1356,7 @@ namespace OBLETIA
             // 
             // pictureBox4
             // 
-            this.pictureBox4.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox4.Image")));
+            this.pictureBox4.Image = new System.Drawing.Bitmap(20, 22);
             this.pictureBox4.Location = new System.Drawing.Point(446, 275);
             this.pictureBox4.Name = "pictureBox4";
             this.pictureBox4.Size = new System.Drawing.Size(20, 22);
@@ -1373,7 +1373,7 @@ namespace OBLETIA
             // 
             // pictureBox10
             // 
-            this.pictureBox10.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox10.Image")));
+            this.pictureBox10.Image = new System.Drawing.Bitmap(20, 22);
             this.pictureBox10.Location = new System.Drawing.Point(429, 238);
             this.pictureBox10.Name = "pictureBox10";
             this.pictureBox10.Size = new System.Drawing.Size(20, 22);
@@ -1398,7 +1398,7 @@ namespace OBLETIA
             // 
             // pictureBox11
             // 
-            this.pictureBox11.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox11.Image")));
+            this.pictureBox11.Image = new System.Drawing.Bitmap(22, 19);
             this.pictureBox11.Location = new System.Drawing.Point(489, 202);
             this.pictureBox11.Name = "pictureBox11";
             this.pictureBox11.Size = new System.Drawing.Size(22, 19);
@@ -1407,7 +1407,7 @@ namespace OBLETIA
             // 
             // pictureBox9
             // 
-            this.pictureBox9.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox9.Image")));
+            this.pictureBox9.Image = new System.Drawing.Bitmap(22, 22);
             this.pictureBox9.Location = new System.Drawing.Point(563, 444);
             this.pictureBox9.Name = "pictureBox9";
             this.pictureBox9.Size = new System.Drawing.Size(22, 22);
@@ -1416,7 +1416,7 @@ namespace OBLETIA
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
+            this.pictureBox1.Image = new System.Drawing.Bitmap(22, 17);
             this.pictureBox1.Location = new System.Drawing.Point(578, 34);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(22, 17);
@@ -1442,7 +1442,7 @@ namespace OBLETIA
             // 
             // pictureBox12
             // 
-            this.pictureBox12.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox12.Image")));
+            this.pictureBox12.Image = new System.Drawing.Bitmap(20, 22);
             this.pictureBox12.Location = new System.Drawing.Point(567, 261);
             this.pictureBox12.Name = "pictureBox12";
             this.pictureBox12.Size = new System.Drawing.Size(20, 22);
@@ -1459,7 +1459,7 @@ namespace OBLETIA
             // 
             // pictureBox13
             // 
-            this.pictureBox13.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox13.Image")));
+            this.pictureBox13.Image = new System.Drawing.Bitmap(20, 22);
             this.pictureBox13.Location = new System.Drawing.Point(93, 247);
             this.pictureBox13.Name = "pictureBox13";
             this.pictureBox13.Size = new System.Drawing.Size(20, 22);
@@ -1484,7 +1484,7 @@ namespace OBLETIA
             // 
             // pictureBox14
             // 
-            this.pictureBox14.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox14.Image")));
+            this.pictureBox14.Image = new System.Drawing.Bitmap(20, 22);
             this.pictureBox14.Location = new System.Drawing.Point(305, 261);
             this.pictureBox14.Name = "pictureBox14";
             this.pictureBox14.Size = new System.Drawing.Size(20, 22);
@@ -1596,7 +1596,7 @@ namespace OBLETIA
             // 
             // pictureBox19
             // 
-            this.pictureBox19.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox19.Image")));
+            this.pictureBox19.Image = new System.Drawing.Bitmap(22, 19);
             this.pictureBox19.Location = new System.Drawing.Point(452, 285);
             this.pictureBox19.Name = "pictureBox19";
             this.pictureBox19.Size = new System.Drawing.Size(22, 19);
@@ -1605,7 +1605,7 @@ namespace OBLETIA
             // 
             // pictureBox5
             // 
-            this.pictureBox5.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox5.Image")));
+            this.pictureBox5.Image = new System.Drawing.Bitmap(22, 19);
             this.pictureBox5.Location = new System.Drawing.Point(480, 284);
             this.pictureBox5.Name = "pictureBox5";
             this.pictureBox5.Size = new System.Drawing.Size(22, 19);
@@ -1650,7 +1650,7 @@ namespace OBLETIA
             // 
             // pictureBox18
             // 
-            this.pictureBox18.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox18.Image")));
+            this.pictureBox18.Image = new System.Drawing.Bitmap(20, 22);
             this.pictureBox18.Location = new System.Drawing.Point(432, 425);
             this.pictureBox18.Name = "pictureBox18";
             this.pictureBox18.Size = new System.Drawing.Size(20, 22);
@@ -1667,7 +1667,7 @@ namespace OBLETIA
             // 
             // pictureBox3
             // 
-            this.pictureBox3.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox3.Image")));
+            this.pictureBox3.Image = new System.Drawing.Bitmap(20, 22);
             this.pictureBox3.Location = new System.Drawing.Point(52, 421);
             this.pictureBox3.Name = "pictureBox3";
             this.pictureBox3.Size = new System.Drawing.Size(20, 22);
@@ -1744,7 +1744,7 @@ namespace OBLETIA
             // 
             // pictureBox16
             // 
-            this.pictureBox16.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox16.Image")));
+            this.pictureBox16.Image = new System.Drawing.Bitmap(20, 22);
             this.pictureBox16.Location = new System.Drawing.Point(288, 333);
             this.pictureBox16.Name = "pictureBox16";
             this.pictureBox16.Size = new System.Drawing.Size(20, 22);
@@ -1773,7 +1773,7 @@ namespace OBLETIA
             // 
             // pictureBox15
             // 
-            this.pictureBox15.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox15.Image")));
+            this.pictureBox15.Image = new System.Drawing.Bitmap(20, 22);
             this.pictureBox15.Location = new System.Drawing.Point(88, 332);
             this.pictureBox15.Name = "pictureBox15";
             this.pictureBox15.Size = new System.Drawing.Size(20, 22);
@@ -1802,7 +1802,7 @@ namespace OBLETIA
             // 
             // pictureBox20
             // 
-            this.pictureBox20.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox20.Image")));
+            this.pictureBox20.Image = new System.Drawing.Bitmap(24, 22);
             this.pictureBox20.Location = new System.Drawing.Point(289, 425);
             this.pictureBox20.Name = "pictureBox20";
             this.pictureBox20.Size = new System.Drawing.Size(24, 22);
@@ -1819,7 +1819,7 @@ namespace OBLETIA
             // 
             // pictureBox17
             // 
-            this.pictureBox17.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox17.Image")));
+            this.pictureBox17.Image = new System.Drawing.Bitmap(20, 22);
             this.pictureBox17.Location = new System.Drawing.Point(169, 427);
             this.pictureBox17.Name = "pictureBox17";
             this.pictureBox17.Size = new System.Drawing.Size(20, 22);

@@ -3445,7 +3445,7 @@ namespace OBLETIA
             this.parameterizeTree.AccessibleRole = System.Windows.Forms.AccessibleRole.List;
             this.parameterizeTree.AllowDefaultContextMenu = false;
             this.parameterizeTree.BackColor = System.Drawing.Color.Transparent;
-            this.parameterizeTree.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("parameterizeTree.BackgroundImage")));
+            this.parameterizeTree.BackgroundImage = new System.Drawing.Bitmap(159, 477);
             this.parameterizeTree.Dock = System.Windows.Forms.DockStyle.Fill;
             this.parameterizeTree.EnableKeyMap = true;
             this.parameterizeTree.Font = new System.Drawing.Font("Tahoma", 8.6F);
@@ -3804,7 +3804,7 @@ namespace OBLETIA
             // 
             // dtgStatusBar1
             // 
-            this.dtgStatusBar1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("dtgStatusBar1.BackgroundImage")));
+            this.dtgStatusBar1.BackgroundImage = new System.Drawing.Bitmap(758, 44);
             this.dtgStatusBar1.ChangeDirectOnDevice = false;
             this.dtgStatusBar1.CommunicationActive = false;
             this.dtgStatusBar1.CommunicationInProgress = false;

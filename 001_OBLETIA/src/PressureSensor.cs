@@ -99,7 +99,7 @@ namespace OBLETIA
             bool returnValue = false;
             int responseCode = 0;
             RecordState actionToBeCompletedStatus = RecordState.RecordNegativAcknowledge;
-            string response = Helper.HandleResponseHART(currentRecord, state, out returnValue, objResCodeReader, out actionToBeCompletedStatus, out responseCode);
+            string response = Helper.HandleResponseHART(currentRecord, state, ref returnValue, objResCodeReader, ref actionToBeCompletedStatus, ref responseCode);
 
             if (!returnValue)
             {

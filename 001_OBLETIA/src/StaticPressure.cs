@@ -105,19 +105,19 @@ namespace OBLETIA
     }
 
     /// <summary>
-    /// Decides the next state of a HART record from the device response. Response code 255 aborts
-    /// the running sequence and expires the record. Any other error resets the record to not
-    /// initialized so it can be sent again.
+    /// Decides the next state of a HART record from the device response. A state without a response
+    /// to check resets the record to not initialized, except response code 255, which aborts the
+    /// running sequence and expires the record.
     /// </summary>
     private void HandleResponseHART(DTGRecord currentRecord, RecordState state)
     {
-      bool responseError;
-      int responseCode;
-      RecordState recordState;
+      bool responseError = false;
+      int responseCode = 0;
+      RecordState recordState = RecordState.STATE_NOT_INITIALIZED;
 
-      string message = MELSANOR.Helper.HandleResponseHART(currentRecord, state, out responseError, this.objResCodeReader, out recordState, out responseCode);
+      string message = MELSANOR.Helper.HandleResponseHART(currentRecord, state, ref responseError, this.objResCodeReader, ref recordState, ref responseCode);
 
-      if (responseError)
+      if (!responseError)
       {
         if (responseCode == 255)
         {

@@ -715,6 +715,7 @@ namespace OBLETIA
                 //*** Create 2 DTG classes ***
                 objSVItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
                 objDlg = Dlg.GetInstance;
+                objAppletItemManager = clsAppletItemManager;
 
                 //*** Register all FDT applet items === Must be called before any other Register call ***
                 if (!objSVItems.RegisterFDTItems())
@@ -1167,7 +1168,7 @@ namespace OBLETIA
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.resetTree.BackColor = System.Drawing.Color.Transparent;
-            this.resetTree.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("resetTree.BackgroundImage")));
+            this.resetTree.BackgroundImage = new System.Drawing.Bitmap(159, 504);
             this.resetTree.Font = new System.Drawing.Font("Tahoma", 8.6F);
             this.resetTree.Location = new System.Drawing.Point(0, 0);
             this.resetTree.Margin = new System.Windows.Forms.Padding(0, 0, 0, 4);
@@ -1306,7 +1307,7 @@ namespace OBLETIA
             // 
             // dtgStatusBar1
             // 
-            this.dtgStatusBar1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("dtgStatusBar1.BackgroundImage")));
+            this.dtgStatusBar1.BackgroundImage = new System.Drawing.Bitmap(758, 22);
             this.dtgStatusBar1.ChangeDirectOnDevice = false;
             this.dtgStatusBar1.CommunicationActive = false;
             this.dtgStatusBar1.CommunicationInProgress = false;

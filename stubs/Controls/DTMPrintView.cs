@@ -1,16 +1,43 @@
-// Stand-in (see README): written from its callers in 001_OBLETIA and 002_MELSANOR.
+// Stand-in for the runtime's DTM print view (see README): a view the DTM views register at the item
+// store and show when the user asks to print. There is no print service here, so it prints
+// nothing; Destroy drops its registration. Written from its callers in 001_OBLETIA and
+// 002_MELSANOR.
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace DRAVEVIO.DTM500.Library
 {
     public class DTMPrintView : System.Windows.Forms.UserControl, DRAVEVIO.DTM500.Library.IView
     {
-        ViewResult IView.Destroy() { throw new System.NotImplementedException(); }
-        ViewResult IView.Hide() { throw new System.NotImplementedException(); }
-        ViewResult IView.Show() { throw new System.NotImplementedException(); }
-        ViewResult IView.NotifyChanged(int a, bool b, int c, int d) { throw new System.NotImplementedException(); }
-        ViewResult IView.SetAppletItemManagRef(int a, IAppletItemManager b) { throw new System.NotImplementedException(); }
+        private IAppletItemManager objAppletItemManager;
+
+        ViewResult IView.Destroy()
+        {
+            if (objAppletItemManager != null)
+                objAppletItemManager.fncUnRegisterView(this);
+            objAppletItemManager = null;
+            return ViewResult.OK;
+        }
+
+        ViewResult IView.Hide()
+        {
+            return ViewResult.OK;
+        }
+
+        ViewResult IView.Show()
+        {
+            return ViewResult.OK;
+        }
+
+        ViewResult IView.NotifyChanged(int a, bool b, int c, int d)
+        {
+            return ViewResult.OK;
+        }
+
+        ViewResult IView.SetAppletItemManagRef(int a, IAppletItemManager b)
+        {
+            objAppletItemManager = b;
+            return ViewResult.OK;
+        }
     }
 }

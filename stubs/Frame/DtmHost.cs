@@ -91,7 +91,8 @@ namespace Frame
             return ItemManager.fncRegisterView(view) == GeneralCodes.OK;
         }
 
-        public bool NormalSequenceRequest(string sequence, string invokeId)
+        /// <summary>Runs a sequence a view asks the frame for (with a request id of its own).</summary>
+        public bool NormalSequenceRequest(string requestId, string sequence)
         {
             return ItemManager.RunSequence(sequence) == GeneralCodes.OK;
         }

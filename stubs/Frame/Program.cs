@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 using Jigfdt.Fdt100;
+using MELSANOR;
 
 namespace Frame
 {
@@ -36,7 +37,7 @@ namespace Frame
             return 0;
         }
 
-        /// <summary>The plug-in's views: controls the frame can open (DTM views and item views).</summary>
+        /// <summary>The plug-in's views: controls the frame can open (DTM views, item views and pages).</summary>
         public static IEnumerable<string> ViewNames()
         {
             return ViewAssembly.GetTypes().Where(IsView).Select(t => t.Name).OrderBy(n => n, StringComparer.Ordinal);
@@ -53,22 +54,111 @@ namespace Frame
             get { return Assembly.Load("OBLETIA"); }
         }
 
+        /// <summary>
+        /// A control with a constructor without parameters (of any access) that is a DTM view, an
+        /// item view or a page that takes the always view.
+        /// </summary>
         private static bool IsView(Type type)
         {
-            return typeof(Control).IsAssignableFrom(type) && !type.IsAbstract && type.GetConstructor(Type.EmptyTypes) != null
-                && (typeof(IDtmActiveXControl).IsAssignableFrom(type) || typeof(IView).IsAssignableFrom(type));
+            return typeof(Control).IsAssignableFrom(type) && !type.IsAbstract
+                && type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null
+                && (typeof(IDtmActiveXControl).IsAssignableFrom(type) || typeof(IView).IsAssignableFrom(type) || AlwaysViewMember(type) != null);
         }
 
         /// <summary>
-        /// Creates the view and opens it as the frame does: a DTM view through Init with the DTM,
-        /// an item view by registering it at the item store and showing it. The window closes when
-        /// the view asks the host to (CloseActivex), and a DTM view is released when it closes.
+        /// The member through which a page takes the always view from its host: a settable property
+        /// of type IAlwaysView, else a method whose only parameter is one (such as ApplyResources).
+        /// </summary>
+        private static MemberInfo AlwaysViewMember(Type type)
+        {
+            const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+            MemberInfo property = type.GetProperties(flags).FirstOrDefault(p => p.PropertyType == typeof(IAlwaysView) && p.CanWrite);
+            return property ?? type.GetMethods(flags).FirstOrDefault(m =>
+            {
+                ParameterInfo[] parameters = m.GetParameters();
+                return parameters.Length == 1 && parameters[0].ParameterType == typeof(IAlwaysView);
+            });
+        }
+
+        /// <summary>
+        /// Hands a page what the view hosting it gives it, through the members the page offers:
+        /// the always view (a settable property, else the method taking it), and to settable
+        /// properties the item store, the resources and the host's sequence manager.
+        /// </summary>
+        private static void HandHostParts(Control view, DtmHost host, SequenceHost sequences)
+        {
+            MemberInfo member = AlwaysViewMember(view.GetType());
+            if (member is PropertyInfo)
+                ((PropertyInfo)member).SetValue(view, host.AlwaysView, null);
+            else if (member is MethodInfo)
+                ((MethodInfo)member).Invoke(view, new object[] { host.AlwaysView });
+            foreach (PropertyInfo property in view.GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Where(p => p.CanWrite))
+            {
+                if (property.PropertyType == typeof(DTGSequenceManager))
+                    property.SetValue(view, sequences.Manager, null);
+                else if (property.PropertyType == typeof(IAppletItemManager))
+                    property.SetValue(view, host.ItemManager, null);
+                else if (property.PropertyType == typeof(IResource))
+                    property.SetValue(view, host.AlwaysView, null);
+            }
+        }
+
+        /// <summary>
+        /// The sequence manager a view hosting pages hands them: the pages' sequences are
+        /// registered on the host's items, and the host passes their states to them.
+        /// </summary>
+        private sealed class SequenceHost : IView
+        {
+            private DTGSVItems items;
+
+            internal DTGSequenceManager Manager { get; private set; }
+
+            ViewResult IView.SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
+            {
+                items = new DTGSVItems(clsAppletItemManager, lViewHandle);
+                Manager = new DTGSequenceManager(items);
+                return ViewResult.OK;
+            }
+
+            ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
+            {
+                DTGSVItem item = items.GetItemByHandle(lAppletItemHandle);
+                DTGSequence sequence = item == null ? null : Manager.GetSequenceByIdentifier(item.ItemName);
+                if (sequence != null)
+                    sequence.RaiseEvent(item.ItemName, items.GetItemCurrentValue(item), lStateInfo, bShadowValue);
+                return ViewResult.OK;
+            }
+
+            ViewResult IView.Show()
+            {
+                return ViewResult.OK;
+            }
+
+            ViewResult IView.Hide()
+            {
+                return ViewResult.OK;
+            }
+
+            ViewResult IView.Destroy()
+            {
+                return ViewResult.OK;
+            }
+        }
+
+        /// <summary>
+        /// Creates the view and opens it as the frame does: a DTM view through Init with the DTM;
+        /// a page is handed what its host gives it (the always view, through the member it offers
+        /// for it, and the item store, resources and sequence manager it takes), an item view is
+        /// then registered at the item store and shown, and the DTG controls of a page without an
+        /// item handler of its own are registered. The window closes when the view asks the host
+        /// to (CloseActivex), and a DTM view is released when it closes.
         /// </summary>
         public static Form OpenWindow(DtmHost host, Type viewType)
         {
-            Control view = (Control)Activator.CreateInstance(viewType);
+            Control view = (Control)Activator.CreateInstance(viewType, true);
             string invokeId = Guid.NewGuid().ToString();
             IDtmActiveXControl dtmView = view as IDtmActiveXControl;
+            SequenceHost sequences = null;
             if (dtmView != null)
             {
                 if (!dtmView.Init(invokeId, viewType.Name, host))
@@ -76,12 +166,27 @@ namespace Frame
             }
             else
             {
-                host.ItemManager.fncRegisterView(view);
-                ((IView)view).Show();
+                sequences = new SequenceHost();
+                host.ItemManager.fncRegisterView(sequences);
+                HandHostParts(view, host, sequences);
+                if (view is IView)
+                {
+                    host.ItemManager.fncRegisterView(view);
+                    ((IView)view).Show();
+                }
             }
             Form window = new Form { Text = viewType.Name, ClientSize = view.Size };
             view.Dock = DockStyle.Fill;
             window.Controls.Add(view);
+            DTGCtrlItemHandler itemHandler = null;
+            if (dtmView == null && !Descendants(view).OfType<DTGCtrlItemHandler>().Any())
+            {
+                // A page without an item handler of its own has its DTG controls registered by
+                // its host, as a view hosting pages does with its item handler.
+                itemHandler = new DTGCtrlItemHandler { Visible = false };
+                window.Controls.Add(itemHandler);
+                itemHandler.Register(host.ItemManager, view as IResource ?? host.AlwaysView);
+            }
             EventHandler<CloseActivexEventArgs> close = (sender, e) =>
             {
                 if (e.InvokeId == invokeId)
@@ -91,12 +196,26 @@ namespace Frame
             window.FormClosed += (sender, e) =>
             {
                 host.ItemManager.CloseActivexRequested -= close;
+                if (itemHandler != null)
+                    itemHandler.UnRegister();
+                if (sequences != null)
+                    host.ItemManager.fncUnRegisterView(sequences);
                 if (dtmView != null)
                     dtmView.PrepareToRelease();
                 else
                     host.ItemManager.fncUnRegisterView(view);
             };
             return window;
+        }
+
+        private static IEnumerable<Control> Descendants(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                yield return child;
+                foreach (Control descendant in Descendants(child))
+                    yield return descendant;
+            }
         }
     }
 }

@@ -15,6 +15,13 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Item holding the connect state the frame sets (ConnectionParams.CONS_ITEM_Connect).</summary>
         public const string ConnectItem = "&&private&&Connect";
 
+        /// <summary>
+        /// State passed to NotifyChanged for a changed value. The views skip the named state bits
+        /// (8, 16, the SVStateBits, ValueState, CrossState, ESMNotifyCodes and ItemStateFlags
+        /// values) as notifications without a new value, so this bit is none of them.
+        /// </summary>
+        internal const int ValueChangedState = 0x100;
+
         /// <summary>Help file name given to the views, below the installation root.</summary>
         public const string HelpFileName = "Help\\Transmitter.xml";
 
@@ -132,7 +139,7 @@ namespace DRAVEVIO.DTM500.Library
                 item.OldValue = old ?? DefaultValue(item);
                 item.Value = converted;
             }
-            Notify(item, deviceValue, (int)SVStateBits.VariableChanged);
+            Notify(item, deviceValue, ValueChangedState);
             return GeneralCodes.OK;
         }
 
@@ -526,15 +533,13 @@ namespace DRAVEVIO.DTM500.Library
                         break;
                     }
                 }
-                if (completed && !cancelledSequences.Contains(name))
-                {
+                completed = completed && !cancelledSequences.Contains(name);
+                if (completed)
                     Transfer(IsUpload(name));
-                    SetState(state, (int)Sequence.READY);
-                }
-                else
-                {
-                    SetState(state, (int)Sequence.SEQUENCE_ABORT);
-                }
+                // The run is over before its last state is reported, so a view may start the
+                // sequence again from that notification.
+                runningSequences.Remove(name);
+                SetState(state, (int)(completed ? Sequence.READY : Sequence.SEQUENCE_ABORT));
                 return GeneralCodes.OK;
             }
             finally
@@ -554,14 +559,14 @@ namespace DRAVEVIO.DTM500.Library
         {
             Item state = GetItem(name, true);
             state.Value = (int)Sequence.READY;
-            Notify(state, false, (int)SVStateBits.VariableChanged);
+            Notify(state, false, ValueChangedState);
         }
 
         private void SetState(Item item, int state)
         {
             item.OldValue = item.Value;
             item.Value = state;
-            Notify(item, false, (int)SVStateBits.VariableChanged);
+            Notify(item, false, ValueChangedState);
         }
 
         private static bool IsUpload(string sequence)

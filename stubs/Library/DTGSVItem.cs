@@ -27,6 +27,12 @@ namespace DRAVEVIO.DTM500.Library
 
         internal DataTypeId DataType { get; private set; }
 
+        /// <summary>How often the view registered the item; the last UnRegister releases it.</summary>
+        internal int Registrations { get; set; }
+
+        /// <summary>Items of later registrations of the same name, told of changes with this one.</summary>
+        internal readonly System.Collections.Generic.List<DTGSVItem> Followers = new System.Collections.Generic.List<DTGSVItem>();
+
         public event EventHandler<ValueChangedEventArgs> ValueChanged;
 
         /// <summary>Raises ValueChanged; a view calls it from its NotifyChanged for a changed item.</summary>
@@ -35,6 +41,8 @@ namespace DRAVEVIO.DTM500.Library
             EventHandler<ValueChangedEventArgs> handler = ValueChanged;
             if (handler != null)
                 handler(this, new ValueChangedEventArgs(ItemHandle, stateInfo, shadow) { Value = value });
+            foreach (DTGSVItem follower in Followers.ToArray())
+                follower.RaiseEvent(value, stateInfo, shadow);
         }
     }
 }

@@ -57,13 +57,12 @@ namespace DRAVEVIO.DTM500.Library
 
         /// <summary>
         /// Registers the view for an item and returns the view's item for it; null when the item
-        /// cannot be registered (no name, or no item store). Registering a name again gives a new
-        /// item with the new settings.
+        /// cannot be registered (no name, or no item store). A name registered before gives the
+        /// same item again; each registration is released by one UnRegister.
         /// </summary>
         public DTGSVItem Register(DataTypeId dataType, string name, bool shadow, int group, int access, DTGSVItemType itemType)
         {
-            DTGSVItem item = new DTGSVItem(name, dataType, group, shadow);
-            item.ItemType = itemType;
+            DTGSVItem item = GetItemByName(name) ?? new DTGSVItem(name, dataType, group, shadow) { ItemType = itemType };
             return Register(item) ? item : null;
         }
 
@@ -73,11 +72,18 @@ namespace DRAVEVIO.DTM500.Library
             if (stored == null)
                 return false;
             store.SetType(stored, item.DataType);
-            store.Link(stored, ViewHandle, item.Shadow);
             item.ItemHandle = stored.Handle;
-            DTGSVItem previous;
-            if (itemsByName.TryGetValue(item.ItemName, out previous))
-                itemsByHandle.Remove(previous.ItemHandle);
+            DTGSVItem registered;
+            if (itemsByName.TryGetValue(item.ItemName, out registered))
+            {
+                // Another registration of the name: the item it gives is told of changes too.
+                if (!ReferenceEquals(registered, item) && !registered.Followers.Contains(item))
+                    registered.Followers.Add(item);
+                registered.Registrations++;
+                return true;
+            }
+            store.Link(stored, ViewHandle, item.Shadow);
+            item.Registrations = 1;
             itemsByName[item.ItemName] = item;
             itemsByHandle[item.ItemHandle] = item;
             return true;
@@ -101,11 +107,16 @@ namespace DRAVEVIO.DTM500.Library
 
         public void UnRegister(DTGSVItem item, bool shadow)
         {
-            if (item == null || !itemsByName.Remove(item.ItemName))
+            DTGSVItem registered = item == null ? null : GetItemByName(item.ItemName);
+            if (registered == null)
                 return;
-            itemsByHandle.Remove(item.ItemHandle);
+            registered.Followers.Remove(item);
+            if (--registered.Registrations > 0)
+                return;
+            itemsByName.Remove(item.ItemName);
+            itemsByHandle.Remove(registered.ItemHandle);
             if (store != null)
-                store.Unlink(store.GetItem(item.ItemHandle), ViewHandle);
+                store.Unlink(store.GetItem(registered.ItemHandle), ViewHandle);
         }
 
         public DTGSVItem GetItemByName(string name)
@@ -124,7 +135,10 @@ namespace DRAVEVIO.DTM500.Library
         public void Dispose()
         {
             foreach (DTGSVItem item in new List<DTGSVItem>(itemsByName.Values))
+            {
+                item.Registrations = 1;
                 UnRegister(item);
+            }
         }
 
         #endregion
@@ -178,7 +192,7 @@ namespace DRAVEVIO.DTM500.Library
             {
                 AppletItemManager.Item stored = store.GetItem(item.ItemHandle);
                 if (stored != null && stored.DeviceValue != null && !Equals(stored.Value, stored.DeviceValue))
-                    store.Notify(stored, false, (int)SVStateBits.VariableChanged);
+                    store.Notify(stored, false, global::DRAVEVIO.DTM500.Library.AppletItemManager.ValueChangedState);
             }
         }
 

@@ -46,7 +46,7 @@ namespace DRAVEVIO.DTM500.Library
 
     public enum DTGAppItemMgrNotifiedStateID
     {
-        VARIABLE_STATE_DEVICECOMM_STATE_CHANGE = 0x100
+        VARIABLE_STATE_DEVICECOMM_STATE_CHANGE = 0x200
     }
 
     /// <summary>State bits passed to IView.NotifyChanged.</summary>
@@ -72,8 +72,8 @@ namespace DRAVEVIO.DTM500.Library
         DTG_SVITEM_TYPE_RECORD = 2, Record = DTG_SVITEM_TYPE_RECORD, SC_RECORD_ITEM = DTG_SVITEM_TYPE_RECORD,
         APPLETITEM = 3, CONSUMED = 4, CYCLIC = 5, CurrentValue = 6, Cyclic = 7, DATA_BUFFER = 8,
         DEVICE = 9, DTGSVITEM_VIEW = 10, DTGSVParam = 11, DTG_PARAM = 12, DTG_ST = 13, DTG_VALUE_ITEM = 14,
-        GroupOfSV = 15, HART_VARIABLE = 16, ItemTypeConditional = 17, Local = 18, MeasurementValue = 19, NON_CYCLIC = 20,
-        PV = 21, PlantSessionSVItem = 22, Private = 23, ReadOnly = 24, SC_SV_ITEM = 25, STANDARD_VARIABLE = 26,
+        GroupOfSV = 15, HART_VARIABLE = DTG_SVITEM_TYPE_RECORD, ItemTypeConditional = 17, Local = 18, MeasurementValue = 19, NON_CYCLIC = 20,
+        PV = 21, PlantSessionSVItem = 22, Private = 23, ReadOnly = 24, SC_SV_ITEM = 25, STANDARD_VARIABLE = DTG_SVITEM_TYPE_VARIABLE,
         STATUS = 27, STORE_VARIABLE = 28, SV = 29, SV4USER = 30, SV4XX = 31, SVI_GENERAL_PARAMETER = 32,
         Shadow = 33, WORKING = 34, valueItem = 35
     }
@@ -274,17 +274,20 @@ namespace DRAVEVIO.DTM500.Library
 
     /// <summary>
     /// State of a record (one HART command). The runtime reports RESPONSE_RECEIVED or
-    /// RESPONSE_TIMEOUT; the application answers with COMPLETED, ABORTED or READY (send again).
+    /// RESPONSE_TIMEOUT; the application answers with COMPLETED (go on), READY (send again) or any
+    /// other state (the sequence ends). The sensor trim pages answer a refused command with the
+    /// error state Helper.HandleResponseHART gives (COMM_ERROR) and go on with the member they
+    /// start from, so those spellings are aliases of the error state and of COMPLETED.
     /// </summary>
     public enum RecordState
     {
-        READY = 0, STATE_NOT_INITIALIZED = READY,
-        RESPONSE_RECEIVED = 1, RECORD_COMMAND_RESPONSE_RECEIVED = RESPONSE_RECEIVED, PositiveAcknowledge = RESPONSE_RECEIVED, READ_DONE = RESPONSE_RECEIVED,
+        READY = 0,
+        RESPONSE_RECEIVED = 1, RECORD_COMMAND_RESPONSE_RECEIVED = RESPONSE_RECEIVED, READ_DONE = RESPONSE_RECEIVED,
         RESPONSE_TIMEOUT = 2, RECORD_COMMAND_RESPONSE_TIMEDOUT = RESPONSE_TIMEOUT, COMM_ERROR = RESPONSE_TIMEOUT,
-        COMPLETED = 3,
-        ABORTED = 4, RecordNegativAcknowledge = ABORTED, STATE_EXPIRED = ABORTED
+        PositiveAcknowledge = RESPONSE_TIMEOUT, STATE_EXPIRED = RESPONSE_TIMEOUT,
+        COMPLETED = 3, RecordNegativAcknowledge = COMPLETED, STATE_NOT_INITIALIZED = COMPLETED,
+        ABORTED = 4
     }
-
     public enum ResponsibleForUploadDownload
     {
         TRANSPARENT = 0
