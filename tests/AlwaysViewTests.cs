@@ -7,6 +7,9 @@ using Frame;
 using MELSANOR;
 using Xunit;
 
+// The views share static state (Helper.AlwaysView, the dialog answer), so the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     /// <summary>The always view started as the runtime starts it, on the stand-in runtime.</summary>

@@ -93,9 +93,10 @@ namespace Tests
                 {
                     Dlg.GetInstance.Answer = null;
                 }
-                RadTreeNode condition = Conditions(view, "diagnosisTreeSimln").Single(n => n.Name == "SENSOR_MEM_FAIL");
+                TreeView simulationTree = (TreeView)Find(view, "diagnosisTreeSimln").Controls[0].Controls[0];
+                TreeNode condition = simulationTree.Nodes.Find("SENSOR_MEM_FAIL", true)[0];
 
-                Raise(Find(view, "diagnosisTreeSimln"), "radTreeView_NodeMouseUp", null, new RadTreeViewMouseEventArgs { Node = condition });
+                Raise(simulationTree, "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(condition, MouseButtons.Left, 1, 0, 0));
 
                 Assert.Equal(new[] { 0, 0, 0x02, 0, 0, 0, 0, 0 }, host.Device.GetValue("diagnosisSimulationWrite"));
                 Assert.Equal(true, host.Device.GetValue("diagnosisSimulationStatusWrite"));

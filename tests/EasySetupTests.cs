@@ -9,10 +9,6 @@ using MELSANOR;
 using OBLETIA;
 using Xunit;
 
-// The views share static state (Helper.AlwaysView, the dialog stand-in's Answer), so the test
-// classes must not run at the same time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Tests
 {
     /// <summary>The Easy Setup pages, each opened as the frame opens it on the uploaded device stand-in.</summary>

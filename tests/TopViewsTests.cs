@@ -136,7 +136,7 @@ namespace Tests
 
                 login = DialogResult.Abort;
                 Assert.Null(Open(host, "Oem"));
-                Assert.Equal(new[] { "OEM login", "OEM login", "OEM_INVALID_LOGIN" }, messages);
+                Assert.Equal(new[] { "OEM login", "OEM login", ((MELSANOR.IAlwaysView)host.AlwaysView).LoadResString("OEM_INVALID_LOGIN") }, messages);
             }
             finally
             {

@@ -63,7 +63,7 @@ namespace Frame
         /// <summary>Asks the DTM for a full upload or download, as the frame does.</summary>
         public GeneralCodes Transfer(OnlineParameterizeRequest request)
         {
-            return alwaysView.Do(request, completed => LastTransferCompleted = completed, null);
+            return ((IUploadDownloadHandlingByDriver)alwaysView).Do(request, completed => LastTransferCompleted = completed, null);
         }
 
         private void PutFrameItem(string name, int value)

@@ -1,4 +1,5 @@
-// Stand-in (see README): written from its callers in 001_OBLETIA and 002_MELSANOR.
+// Stand-in for the interfaces of the DTM runtime library (DRAVEVIO.DTM500.Library) between the
+// runtime, the frame and the plug-in, written from their callers in 001_OBLETIA and 002_MELSANOR.
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -118,8 +119,11 @@ namespace DRAVEVIO.DTM500.Library
         void SetCulture(object p0);
     }
 
+    /// <summary>Full upload and download of the device done by the DTM itself, as the frame asks for them.</summary>
     public interface IUploadDownloadHandlingByDriver
     {
+        GeneralCodes Do(OnlineParameterizeRequest fdtRequest, UploadDownloadCompletionCallBack callBack, IFrameProgress progress);
+        IDictionary<OnlineParameterizeRequest, OnlineParameterizeResponsibilities> GetUploadDownloadResponsibilities { get; }
     }
 
     public interface IView
