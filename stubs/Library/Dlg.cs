@@ -1,5 +1,5 @@
 // Stand-in for the runtime's dialog service. Messages go to a MessageBox, or to the console when
-// there is no display. The OEM login dialog asks for a user and a password and answers what the
+// there is no display (or DTG_MESSAGES=console is set, as the test command does). The OEM login dialog asks for a user and a password and answers what the
 // user chose; the credential check is the runtime's and is not rebuilt here. A test sets Answer to
 // give the user's choice instead of showing a dialog.
 using System;
@@ -102,7 +102,11 @@ namespace DRAVEVIO.DTM500.Library
 
         private static bool HasDisplay
         {
-            get { return Environment.OSVersion.Platform != PlatformID.Unix || !string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")); }
+            get
+            {
+                return Environment.GetEnvironmentVariable("DTG_MESSAGES") != "console"
+                    && (Environment.OSVersion.Platform != PlatformID.Unix || !string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")));
+            }
         }
 
         /// <summary>Without a display the message goes to the console and the default button answers.</summary>
