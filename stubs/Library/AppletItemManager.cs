@@ -398,6 +398,10 @@ namespace DRAVEVIO.DTM500.Library
                         return Write(item, entry.Key, false);
                 }
             }
+            // An item no view has typed yet takes a number as a number.
+            double number;
+            if (item != null && !item.Typed && double.TryParse(value, NumberStyles.Float, CultureInfo.CurrentCulture, out number))
+                return Write(item, number % 1 == 0 && Math.Abs(number) <= int.MaxValue ? (object)(int)number : (float)number, false);
             return Write(item, value, false);
         }
 

@@ -20,13 +20,13 @@ namespace MvCalcs
     public class MvCalcsClass
     {
         /// <summary>A pressure unit code the stand-in does not know.</summary>
-        public const int UnknownPressureUnit = 1;
+        private const int UnknownPressureUnit = 1;
         /// <summary>A temperature unit code the stand-in does not know.</summary>
-        public const int UnknownTemperatureUnit = 2;
+        private const int UnknownTemperatureUnit = 2;
         /// <summary>A density unit code the stand-in does not know.</summary>
-        public const int UnknownDensityUnit = 3;
+        private const int UnknownDensityUnit = 3;
         /// <summary>A value outside what the equation can take: negative pressure, density or mole fraction, a temperature at or below 0 K, mole fractions summing to 0.</summary>
-        public const int ValueOutOfRange = 4;
+        private const int ValueOutOfRange = 4;
 
         private const double GasConstant = 8.314462618; // J/(mol K)
         private const double NormalPressure = 101325.0; // Pa
@@ -216,27 +216,27 @@ namespace MvCalcs
     public class MvDbClass
     {
         /// <summary>Block accepted.</summary>
-        public const int Valid = 0;
+        private const int Valid = 0;
         /// <summary>A table is missing or not of its size.</summary>
-        public const int TableSize = 10;
+        private const int TableSize = 10;
         /// <summary>Pressure (dp) range: low limit not below high limit.</summary>
-        public const int PressureRangeOrder = 11;
+        private const int PressureRangeOrder = 11;
         /// <summary>Pressure (dp) range outside the sensor limits.</summary>
-        public const int PressureRangeOutsideSensor = 12;
+        private const int PressureRangeOutsideSensor = 12;
         /// <summary>Static pressure range: low limit not below high limit.</summary>
-        public const int StaticPressureRangeOrder = 13;
+        private const int StaticPressureRangeOrder = 13;
         /// <summary>Static pressure range outside the sensor limits.</summary>
-        public const int StaticPressureRangeOutsideSensor = 14;
+        private const int StaticPressureRangeOutsideSensor = 14;
         /// <summary>Temperature range: low limit not below high limit.</summary>
-        public const int TemperatureRangeOrder = 15;
+        private const int TemperatureRangeOrder = 15;
         /// <summary>Temperature range outside the sensor limits.</summary>
-        public const int TemperatureRangeOutsideSensor = 16;
+        private const int TemperatureRangeOutsideSensor = 16;
         /// <summary>The liquid density table is used and its number of points is not 2 to 6.</summary>
-        public const int LiquidTablePoints = 17;
+        private const int LiquidTablePoints = 17;
         /// <summary>Level calculation: level range low limit not below high limit.</summary>
-        public const int LevelRangeOrder = 18;
+        private const int LevelRangeOrder = 18;
         /// <summary>Gas flow: gas density selection not 1 to 8.</summary>
-        public const int GasDensitySelection = 19;
+        private const int GasDensitySelection = 19;
 
         // Calculation types (gpd_calculation_type), media (gpd_medium_selection) and the level
         // connection method without a liquid table, as MVCalcMgr sends them.

@@ -201,6 +201,20 @@ namespace Telerik.WinControls.UI
             get { return list[index]; }
         }
 
+        /// <summary>The node with the name (ignoring case), or null.</summary>
+        public RadTreeNode this[string name]
+        {
+            get
+            {
+                foreach (RadTreeNode node in list)
+                {
+                    if (string.Equals(node.Name, name, StringComparison.OrdinalIgnoreCase))
+                        return node;
+                }
+                return null;
+            }
+        }
+
         public void Add(RadTreeNode node)
         {
             list.Add(node);

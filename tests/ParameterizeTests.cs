@@ -1,0 +1,145 @@
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using DRAVEVIO.DTM500.Library;
+using Frame;
+using MELSANOR;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Parameterize opened as the frame opens it, on a connected and uploaded device.</summary>
+    public class ParameterizeTests
+    {
+        private static DtmHost Uploaded()
+        {
+            DtmHost host = AlwaysViewTests.Connected();
+            host.Transfer(OnlineParameterizeRequest.FullUpload);
+            return host;
+        }
+
+        private static Form Open(DtmHost host)
+        {
+            Form window = Program.OpenWindow(host, Program.FindView("Parameterize"));
+            window.Show();
+            return window;
+        }
+
+        private static T Find<T>(Control window, string name) where T : Control
+        {
+            return (T)window.Controls.Find(name, true)[0];
+        }
+
+        private static void Type(DTGIntermediateTextBox box, string text)
+        {
+            box.Controls.OfType<TextBox>().Single().Text = text;
+        }
+
+        /// <summary>The node of the MV measurement branch with the name (the resource id as text).</summary>
+        private static RadTreeNode MeasurementNode(Form window, string name)
+        {
+            return Find<RadTreeView>(window, "parameterizeTree").Nodes[0].Nodes.Find("DTM_MV_MEASUREMENT", false)[0].Nodes.Find(name, false)[0];
+        }
+
+        /// <summary>Presses a button of the header bar ("From device" reads the device into Parameterize).</summary>
+        private static void Press(Form window, string button)
+        {
+            Descendants(Find<DTGHeaderBar>(window, "dtgHeaderBar1")).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripButton>())
+                .Single(b => b.Text == button).PerformClick();
+        }
+
+        [Fact]
+        public void TheTreeOffersThePagesOfTheCalculationMode()
+        {
+            DtmHost host = Uploaded();
+            using (Form window = Open(host))
+            {
+                Assert.False(MeasurementNode(window, "MODE_FLOW").Visible);
+                Assert.False(MeasurementNode(window, "DTM_LEVEL").Visible);
+
+                host.Device.SetValue("flowCalcMode", (int)MVCalculation.FLOW);
+                Press(window, "From device");
+                Assert.True(MeasurementNode(window, "MODE_FLOW").Visible);
+                Assert.False(MeasurementNode(window, "DTM_LEVEL").Visible);
+
+                host.Device.SetValue("flowCalcMode", (int)MVCalculation.LEVEL);
+                Press(window, "From device");
+                Assert.False(MeasurementNode(window, "MODE_FLOW").Visible);
+                Assert.True(MeasurementNode(window, "DTM_LEVEL").Visible);
+            }
+        }
+
+        [Fact]
+        public void AValueEditedOnAPageIsDownloadedWithApply()
+        {
+            DtmHost host = Uploaded();
+            Dlg.GetInstance.Answer = (text, caption) => DialogResult.OK;
+            try
+            {
+                using (Form window = Open(host))
+                {
+                    Press(window, "Device");
+                    Type(Find<DTGLabelTextUnit>(window, "txtDamping"), 2.5f.ToString(CultureInfo.CurrentCulture));
+
+                    Descendants(Find<DTGButtonControl>(window, "dtgButtonControl1")).OfType<Button>().Single(b => b.Text == "DTGBUTTONCONTROL_APPLY").PerformClick();
+
+                    Assert.Equal(2.5f, System.Convert.ToSingle(host.Device.GetValue("pdpDamping"), CultureInfo.CurrentCulture));
+                }
+            }
+            finally
+            {
+                Dlg.GetInstance.Answer = null;
+            }
+        }
+
+        [Fact]
+        public void AnUploadShowsTheDeviceValueOnThePage()
+        {
+            DtmHost host = Uploaded();
+            using (Form window = Open(host))
+            {
+                host.Device.SetValue("pdpDamping", 3.5f);
+                Press(window, "From device");
+
+                Assert.Equal(3.5f.ToString(CultureInfo.CurrentCulture), Find<DTGLabelTextUnit>(window, "txtDamping").Text);
+            }
+        }
+
+        [Fact]
+        public void TheGasPageCalculatesTheCompressibilityTable()
+        {
+            DtmHost host = AlwaysViewTests.Connected();
+            host.Device.SetValue("flowCalcMode", (int)MVCalculation.FLOW);
+            host.Device.SetValue("flowMedium", (int)FlowMedium.MEDIUM_GAS);
+            host.Transfer(OnlineParameterizeRequest.FullUpload);
+            using (Form window = Open(host))
+            {
+                host.AlwaysView.AppletItemsCollection.PutItemValue("flowComprFactGasTable_8_6", 0.5f);
+                Click(window, MeasurementNode(window, "DTM_MEDIUM").Nodes.Find("DTM_REAL_GAS_FACTORS", false)[0]);
+
+                Find<Button>(Find<Control>(window, "medium_GasAGAGrossMethod11"), "btnTest").PerformClick();
+
+                Assert.Equal(1f, host.AlwaysView.AppletItemsCollection.GetItemCurrentValue("flowComprFactGasTable_8_6", false));
+            }
+        }
+
+        /// <summary>A click on a node of the tree, as the tree reports it to Parameterize.</summary>
+        private static void Click(Form window, RadTreeNode node)
+        {
+            Control view = window.Controls[0];
+            view.GetType().GetMethod("parameterizeTree_NodeMouseUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(view, new object[] { Find<RadTreeView>(window, "parameterizeTree"), new RadTreeViewMouseEventArgs { Node = node } });
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                yield return child;
+                foreach (Control descendant in Descendants(child))
+                    yield return descendant;
+            }
+        }
+    }
+}
