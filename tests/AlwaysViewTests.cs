@@ -101,5 +101,16 @@ namespace Tests
 
             Assert.Equal(200.0, Convert.ToDouble(Value(host, "pdpSensorLimits_hiLim"), CultureInfo.InvariantCulture), 3);
         }
+
+        [Fact]
+        public void LevelLimitChangeUpdatesTheMeasuredSpan()
+        {
+            DtmHost host = Connected();
+            DTGSVItems items = host.AlwaysView.AppletItemsCollection;
+            items.PutItemValue("flowMaxMinLevel_loLim", 1f);
+            items.PutItemValue("flowMaxMinLevel_hiLim", 5f);
+
+            Assert.Equal(4.0, Convert.ToDouble(Value(host, "MeasuredSpan_Level"), CultureInfo.InvariantCulture), 6);
+        }
     }
 }
