@@ -1,22 +1,29 @@
-// Stand-in for the runtime's DTG trend (see README): plots the value of the item ObjectNameTrend
-// over time. Once registered it takes a sample when it starts and each time the item changes, and
-// shows the samples of the last TimeScopeInSeconds seconds (y scaled to them). Written from its
-// callers in 001_OBLETIA and 002_MELSANOR.
+// Stand-in for the runtime's DTG trend (see README): plots process values over time. It plots the
+// item ObjectNameTrend when that item holds a number; otherwise it plots the device's observed
+// process values that the view chose in the item TREND_FILTER (their indexes, as "0;1;2;"), which
+// Operate writes before it registers the trend again. Once registered it takes a sample when it
+// starts and each time a plotted item changes, and shows the samples of the last
+// TimeScopeInSeconds seconds (y scaled to them). Written from its callers in 001_OBLETIA.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DRAVEVIO.DTM500.Library
 {
     public class DTGTrend : System.Windows.Forms.UserControl, DRAVEVIO.DTM500.Library.IRegUnregister, IItemControl
     {
+        /// <summary>Item in which the view lists the observed values to plot.</summary>
+        private const string TrendFilterItem = "TREND_FILTER";
+
+        private static readonly Color[] SeriesColors = { Color.Blue, Color.Red, Color.Green, Color.DarkOrange, Color.Purple, Color.Teal, Color.Brown, Color.Black };
         private readonly Chart objChart = new Chart { Dock = DockStyle.Fill, XIntervals = 5, YIntervals = 5 };
-        private readonly List<KeyValuePair<DateTime, double>> lstSamples = new List<KeyValuePair<DateTime, double>>();
+        /// <summary>The samples of each plotted item, by item handle.</summary>
+        private readonly Dictionary<int, List<KeyValuePair<DateTime, double>>> dicSamples = new Dictionary<int, List<KeyValuePair<DateTime, double>>>();
         private readonly ToolTip toolTip = new ToolTip();
         private readonly ItemLink objLink;
-        private int intHandle;
         private double dblTimeScope = 60;
         private string strCaptionId;
 
@@ -24,30 +31,41 @@ namespace DRAVEVIO.DTM500.Library
         {
             objLink = new ItemLink(this, OnItemChanged);
             Size = new Size(400, 300);
-            objChart.SeriesList.Add(new Chart.Series { Color = Color.Blue });
             Controls.Add(objChart);
         }
 
         #region binding
 
-        /// <summary>Registers the trend at its item and takes the first sample.</summary>
+        /// <summary>Registers the trend at the items it plots and takes the first sample.</summary>
         public void Register(IAppletItemManager p0, object p1)
         {
             UnRegister();
             if (objLink.Open(p0))
-                intHandle = objLink.Bind(ObjectNameTrend);
+            {
+                foreach (string name in PlottedItems(p0 as AppletItemManager))
+                {
+                    int handle = objLink.Bind(name);
+                    if (handle != 0 && !dicSamples.ContainsKey(handle))
+                    {
+                        dicSamples.Add(handle, new List<KeyValuePair<DateTime, double>>());
+                        objChart.SeriesList.Add(new Chart.Series { Name = name, Color = SeriesColors[(objChart.SeriesList.Count) % SeriesColors.Length] });
+                    }
+                }
+            }
             objChart.Title = ItemLink.ResourceText(p1, strCaptionId, strCaptionId);
-            objChart.SeriesList[0].Name = ObjectNameTrend;
+            objChart.Legend = objChart.SeriesList.Count > 1;
             toolTip.SetToolTip(objChart, ItemLink.ResourceText(p1, ToolTipTextId, null));
-            Sample();
+            foreach (int handle in dicSamples.Keys.ToList())
+                Sample(handle);
+            Plot();
         }
 
         /// <summary>Stops sampling and clears the samples.</summary>
         public void UnRegister()
         {
             objLink.Close();
-            intHandle = 0;
-            lstSamples.Clear();
+            dicSamples.Clear();
+            objChart.SeriesList.Clear();
             Plot();
         }
 
@@ -65,37 +83,69 @@ namespace DRAVEVIO.DTM500.Library
             get { return DataState.NODATACHANGE; }
         }
 
-        private void OnItemChanged(int itemHandle)
+        /// <summary>ObjectNameTrend when it holds a number, else the observed values TREND_FILTER lists.</summary>
+        private IEnumerable<string> PlottedItems(AppletItemManager store)
         {
-            if (itemHandle == intHandle)
-                Sample();
+            if (store == null)
+                return new string[0];
+            AppletItemManager.Item own = store.GetItem(ObjectNameTrend, false);
+            if (own != null && IsNumber(own.Value))
+                return new[] { ObjectNameTrend };
+            List<string> observed = store.Device.ObservedParameters.ToList();
+            string filter = Convert.ToString(objLink.ValueOf(TrendFilterItem), CultureInfo.InvariantCulture) ?? string.Empty;
+            List<string> names = new List<string>();
+            foreach (string part in filter.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                int index;
+                if (int.TryParse(part.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out index) && index >= 0 && index < observed.Count)
+                    names.Add(observed[index]);
+            }
+            return names;
         }
 
-        /// <summary>Adds the current value of the item (when it is a number) and drops samples older than the time scope.</summary>
-        private void Sample()
+        private static bool IsNumber(object value)
         {
-            object value = objLink.Value(intHandle);
-            if (value == null || value is Array || value is string)
+            return value != null && !(value is Array) && !(value is string) && !(value is bool);
+        }
+
+        private void OnItemChanged(int itemHandle)
+        {
+            if (dicSamples.ContainsKey(itemHandle))
+            {
+                Sample(itemHandle);
+                Plot();
+            }
+        }
+
+        /// <summary>Adds the current value of an item (when it is a number) and drops samples older than the time scope.</summary>
+        private void Sample(int handle)
+        {
+            object value = objLink.Value(handle);
+            if (!IsNumber(value))
                 return;
             DateTime now = DateTime.Now;
-            lstSamples.Add(new KeyValuePair<DateTime, double>(now, Convert.ToDouble(value, CultureInfo.CurrentCulture)));
-            lstSamples.RemoveAll(s => (now - s.Key).TotalSeconds > dblTimeScope);
-            Plot();
+            List<KeyValuePair<DateTime, double>> samples = dicSamples[handle];
+            samples.Add(new KeyValuePair<DateTime, double>(now, Convert.ToDouble(value, CultureInfo.CurrentCulture)));
+            samples.RemoveAll(s => (now - s.Key).TotalSeconds > dblTimeScope);
         }
 
         private void Plot()
         {
             DateTime now = DateTime.Now;
-            Chart.Series series = objChart.SeriesList[0];
-            series.Points.Clear();
             double min = double.MaxValue, max = double.MinValue;
-            foreach (KeyValuePair<DateTime, double> sample in lstSamples)
+            int series = 0;
+            foreach (List<KeyValuePair<DateTime, double>> samples in dicSamples.Values)
             {
-                series.Points.Add(new PointF((float)(sample.Key - now).TotalSeconds, (float)sample.Value));
-                min = Math.Min(min, sample.Value);
-                max = Math.Max(max, sample.Value);
+                List<PointF> points = objChart.SeriesList[series++].Points;
+                points.Clear();
+                foreach (KeyValuePair<DateTime, double> sample in samples)
+                {
+                    points.Add(new PointF((float)(sample.Key - now).TotalSeconds, (float)sample.Value));
+                    min = Math.Min(min, sample.Value);
+                    max = Math.Max(max, sample.Value);
+                }
             }
-            if (lstSamples.Count == 0)
+            if (min > max)
             {
                 min = 0;
                 max = 1;
@@ -165,7 +215,7 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Set by the view; kept for it (no log is written).</summary>
         public string LogFilename { get; set; }
 
-        /// <summary>The item the trend plots.</summary>
+        /// <summary>The item the trend plots (when it holds a number; see the top of the file).</summary>
         public string ObjectNameTrend { get; set; }
 
         /// <summary>Set by the view; kept for it (the samples are not saved).</summary>
