@@ -43,20 +43,13 @@ namespace DRAVEVIO.DTM500.Library
         public event EventHandler<CloseActivexEventArgs> CloseActivexRequested;
 
         /// <summary>Connected when the frame has set the connect item and the device answers.</summary>
-        public bool Connected
+        internal bool Connected
         {
             get
             {
                 object value = Read(GetItem(ConnectItem, true), false);
                 return Device.Online && value != null && Convert.ToInt32(value, CultureInfo.InvariantCulture) == (int)ConnectState.Connected;
             }
-        }
-
-        /// <summary>The views registered with fncRegisterView, by view handle.</summary>
-        public IView GetView(int viewHandle)
-        {
-            IView view;
-            return views.TryGetValue(viewHandle, out view) ? view : null;
         }
 
         #region items
@@ -501,11 +494,6 @@ namespace DRAVEVIO.DTM500.Library
         #endregion
 
         #region sequences and records
-
-        internal bool IsRunning(string sequence)
-        {
-            return runningSequences.Contains(sequence);
-        }
 
         /// <summary>
         /// Runs a sequence: its state item goes to STARTED and FORCED, its records are sent one by

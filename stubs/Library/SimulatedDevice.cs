@@ -55,11 +55,6 @@ namespace DRAVEVIO.DTM500.Library
             get { return observed; }
         }
 
-        public bool HasParameter(string name)
-        {
-            return values.ContainsKey(name);
-        }
-
         public object GetValue(string name)
         {
             object value;
