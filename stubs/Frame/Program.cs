@@ -56,13 +56,25 @@ namespace Frame
 
         /// <summary>
         /// A control with a constructor without parameters (of any access) that is a DTM view, an
-        /// item view or a page that takes the always view.
+        /// item view or a page that takes the always view, and that no other view of the plug-in
+        /// hosts (a hosted page opens with its host).
         /// </summary>
         private static bool IsView(Type type)
         {
-            return typeof(Control).IsAssignableFrom(type) && !type.IsAbstract
+            return typeof(Control).IsAssignableFrom(type) && !type.IsAbstract && !HostedPages.Contains(type)
                 && type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null
                 && (typeof(IDtmActiveXControl).IsAssignableFrom(type) || typeof(IView).IsAssignableFrom(type) || AlwaysViewMember(type) != null);
+        }
+
+        /// <summary>The types of the controls the plug-in's controls hold in their fields.</summary>
+        private static HashSet<Type> HostedPages
+        {
+            get
+            {
+                const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+                return new HashSet<Type>(ViewAssembly.GetTypes().Where(t => typeof(Control).IsAssignableFrom(t))
+                    .SelectMany(t => t.GetFields(flags).Select(f => f.FieldType).Where(f => f != t)));
+            }
         }
 
         /// <summary>
