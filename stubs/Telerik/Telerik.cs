@@ -116,7 +116,13 @@ namespace Telerik.WinControls.UI
         public bool Checked
         {
             get { return Inner.Checked; }
-            set { Inner.Checked = value; }
+            set
+            {
+                // A tree shows check boxes once one of its nodes is checked.
+                if (value && Inner.TreeView != null)
+                    Inner.TreeView.CheckBoxes = true;
+                Inner.Checked = value;
+            }
         }
 
         /// <summary>A disabled node is greyed and raises no NodeMouseUp.</summary>
