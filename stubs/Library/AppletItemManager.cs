@@ -499,8 +499,8 @@ namespace DRAVEVIO.DTM500.Library
         /// Runs a sequence: its state item goes to STARTED and FORCED, its records are sent one by
         /// one, the values are moved, and the state ends READY (or SEQUENCE_ABORT when a record
         /// was aborted or the run was cancelled). A sequence whose name reads or uploads copies the
-        /// device values into both buffers; any other writes the data-set values of the device's
-        /// parameters to the device. Not connected: FAIL and no state at all.
+        /// device values into both buffers; any other writes every data-set value (not the
+        /// "&&" items, sequences or records) to the device. Not connected: FAIL and no state at all.
         /// </summary>
         public GeneralCodes RunSequence(string name)
         {
