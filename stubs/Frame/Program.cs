@@ -67,14 +67,13 @@ namespace Frame
         }
 
         /// <summary>The types of the controls the plug-in's controls hold in their fields.</summary>
+        private static readonly Lazy<HashSet<Type>> hostedPages = new Lazy<HashSet<Type>>(() =>
+            new HashSet<Type>(ViewAssembly.GetTypes().Where(t => typeof(Control).IsAssignableFrom(t))
+                .SelectMany(t => t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Select(f => f.FieldType).Where(f => f != t))));
+
         private static HashSet<Type> HostedPages
         {
-            get
-            {
-                const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-                return new HashSet<Type>(ViewAssembly.GetTypes().Where(t => typeof(Control).IsAssignableFrom(t))
-                    .SelectMany(t => t.GetFields(flags).Select(f => f.FieldType).Where(f => f != t)));
-            }
+            get { return hostedPages.Value; }
         }
 
         /// <summary>
