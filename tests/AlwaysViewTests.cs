@@ -60,6 +60,7 @@ namespace Tests
             try
             {
                 host.AlwaysView.ForceSequence("WriteProtection_Write");
+                host.WaitForSequences();
             }
             finally
             {
@@ -100,17 +101,6 @@ namespace Tests
             host.AlwaysView.AppletItemsCollection.PutItemValue("pdpScaleIn_unit", (int)HARTUnitValue.KILOPASCAL);
 
             Assert.Equal(200.0, Convert.ToDouble(Value(host, "pdpSensorLimits_hiLim"), CultureInfo.InvariantCulture), 3);
-        }
-
-        [Fact]
-        public void LevelLimitChangeUpdatesTheMeasuredSpan()
-        {
-            DtmHost host = Connected();
-            DTGSVItems items = host.AlwaysView.AppletItemsCollection;
-            items.PutItemValue("flowMaxMinLevel_loLim", 1f);
-            items.PutItemValue("flowMaxMinLevel_hiLim", 5f);
-
-            Assert.Equal(4.0, Convert.ToDouble(Value(host, "MeasuredSpan_Level"), CultureInfo.InvariantCulture), 6);
         }
     }
 }

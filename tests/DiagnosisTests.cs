@@ -18,6 +18,7 @@ namespace Tests
         {
             Form window = Program.OpenWindow(host, Program.FindView("DiagnosisOverview"));
             window.Show();
+            host.WaitForSequences();
             return window;
         }
 
@@ -31,6 +32,7 @@ namespace Tests
         {
             host.Device.SetValue("diagnosisDeviceStatus", diagnosisBytes);
             host.ItemManager.RunSequence("Seq_Read_Diagnosis");
+            host.WaitForSequences();
         }
 
         private static void WaitFor(Func<bool> condition)
@@ -88,6 +90,7 @@ namespace Tests
                 try
                 {
                     Raise(Find(view, "chkSimOffOn"), "OnClick", EventArgs.Empty);
+                    host.WaitForSequences();
                 }
                 finally
                 {
@@ -97,6 +100,7 @@ namespace Tests
                 TreeNode condition = simulationTree.Nodes.Find("SENSOR_MEM_FAIL", true)[0];
 
                 Raise(simulationTree, "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(condition, MouseButtons.Left, 1, 0, 0));
+                host.WaitForSequences();
 
                 Assert.Equal(new[] { 0, 0, 0x02, 0, 0, 0, 0, 0 }, host.Device.GetValue("diagnosisSimulationWrite"));
                 Assert.Equal(true, host.Device.GetValue("diagnosisSimulationStatusWrite"));
@@ -115,8 +119,10 @@ namespace Tests
                 WaitFor(() => records.Items.Count == 2);
 
                 Raise(records, "OnColumnClick", new ColumnClickEventArgs(1));
+                host.WaitForSequences();
                 Assert.Equal(new[] { "PDP_OUT_LIMIT", "PDP_SENSOR_FAIL" }, records.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
                 Raise(records, "OnColumnClick", new ColumnClickEventArgs(1));
+                host.WaitForSequences();
                 Assert.Equal(new[] { "PDP_SENSOR_FAIL", "PDP_OUT_LIMIT" }, records.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
             }
         }

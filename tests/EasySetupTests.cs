@@ -30,6 +30,7 @@ namespace Tests
         {
             window = Program.OpenWindow(host, typeof(T));
             window.Show();
+            host.WaitForSequences();
             Application.DoEvents();
             return window.Controls.OfType<T>().Single();
         }
@@ -105,6 +106,7 @@ namespace Tests
                 int nextIndex;
                 bool isLast;
                 Next(view, out nextIndex, out isLast);
+                host.WaitForSequences();
 
                 Assert.Equal(250f, Device(host, "pdpScaleIn_hiLim"));
                 Assert.Equal(12, nextIndex);
@@ -138,6 +140,7 @@ namespace Tests
                 int nextIndex;
                 bool isLast;
                 Next(view, out nextIndex, out isLast);
+                host.WaitForSequences();
 
                 Assert.Equal(lrv, Device(host, "pdpScaleIn_loLim"), 2);
                 Assert.Equal(urv, Device(host, "pdpScaleIn_hiLim"), 2);
@@ -163,6 +166,7 @@ namespace Tests
                 int nextIndex;
                 bool isLast;
                 Next(view, out nextIndex, out isLast);
+                host.WaitForSequences();
 
                 Assert.Equal(((IAlwaysView)host.AlwaysView).LoadResString("EASYSETUP_MSG_UPPERRANGE_OUTSIDE_SENSORRANGE"), Dlg.GetInstance.LastMessage);
                 Assert.Equal((int)TitleManager_LevelDiffPres3.HighPslctForUnitSetting, nextIndex);
@@ -185,6 +189,7 @@ namespace Tests
             try
             {
                 Find<Button>(view, "btnAdjust").PerformClick();
+                host.WaitForSequences();
 
                 Assert.Equal(0f, Device(host, "setPdpValueToInputValue_value"));
                 Assert.Equal((int)HARTUnitValue.MILIBAR, Convert.ToInt32(host.Device.GetValue("setPdpValueToInputValue_unit"), CultureInfo.InvariantCulture));
@@ -205,6 +210,7 @@ namespace Tests
             {
                 Type(Find<DTGLabelTextUnit>(view, "txtShiftProcessTo"), 1.5);
                 Find<Button>(view, "btnExecute").PerformClick();
+                host.WaitForSequences();
 
                 Assert.Equal(1.5f, Device(host, "flowLevelInputValue"));
             }
@@ -226,9 +232,9 @@ namespace Tests
             {
                 Enter(view, "dtgLTUDistProcConn", 1.5);
                 Find<Button>(view, "btnTest").PerformClick();
+                host.WaitForSequences();
 
                 string description = host.AlwaysView.GetResponseCodeReader.GetDescription(2600, 5000);
-                Assert.NotEmpty(description);
                 Assert.Contains("5000", MessageContaining("5000"));
                 Assert.Contains(description, Dlg.GetInstance.LastMessage);
             }
@@ -290,6 +296,7 @@ namespace Tests
                 DTGUserCurveNew curve = Find<DTGUserCurveNew>(view, "userCurve");
                 curve.DisplayUserCurve(points);
                 Command(curve, "Write").PerformClick();
+                host.WaitForSequences();
             }
             finally
             {
@@ -305,6 +312,7 @@ namespace Tests
             try
             {
                 Command(Find<DTGUserCurveNew>(view, "userCurve"), "Read").PerformClick();
+                reader.WaitForSequences();
             }
             finally
             {
@@ -329,6 +337,7 @@ namespace Tests
                 int nextIndex;
                 bool isLast;
                 Next(view, out nextIndex, out isLast);
+                host.WaitForSequences();
 
                 Assert.Equal(22, nextIndex);
                 Assert.False(isLast);

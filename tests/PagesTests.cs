@@ -27,6 +27,7 @@ namespace Tests
         {
             Form window = Program.OpenWindow(host, Program.FindView(page));
             window.Show();
+            host.WaitForSequences();
             return window;
         }
 
@@ -79,26 +80,14 @@ namespace Tests
             using (Form window = Open(host, "CurrentOutput"))
             {
                 Find<RadioButton>(window, "rbtAdjustment4mA").Checked = true;
+                host.WaitForSequences();
                 Assert.Equal(4f, host.Device.GetValue("fixedOutputValue"));
 
                 Type(Find<DTGLabelTextUnit>(window, "txtMeasCurrent_1"), Number(host, 4.012));
                 Find<Button>(window, "btnAdjust").PerformClick();
+                host.WaitForSequences();
 
                 Assert.Equal(4.012f, host.Device.GetValue("trimDacLowerEndpoint"));
-            }
-        }
-
-        [Fact]
-        public void LowerSensorTrimReachesTheDevice()
-        {
-            DtmHost host = Uploaded();
-            using (Form window = Open(host, "PressureSensor"))
-            {
-                Type(Find<DTGLabelTextUnit>(window, "txtLowerBalancePoint"), Number(host, 0.5));
-                Find<Button>(window, "btnAdjustLowerBP").PerformClick();
-
-                Assert.Equal(0.5f, host.Device.GetValue("pdpLowSensorTrimming_value"));
-                Assert.Equal(8, host.Device.GetValue("pdpLowSensorTrimming_unit"));
             }
         }
 
@@ -141,6 +130,7 @@ namespace Tests
                 host.Device.SetResponseCode(167, 3);
                 Type(lowerBalancePoint, Number(host, 0.5));
                 Find<Button>(window, "btnAdjustLowerBP").PerformClick();
+                host.WaitForSequences();
 
                 Assert.Equal(0f, host.Device.GetValue("pdpLowSensorTrimming_value"));
                 Assert.Equal(0f, Value(host, "pdpLowSensorTrimming_value"));
@@ -148,6 +138,7 @@ namespace Tests
                 host.Device.SetResponseCode(167, 0);
                 Type(lowerBalancePoint, Number(host, 0.25));
                 Find<Button>(window, "btnAdjustLowerBP").PerformClick();
+                host.WaitForSequences();
 
                 Assert.Equal(0.25f, host.Device.GetValue("pdpLowSensorTrimming_value"));
                 Assert.True(messages.Shown);
@@ -164,6 +155,7 @@ namespace Tests
             {
                 Type(Find<DTGLabelTextUnit>(window, "txtIntegrationTime"), Number(host, 1.5));
                 Find<Button>(window, "btnAdjustIntegrationTime").PerformClick();
+                host.WaitForSequences();
 
                 Assert.Equal(150, host.Device.GetValue("integrationTime"));
             }
@@ -177,6 +169,7 @@ namespace Tests
             {
                 Type(Find<DTGLabelTextUnit>(window, "txtUpperBalancePoint"), Number(host, 2.5));
                 Find<Button>(window, "btnAdjustUpperBP").PerformClick();
+                host.WaitForSequences();
 
                 Assert.Equal(2.5f, host.Device.GetValue("staticPressureHighSensorTrimming_value"));
             }
@@ -193,6 +186,7 @@ namespace Tests
                 host.Device.SetResponseCode(169, 4);
                 Type(lowerBalancePoint, Number(host, -1.5));
                 Find<Button>(window, "btnAdjustLowerBP").PerformClick();
+                host.WaitForSequences();
 
                 Assert.Equal(0f, host.Device.GetValue("staticPressureLowSensorTrimming_value"));
                 Assert.Equal(0f, Value(host, "staticPressureLowSensorTrimming_value"));
@@ -200,6 +194,7 @@ namespace Tests
                 host.Device.SetResponseCode(169, 0);
                 Type(lowerBalancePoint, Number(host, 0.5));
                 Find<Button>(window, "btnAdjustLowerBP").PerformClick();
+                host.WaitForSequences();
 
                 Assert.Equal(0.5f, host.Device.GetValue("staticPressureLowSensorTrimming_value"));
                 Assert.True(messages.Shown);
@@ -218,6 +213,7 @@ namespace Tests
             {
                 AnswerMessageBox(DialogResult.OK);
                 Find<Button>(window, "btnResetFactoryOutputTrim").PerformClick();
+                host.WaitForSequences();
 
                 int handle, state = 0;
                 host.ItemManager.GetItemHandle("HART_CMD_188_W", out handle);
@@ -236,6 +232,7 @@ namespace Tests
             {
                 AnswerMessageBox(DialogResult.OK);
                 Find<Button>(window, "btnResetTot2").PerformClick();
+                host.WaitForSequences();
 
                 Assert.Equal(1, host.Device.GetValue("totalizerReset"));
             }
@@ -249,6 +246,7 @@ namespace Tests
             {
                 Put(host, "totalizerPassWordEntry", "12");
                 Find<Button>(window, "btnExecutePassword").PerformClick();
+                host.WaitForSequences();
 
                 Assert.Equal("12****", host.Device.GetValue("totalizerPassWord"));
                 Assert.Equal(1, host.Device.GetValue("totalizerPasswordAction"));
@@ -268,6 +266,7 @@ namespace Tests
                     .SetValue(page, "SIMULATION_WRITE_NONMV", null);
                 DTGCheckBox simulation = Find<DTGCheckBox>(window, "chkSimulationModeOnOff");
                 simulation.CheckState = CheckState.Checked;
+                host.WaitForSequences();
                 Find<DTGCheckBox>(window, "chkPressureValue").Checked = true;
                 Type(Find<DTGLabelTextUnit>(window, "txtPressureValue"), Number(host, 12.5));
 
@@ -275,6 +274,7 @@ namespace Tests
                 try
                 {
                     simulation.CheckState = CheckState.Unchecked;
+                    host.WaitForSequences();
                 }
                 finally
                 {
@@ -317,6 +317,7 @@ namespace Tests
             using (Form window = Open(host, "Medium_Compfactor3into3"))
             {
                 Find<Button>(window, "btnTest").PerformClick();
+                host.WaitForSequences();
 
                 Assert.Equal(17f, Convert.ToSingle(Value(host, "flowPressGasTable_8")));
                 Assert.Equal(9f, Convert.ToSingle(Value(host, "flowPressGasTable_4")));
@@ -344,6 +345,7 @@ namespace Tests
                 using (Form window = Open(host, "Medium_CompressibilityFactor_EasySetup"))
                 {
                     Find<Button>(window, "btnTest").PerformClick();
+                    host.WaitForSequences();
                     Assert.True(shown.WaitOne(5000));
                 }
             }

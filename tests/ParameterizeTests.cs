@@ -23,6 +23,7 @@ namespace Tests
         {
             Form window = Program.OpenWindow(host, Program.FindView("Parameterize"));
             window.Show();
+            host.WaitForSequences();
             return window;
         }
 
@@ -60,11 +61,13 @@ namespace Tests
 
                 host.Device.SetValue("flowCalcMode", (int)MVCalculation.FLOW);
                 Press(window, "From device");
+                host.WaitForSequences();
                 Assert.True(MeasurementNode(window, "MODE_FLOW").Visible);
                 Assert.False(MeasurementNode(window, "DTM_LEVEL").Visible);
 
                 host.Device.SetValue("flowCalcMode", (int)MVCalculation.LEVEL);
                 Press(window, "From device");
+                host.WaitForSequences();
                 Assert.False(MeasurementNode(window, "MODE_FLOW").Visible);
                 Assert.True(MeasurementNode(window, "DTM_LEVEL").Visible);
             }
@@ -80,9 +83,11 @@ namespace Tests
                 using (Form window = Open(host))
                 {
                     Press(window, "Device");
+                    host.WaitForSequences();
                     Type(Find<DTGLabelTextUnit>(window, "txtDamping"), 2.5f.ToString(CultureInfo.CurrentCulture));
 
                     Descendants(Find<DTGButtonControl>(window, "dtgButtonControl1")).OfType<Button>().Single(b => b.Text == "DTGBUTTONCONTROL_APPLY").PerformClick();
+                    host.WaitForSequences();
 
                     Assert.Equal(2.5f, System.Convert.ToSingle(host.Device.GetValue("pdpDamping"), CultureInfo.CurrentCulture));
                 }
@@ -101,6 +106,7 @@ namespace Tests
             {
                 host.Device.SetValue("pdpDamping", 3.5f);
                 Press(window, "From device");
+                host.WaitForSequences();
 
                 Assert.Equal(3.5f.ToString(CultureInfo.CurrentCulture), Find<DTGLabelTextUnit>(window, "txtDamping").Text);
             }
@@ -117,8 +123,10 @@ namespace Tests
             {
                 host.AlwaysView.AppletItemsCollection.PutItemValue("flowComprFactGasTable_8_6", 0.5f);
                 Click(window, MeasurementNode(window, "DTM_MEDIUM").Nodes.Find("DTM_REAL_GAS_FACTORS", false)[0]);
+                host.WaitForSequences();
 
                 Find<Button>(Find<Control>(window, "medium_GasAGAGrossMethod11"), "btnTest").PerformClick();
+                host.WaitForSequences();
 
                 Assert.Equal(1f, host.AlwaysView.AppletItemsCollection.GetItemCurrentValue("flowComprFactGasTable_8_6", false));
             }

@@ -24,6 +24,8 @@ namespace Tests
             Form window = Program.OpenWindow(host, Program.FindView(view));
             if (window != null)
                 window.Show();
+            host.WaitForSequences();
+                host.WaitForSequences();
             return window;
         }
 
@@ -58,7 +60,9 @@ namespace Tests
                 Assert.Equal("Off", burstMode.Text);
 
                 burstMode.SelectedIndex = 1;
+                host.WaitForSequences();
                 Click(window, "DTGBUTTONCONTROL_APPLY");
+                host.WaitForSequences();
 
                 Assert.Equal(1, host.Device.GetValue("burstModeSelectCode"));
             }
@@ -75,6 +79,7 @@ namespace Tests
 
             writeLock.SelectedIndex = 0;
             Click(window, "DTGBUTTONCONTROL_OK");
+            host.WaitForSequences();
 
             Assert.Equal(0, host.Device.GetValue("swWriteProtection"));
             Assert.True(window.IsDisposed);
@@ -107,7 +112,9 @@ namespace Tests
                     Assert.Equal("316L SST", isolator.Text);
 
                     isolator.SelectedIndex = 1;
+                    host.WaitForSequences();
                     Click(window, "DTGBUTTONCONTROL_APPLY");
+                    host.WaitForSequences();
 
                     Assert.Equal(3, host.Device.GetValue("sensorIsolatorMaterial"));
                 }

@@ -349,7 +349,7 @@ namespace OBLETIA
             }
         }
 
-        private GeneralCodes LoadObserveObjects()
+        private Library.GeneralCodes LoadObserveObjects()
         {
             ObserveObject_struct[] temp = null;
             temp = this.objSvItems.GetObserveObjects();
@@ -472,7 +472,7 @@ namespace OBLETIA
             }
         }
 
-        private GeneralCodes PutObjectValue(string objectName, object Value, DataTypeId dataType, bool blnShadow)
+        private Library.GeneralCodes PutObjectValue(string objectName, object Value, DataTypeId dataType, bool blnShadow)
         {
             GeneralCodes PutObjectValueResult = GeneralCodes.COMCanNotAppendDLLWrongName;
             try

@@ -60,10 +60,19 @@ namespace Frame
             PutFrameItem("&&Menu_State&&Connect", (int)MenuState.Act);
         }
 
-        /// <summary>Asks the DTM for a full upload or download, as the frame does.</summary>
+        /// <summary>Asks the DTM for a full upload or download, as the frame does, and waits for its sequences.</summary>
         public GeneralCodes Transfer(OnlineParameterizeRequest request)
         {
-            return ((IUploadDownloadHandlingByDriver)alwaysView).Do(request, completed => LastTransferCompleted = completed, null);
+            GeneralCodes result = ((IUploadDownloadHandlingByDriver)alwaysView).Do(request, completed => LastTransferCompleted = completed, null);
+            WaitForSequences();
+            return result;
+        }
+
+        /// <summary>Lets the message loop run until the sequences started have ended.</summary>
+        public void WaitForSequences()
+        {
+            while (ItemManager.SequencesPending)
+                Application.DoEvents();
         }
 
         private void PutFrameItem(string name, int value)

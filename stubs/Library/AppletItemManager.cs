@@ -2,7 +2,8 @@
 // write by name and by handle. Each item has a data-set value (what the views edit and a download
 // sends) and a device value (what was last read from or written to the device). Views register
 // for items and are told of every change through IView.NotifyChanged. Sequences and records run
-// here against the simulated device, synchronously, and report their states through the same
+// here against the simulated device after the call that starts them has returned (from the
+// message loop of the thread that started them), and report their states through the same
 // notification path.
 using System;
 using System.Collections.Generic;
@@ -30,6 +31,8 @@ namespace DRAVEVIO.DTM500.Library
         private readonly Dictionary<int, IView> views = new Dictionary<int, IView>();
         private readonly HashSet<string> runningSequences = new HashSet<string>(StringComparer.Ordinal);
         private readonly HashSet<string> cancelledSequences = new HashSet<string>(StringComparer.Ordinal);
+        private readonly List<string> pendingSequences = new List<string>();
+        private System.Windows.Forms.Timer sequenceTimer;
         private int nextViewHandle = 1;
 
         public AppletItemManager(SimulatedDevice device)
@@ -496,22 +499,60 @@ namespace DRAVEVIO.DTM500.Library
         #region sequences and records
 
         /// <summary>
+        /// Starts a sequence: it is queued and runs after this call has returned, from the message
+        /// loop, or when the sequence running then ends. Not connected: FAIL and no state at all;
+        /// started again before it ended: DTG_TOO_BUSY.
+        /// </summary>
+        public GeneralCodes RunSequence(string name)
+        {
+            GetItem(name, true);
+            MarkSequence(name);
+            if (!Connected)
+                return GeneralCodes.FAIL;
+            if (runningSequences.Contains(name) || pendingSequences.Contains(name))
+                return GeneralCodes.DTG_TOO_BUSY;
+            cancelledSequences.Remove(name);
+            pendingSequences.Add(name);
+            if (sequenceTimer == null)
+            {
+                sequenceTimer = new System.Windows.Forms.Timer { Interval = 1 };
+                sequenceTimer.Tick += (sender, e) => RunPendingSequences();
+            }
+            sequenceTimer.Start();
+            return GeneralCodes.OK;
+        }
+
+        /// <summary>True while a started sequence has not ended.</summary>
+        public bool SequencesPending
+        {
+            get { return pendingSequences.Count > 0 || runningSequences.Count > 0; }
+        }
+
+        /// <summary>Runs the queued sequences one after the other; a sequence started meanwhile runs after them.</summary>
+        private void RunPendingSequences()
+        {
+            sequenceTimer.Stop();
+            if (runningSequences.Count > 0)
+                return;
+            while (pendingSequences.Count > 0)
+            {
+                string name = pendingSequences[0];
+                pendingSequences.RemoveAt(0);
+                Run(name);
+            }
+        }
+
+        /// <summary>
         /// Runs a sequence: its state item goes to STARTED and FORCED, its records are sent one by
         /// one, the values are moved, and the state ends READY (or SEQUENCE_ABORT when a record
         /// was aborted or the run was cancelled). A sequence whose name reads or uploads copies the
         /// device values into both buffers; any other writes every data-set value (not the
-        /// "&&" items, sequences or records) to the device. Not connected: FAIL and no state at all.
+        /// "&&" items, sequences or records) to the device.
         /// </summary>
-        public GeneralCodes RunSequence(string name)
+        private void Run(string name)
         {
             Item state = GetItem(name, true);
-            MarkSequence(name);
-            if (!Connected)
-                return GeneralCodes.FAIL;
-            if (runningSequences.Contains(name))
-                return GeneralCodes.DTG_TOO_BUSY;
             runningSequences.Add(name);
-            cancelledSequences.Remove(name);
             try
             {
                 SetState(state, (int)Sequence.STARTED);
@@ -532,7 +573,6 @@ namespace DRAVEVIO.DTM500.Library
                 // sequence again from that notification.
                 runningSequences.Remove(name);
                 SetState(state, (int)(completed ? Sequence.READY : Sequence.SEQUENCE_ABORT));
-                return GeneralCodes.OK;
             }
             finally
             {
@@ -542,7 +582,7 @@ namespace DRAVEVIO.DTM500.Library
 
         internal void CancelSequence(string name)
         {
-            if (runningSequences.Contains(name))
+            if (runningSequences.Contains(name) || pendingSequences.Contains(name))
                 cancelledSequences.Add(name);
         }
 
