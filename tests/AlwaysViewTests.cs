@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 using Frame;
@@ -39,21 +40,21 @@ namespace Tests
 
             host.AlwaysView.AppletItemsCollection.PutItemValue("pdpScaleIn_hiLim", 250f);
             host.LastTransferCompleted = null;
+            // The test command names the trace file.
+            string trace = Environment.GetEnvironmentVariable("DTG_TRACE_FILE");
+            int traced = File.ReadAllLines(trace).Length;
             Assert.Equal(GeneralCodes.OK, host.Transfer(OnlineParameterizeRequest.FullDownload));
             Assert.True(host.LastTransferCompleted);
             Assert.Equal(250f, host.Device.GetValue("pdpScaleIn_hiLim"));
+            Assert.DoesNotContain(File.ReadAllLines(trace).Skip(traced), line => line.Contains("Exception"));
         }
 
         [Fact]
         public void RecordErrorAbortsTheSequenceWithTheResponseDescription()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "device-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, "Device.xml"),
-                "<Device><Sequence name=\"WriteProtection_Write\" records=\"HART_CMD_045_W\" /></Device>");
-            SimulatedDevice device = new SimulatedDevice(folder);
-            device.SetResponseCode(45, 7);
-            DtmHost host = Connected(device);
+            DtmHost host = Connected();
+            host.Device.SetResponseCode(129, 7);
+            host.AlwaysView.AppletItemsCollection.PutItemValue("swWriteProtection", 1);
             AbortSeqEventArgs aborted = null;
             host.AlwaysView.OnAbortSequence += (sender, e) => aborted = aborted ?? e;
             Dlg.GetInstance.Answer = (text, caption) => DialogResult.OK;
@@ -68,8 +69,9 @@ namespace Tests
             }
             Assert.NotNull(aborted);
             Assert.Equal(7, aborted.ResponseCode);
-            Assert.Equal("HART_CMD_045_W", aborted.RecordName);
+            Assert.Equal("HART_CMD_129_W", aborted.RecordName);
             Assert.Contains("In write protect mode", Dlg.GetInstance.LastMessage);
+            Assert.Equal(0, host.Device.GetValue("swWriteProtection"));
         }
 
         [Fact]

@@ -27,12 +27,10 @@ namespace Tests
             return view.Controls.Find(name, true)[0];
         }
 
-        /// <summary>The device reports its diagnosis bytes; the trees follow on their next update.</summary>
+        /// <summary>The device reports its diagnosis bytes; the view reads them cyclically.</summary>
         private static void Report(DtmHost host, params int[] diagnosisBytes)
         {
             host.Device.SetValue("diagnosisDeviceStatus", diagnosisBytes);
-            host.ItemManager.RunSequence("Seq_Read_Diagnosis");
-            host.WaitForSequences();
         }
 
         private static void WaitFor(Func<bool> condition)

@@ -154,6 +154,8 @@ namespace Tests
             using (Form window = Open(host, "PressureSensor"))
             {
                 Type(Find<DTGLabelTextUnit>(window, "txtIntegrationTime"), Number(host, 1.5));
+                // The box of a number refuses text.
+                Type(Find<DTGLabelTextUnit>(window, "txtIntegrationTime"), "abc");
                 Find<Button>(window, "btnAdjustIntegrationTime").PerformClick();
                 host.WaitForSequences();
 

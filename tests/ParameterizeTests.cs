@@ -76,7 +76,9 @@ namespace Tests
         [Fact]
         public void AValueEditedOnAPageIsDownloadedWithApply()
         {
-            DtmHost host = Uploaded();
+            DtmHost host = AlwaysViewTests.Connected();
+            host.Device.SetValue("flowCalcMode", (int)MVCalculation.FLOW);
+            host.Transfer(OnlineParameterizeRequest.FullUpload);
             Dlg.GetInstance.Answer = (text, caption) => DialogResult.OK;
             try
             {
@@ -84,12 +86,15 @@ namespace Tests
                 {
                     Press(window, "Device");
                     host.WaitForSequences();
-                    Type(Find<DTGLabelTextUnit>(window, "txtDamping"), 2.5f.ToString(CultureInfo.CurrentCulture));
+                    // No limit has been set for the medium's temperature range.
+                    DTGLabelTextUnit temperatureMax = Descendants(window).OfType<DTGLabelTextUnit>().Single(c => c.ObjectNameText == "flowMaxMinTempMedia_hiLim");
+                    Type(temperatureMax, 150f.ToString(CultureInfo.CurrentCulture));
+                    temperatureMax.CommitParameterChange();
 
                     Descendants(Find<DTGButtonControl>(window, "dtgButtonControl1")).OfType<Button>().Single(b => b.Text == "DTGBUTTONCONTROL_APPLY").PerformClick();
                     host.WaitForSequences();
 
-                    Assert.Equal(2.5f, System.Convert.ToSingle(host.Device.GetValue("pdpDamping"), CultureInfo.CurrentCulture));
+                    Assert.Equal(150f, System.Convert.ToSingle(host.Device.GetValue("flowMaxMinTempMedia_hiLim"), CultureInfo.CurrentCulture));
                 }
             }
             finally
@@ -109,6 +114,24 @@ namespace Tests
                 host.WaitForSequences();
 
                 Assert.Equal(3.5f.ToString(CultureInfo.CurrentCulture), Find<DTGLabelTextUnit>(window, "txtDamping").Text);
+            }
+        }
+
+        [Fact]
+        public void ACustomerMaterialOpensItsExpansionCoefficients()
+        {
+            DtmHost host = AlwaysViewTests.Connected();
+            host.Device.SetValue("flowCalcMode", (int)MVCalculation.FLOW);
+            host.Transfer(OnlineParameterizeRequest.FullUpload);
+            using (Form window = Open(host))
+            {
+                Control coefficient = Find<Control>(window, "txtPrimaryElementCoeffA");
+                Assert.False(coefficient.Enabled);
+
+                DTGLblCmbUnit material = Descendants(window).OfType<DTGLblCmbUnit>().Single(c => c.ObjectNameCombo == "flowPrimElemMaterial");
+                material.SelectedIndex = 4; // Customer defined
+
+                Assert.True(coefficient.Enabled);
             }
         }
 

@@ -93,8 +93,16 @@ namespace Tests
             using (Form window = Open(host, "Operate"))
             {
                 Observe observe = Find<Observe>(window, "objObserve1");
-
                 Assert.Contains(57.5f.ToString(CultureInfo.CurrentCulture), Descendants(observe).Select(c => c.Text));
+
+                // The observed values are read from the device cyclically while the view is open.
+                host.Device.SetValue("pdpValue", 55.5f);
+                for (int i = 0; i < 30 && !Descendants(observe).Any(c => c.Text == 55.5f.ToString(CultureInfo.CurrentCulture)); i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                }
+                Assert.Contains(55.5f.ToString(CultureInfo.CurrentCulture), Descendants(observe).Select(c => c.Text));
                 Assert.Equal("0;1;2;3;11;14;", host.AlwaysView.AppletItemsCollection.GetItemCurrentValue("TREND_FILTER", false));
             }
         }

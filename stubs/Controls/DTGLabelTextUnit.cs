@@ -22,6 +22,7 @@ namespace DRAVEVIO.DTM500.Library
         private bool blnInvalid;
         private string strToolTipText;
         private string strToolTipIcon;
+        private string strShown = string.Empty;
 
         public DTGLabelTextUnit()
         {
@@ -41,8 +42,8 @@ namespace DRAVEVIO.DTM500.Library
             objResource = p1;
             if (objLink.Open(p0))
             {
-                intTextHandle = objLink.Bind(ValueItemName);
-                intUnitHandle = objLink.Bind(ObjectNameUnit);
+                intTextHandle = objLink.Bind(ValueItemName, CycleTimeText);
+                intUnitHandle = objLink.Bind(ObjectNameUnit, CycleTimeUnit);
             }
             RegisterStatusText = intTextHandle != 0;
             RegisterStatusUnit = intUnitHandle != 0;
@@ -122,11 +123,20 @@ namespace DRAVEVIO.DTM500.Library
                 ShowUnit();
         }
 
-        /// <summary>A typed value is held as a pending edit (not while no item is bound).</summary>
+        /// <summary>
+        /// A typed value is held as a pending edit (not while no item is bound); text that is no
+        /// number is refused for an item that holds numbers, and the box shows what it showed.
+        /// </summary>
         internal override void OnEdited()
         {
             if (intTextHandle == 0)
                 return;
+            if (!objLink.Accepts(intTextHandle, Text))
+            {
+                ShowText(strShown);
+                return;
+            }
+            strShown = Text;
             blnPending = true;
             blnInvalid = !WithinLimits(Text);
             ShowEdit();
@@ -152,7 +162,7 @@ namespace DRAVEVIO.DTM500.Library
         {
             if (blnPending || intTextHandle == 0)
                 return;
-            ShowText(objLink.Text(intTextHandle, SetPrecision));
+            ShowText(strShown = objLink.Text(intTextHandle, SetPrecision));
         }
 
         /// <summary>The unit item's text, else the unit text of the resources, else CaptionUnit.</summary>
@@ -186,10 +196,10 @@ namespace DRAVEVIO.DTM500.Library
 
         #region properties
 
-        /// <summary>Cycle time the value is read with (0: not cyclic); kept for the callers.</summary>
+        /// <summary>Cycle time the value is read with (0: not cyclic).</summary>
         public object CycleTimeText { get; set; }
 
-        /// <summary>Cycle time the unit is read with (0: not cyclic); kept for the callers.</summary>
+        /// <summary>Cycle time the unit is read with (0: not cyclic).</summary>
         public object CycleTimeUnit { get; set; }
 
         /// <summary>Resource id of the caption.</summary>

@@ -67,13 +67,25 @@ namespace DRAVEVIO.DTM500.Library
             return manager != null;
         }
 
-        /// <summary>Registers the link at the data-set value of an item; 0 for no name or no store.</summary>
-        internal int Bind(string name)
+        /// <summary>
+        /// Registers the link at the data-set value of an item, read cyclically when a cycle time
+        /// above 0 is given; 0 for no name or no store.
+        /// </summary>
+        internal int Bind(string name, object cycleTime = null)
         {
             int handle = 0;
             if (manager == null || string.IsNullOrEmpty(name))
                 return 0;
-            return manager.fncRegisterViewAtAppletItem(name, false, viewHandle, ref handle) == GeneralCodes.OK ? handle : 0;
+            return manager.fncRegisterViewAtAppletItem(name, false, viewHandle, ref handle, 0, Convert.ToInt32(cycleTime, CultureInfo.InvariantCulture)) == GeneralCodes.OK ? handle : 0;
+        }
+
+        /// <summary>False for text that is no number when the item holds numbers (an empty box or a lone sign is still being typed).</summary>
+        internal bool Accepts(int handle, string text)
+        {
+            double number;
+            AppletItemManager store = manager as AppletItemManager;
+            return store == null || !store.IsNumeric(handle) || text.Trim().Length == 0 || text.Trim() == "-" || text.Trim() == "+"
+                || double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out number);
         }
 
         /// <summary>

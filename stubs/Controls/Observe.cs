@@ -70,7 +70,7 @@ namespace DRAVEVIO.DTM500.Library
             {
                 Row row = new Row
                 {
-                    ValueHandle = objLink.Bind(name),
+                    ValueHandle = objLink.Bind(name, 1),
                     Caption = new Label { AutoSize = false, Text = ItemLink.ResourceText(p1, name, name), Bounds = new Rectangle(8, 8 + lstRows.Count * RowHeight, 260, RowHeight - 4) },
                     Value = new Label { AutoSize = false, BorderStyle = BorderStyle.Fixed3D, BackColor = SystemColors.Window, TextAlign = ContentAlignment.MiddleRight, Bounds = new Rectangle(276, 8 + lstRows.Count * RowHeight, 140, RowHeight - 4) },
                     Unit = new Label { AutoSize = false, Bounds = new Rectangle(424, 8 + lstRows.Count * RowHeight, 80, RowHeight - 4) }

@@ -4,7 +4,10 @@
 // for items and are told of every change through IView.NotifyChanged. Sequences and records run
 // here against the simulated device after the call that starts them has returned (from the
 // message loop of the thread that started them), and report their states through the same
-// notification path.
+// notification path. Items registered with a cycle time are read from the device every second.
+// An item takes its type from the view that registers it, else from the device description, whose
+// starting values the data set holds until it is written; an edit of a parameter that the
+// description names with a rule event sets the item RaiseEvent to that event's code.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -33,6 +36,9 @@ namespace DRAVEVIO.DTM500.Library
         private readonly HashSet<string> cancelledSequences = new HashSet<string>(StringComparer.Ordinal);
         private readonly List<string> pendingSequences = new List<string>();
         private System.Windows.Forms.Timer sequenceTimer;
+        private System.Windows.Forms.Timer cycleTimer;
+        /// <summary>True while values read from the device are written (not an edit).</summary>
+        private bool blnReading;
         private int nextViewHandle = 1;
 
         public AppletItemManager(SimulatedDevice device)
@@ -70,6 +76,8 @@ namespace DRAVEVIO.DTM500.Library
             internal RecordState? Answer;
             /// <summary>Registered view handles and the buffer each listens to (true: device value).</summary>
             internal readonly Dictionary<int, bool> Views = new Dictionary<int, bool>();
+            /// <summary>Views that registered the item with a cycle time.</summary>
+            internal readonly HashSet<int> CyclicViews = new HashSet<int>();
         }
 
         internal Item GetItem(string name, bool create)
@@ -136,17 +144,54 @@ namespace DRAVEVIO.DTM500.Library
                 item.Value = converted;
             }
             Notify(item, deviceValue, ValueChangedState);
+            int? ruleEvent = Device.GetRuleEvent(item.Name);
+            if (!deviceValue && !blnReading && ruleEvent.HasValue)
+                Write(GetItem("RaiseEvent", true), ruleEvent.Value, false);
             return GeneralCodes.OK;
         }
 
-        internal void Link(Item item, int viewHandle, bool deviceValue)
+        internal void Link(Item item, int viewHandle, bool deviceValue, bool cyclic)
         {
             item.Views[viewHandle] = deviceValue;
+            if (!cyclic)
+                return;
+            item.CyclicViews.Add(viewHandle);
+            if (cycleTimer == null)
+            {
+                cycleTimer = new System.Windows.Forms.Timer { Interval = 1000 };
+                cycleTimer.Tick += (sender, e) => ReadCyclicItems();
+                cycleTimer.Start();
+            }
         }
 
         internal void Unlink(Item item, int viewHandle)
         {
             item.Views.Remove(viewHandle);
+            item.CyclicViews.Remove(viewHandle);
+        }
+
+        /// <summary>Reads the device values of the items registered with a cycle time into both buffers.</summary>
+        private void ReadCyclicItems()
+        {
+            if (!Connected || runningSequences.Count > 0)
+                return;
+            blnReading = true;
+            try
+            {
+                foreach (Item item in new List<Item>(items))
+                {
+                    object value = item.CyclicViews.Count > 0 ? Device.GetValue(item.Name) : null;
+                    if (value != null)
+                    {
+                        Write(item, value, true);
+                        Write(item, value, false);
+                    }
+                }
+            }
+            finally
+            {
+                blnReading = false;
+            }
         }
 
         /// <summary>Calls NotifyChanged of every view registered for the buffer of the item.</summary>
@@ -162,6 +207,15 @@ namespace DRAVEVIO.DTM500.Library
             }
         }
 
+        /// <summary>True when the item holds a number (a float or an integer, not an enumeration).</summary>
+        internal bool IsNumeric(int handle)
+        {
+            DataTypeId type;
+            Item item = GetItem(handle);
+            return item != null && TryGetType(item, out type) && GetEnumeration(item) == null
+                && (type == DataTypeId.Float || type == DataTypeId.Integer || type == DataTypeId.Unsigned);
+        }
+
         internal List<KeyValuePair<int, string>> GetEnumeration(Item item)
         {
             return item == null ? null : Device.GetEnumeration(item.Name);
@@ -174,11 +228,16 @@ namespace DRAVEVIO.DTM500.Library
             return store == null ? null : store.GetEnumeration(store.GetItem(itemHandle));
         }
 
-        private static object DefaultValue(Item item)
+        /// <summary>The description's starting value (in the item's type), else the type's empty value.</summary>
+        private object DefaultValue(Item item)
         {
-            if (!item.Typed)
+            object converted, described = Device.GetStartingValue(item.Name);
+            if (described != null && TryConvert(item, described, out converted))
+                return converted;
+            DataTypeId type;
+            if (!TryGetType(item, out type))
                 return null;
-            switch (item.Type)
+            switch (type)
             {
                 case DataTypeId.Float:
                     return 0f;
@@ -212,15 +271,25 @@ namespace DRAVEVIO.DTM500.Library
             return Equals(a, b);
         }
 
-        /// <summary>Converts a value to the item's type; arrays and values of untyped items stay as they are.</summary>
-        private static bool TryConvert(Item item, object value, out object converted)
+        /// <summary>The type a view registered the item with, else that of the device description's value.</summary>
+        private bool TryGetType(Item item, out DataTypeId type)
+        {
+            object described = item.Typed ? null : Device.GetStartingValue(item.Name);
+            type = item.Typed ? item.Type : described is float ? DataTypeId.Float : described is string ? DataTypeId.Char
+                : described is bool ? DataTypeId.Boolean : described is Array ? DataTypeId.VT_ARRAY : DataTypeId.Integer;
+            return item.Typed || described != null;
+        }
+
+        /// <summary>Converts a value to the item's type; arrays and values of items without a type stay as they are.</summary>
+        private bool TryConvert(Item item, object value, out object converted)
         {
             converted = value;
-            if (value == null || value is Array || !item.Typed)
+            DataTypeId type;
+            if (value == null || value is Array || !TryGetType(item, out type))
                 return true;
             try
             {
-                switch (item.Type)
+                switch (type)
                 {
                     case DataTypeId.Float:
                         converted = Convert.ToSingle(value, CultureInfo.CurrentCulture);
@@ -394,9 +463,10 @@ namespace DRAVEVIO.DTM500.Library
                         return Write(item, entry.Key, false);
                 }
             }
-            // An item no view has typed yet takes a number as a number.
+            // An item without a type takes a number as a number.
             double number;
-            if (item != null && !item.Typed && double.TryParse(value, NumberStyles.Float, CultureInfo.CurrentCulture, out number))
+            DataTypeId type;
+            if (item != null && !TryGetType(item, out type) && double.TryParse(value, NumberStyles.Float, CultureInfo.CurrentCulture, out number))
                 return Write(item, number % 1 == 0 && Math.Abs(number) <= int.MaxValue ? (object)(int)number : (float)number, false);
             return Write(item, value, false);
         }
@@ -461,7 +531,7 @@ namespace DRAVEVIO.DTM500.Library
                 {
                     views.Remove(entry.Key);
                     foreach (Item item in items)
-                        item.Views.Remove(entry.Key);
+                        Unlink(item, entry.Key);
                 }
             }
         }
@@ -474,17 +544,18 @@ namespace DRAVEVIO.DTM500.Library
 
         public GeneralCodes fncRegisterViewAtAppletItem(string name, bool shadow, int viewHandle, ref int itemHandle)
         {
+            return fncRegisterViewAtAppletItem(name, shadow, viewHandle, ref itemHandle, 0, 0);
+        }
+
+        /// <summary>Registers a view at an item; a cycle time above 0 has the item read cyclically.</summary>
+        public GeneralCodes fncRegisterViewAtAppletItem(string name, bool shadow, int viewHandle, ref int itemHandle, int group, int cycleTime)
+        {
             Item item = GetItem(name, true);
             if (item == null)
                 return GeneralCodes.FAIL;
-            Link(item, viewHandle, shadow);
+            Link(item, viewHandle, shadow, cycleTime > 0);
             itemHandle = item.Handle;
             return GeneralCodes.OK;
-        }
-
-        public GeneralCodes fncRegisterViewAtAppletItem(string name, bool shadow, int viewHandle, ref int itemHandle, int group, int access)
-        {
-            return fncRegisterViewAtAppletItem(name, shadow, viewHandle, ref itemHandle);
         }
 
         public void fncUnRegisterViewAtAppletItem(int viewHandle, int itemHandle, bool shadow)
@@ -501,7 +572,7 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>
         /// Starts a sequence: it is queued and runs after this call has returned, from the message
         /// loop, or when the sequence running then ends. Not connected: FAIL and no state at all;
-        /// started again before it ended: DTG_TOO_BUSY.
+        /// started again while it runs: DTG_TOO_BUSY; while it waits to run: OK, and it runs once.
         /// </summary>
         public GeneralCodes RunSequence(string name)
         {
@@ -509,7 +580,9 @@ namespace DRAVEVIO.DTM500.Library
             MarkSequence(name);
             if (!Connected)
                 return GeneralCodes.FAIL;
-            if (runningSequences.Contains(name) || pendingSequences.Contains(name))
+            if (pendingSequences.Contains(name))
+                return GeneralCodes.OK;
+            if (runningSequences.Contains(name))
                 return GeneralCodes.DTG_TOO_BUSY;
             cancelledSequences.Remove(name);
             pendingSequences.Add(name);
@@ -544,10 +617,11 @@ namespace DRAVEVIO.DTM500.Library
 
         /// <summary>
         /// Runs a sequence: its state item goes to STARTED and FORCED, its records are sent one by
-        /// one, the values are moved, and the state ends READY (or SEQUENCE_ABORT when a record
-        /// was aborted or the run was cancelled). A sequence whose name reads or uploads copies the
-        /// device values into both buffers; any other writes every data-set value (not the
-        /// "&&" items, sequences or records) to the device.
+        /// one, the values are moved unless the device refused a record (answered with a response
+        /// code), and the state ends READY (or SEQUENCE_ABORT when a record was aborted or the run
+        /// was cancelled). A sequence whose name reads or uploads copies the device values into
+        /// both buffers; any other writes every data-set value (not the "&&" items, sequences or
+        /// records) to the device.
         /// </summary>
         private void Run(string name)
         {
@@ -557,7 +631,7 @@ namespace DRAVEVIO.DTM500.Library
             {
                 SetState(state, (int)Sequence.STARTED);
                 SetState(state, (int)Sequence.FORCED);
-                bool completed = true;
+                bool completed = true, refused = false;
                 foreach (string record in Device.GetSequenceRecords(name))
                 {
                     if (cancelledSequences.Contains(name) || !RunRecord(record))
@@ -565,9 +639,10 @@ namespace DRAVEVIO.DTM500.Library
                         completed = false;
                         break;
                     }
+                    refused = refused || GetRecordResponseCode(record)[1] != 0;
                 }
                 completed = completed && !cancelledSequences.Contains(name);
-                if (completed)
+                if (completed && !refused)
                     Transfer(IsUpload(name));
                 // The run is over before its last state is reported, so a view may start the
                 // sequence again from that notification.
@@ -611,11 +686,19 @@ namespace DRAVEVIO.DTM500.Library
         {
             if (upload)
             {
-                foreach (string parameter in Device.ParameterNames)
+                blnReading = true;
+                try
                 {
-                    Item item = GetItem(parameter, true);
-                    Write(item, Device.GetValue(parameter), true);
-                    Write(item, Device.GetValue(parameter), false);
+                    foreach (string parameter in Device.ParameterNames)
+                    {
+                        Item item = GetItem(parameter, true);
+                        Write(item, Device.GetValue(parameter), true);
+                        Write(item, Device.GetValue(parameter), false);
+                    }
+                }
+                finally
+                {
+                    blnReading = false;
                 }
                 return;
             }

@@ -27,6 +27,9 @@ namespace DRAVEVIO.DTM500.Library
 
         internal DataTypeId DataType { get; private set; }
 
+        /// <summary>True when the item is read from the device cyclically.</summary>
+        internal bool Cyclic { get; set; }
+
         /// <summary>How often the view registered the item; the last UnRegister releases it.</summary>
         internal int Registrations { get; set; }
 

@@ -58,11 +58,13 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>
         /// Registers the view for an item and returns the view's item for it; null when the item
         /// cannot be registered (no name, or no item store). A name registered before gives the
-        /// same item again; each registration is released by one UnRegister.
+        /// same item again; each registration is released by one UnRegister. An item registered
+        /// with a cycle time (or as Cyclic) is read from the device cyclically.
         /// </summary>
-        public DTGSVItem Register(DataTypeId dataType, string name, bool shadow, int group, int access, DTGSVItemType itemType)
+        public DTGSVItem Register(DataTypeId dataType, string name, bool shadow, int group, int cycleTime, DTGSVItemType itemType)
         {
             DTGSVItem item = GetItemByName(name) ?? new DTGSVItem(name, dataType, group, shadow) { ItemType = itemType };
+            item.Cyclic = item.Cyclic || cycleTime > 0 || itemType == DTGSVItemType.Cyclic || itemType == DTGSVItemType.CYCLIC;
             return Register(item) ? item : null;
         }
 
@@ -80,9 +82,10 @@ namespace DRAVEVIO.DTM500.Library
                 if (!ReferenceEquals(registered, item) && !registered.Followers.Contains(item))
                     registered.Followers.Add(item);
                 registered.Registrations++;
+                store.Link(stored, ViewHandle, registered.Shadow, item.Cyclic);
                 return true;
             }
-            store.Link(stored, ViewHandle, item.Shadow);
+            store.Link(stored, ViewHandle, item.Shadow, item.Cyclic);
             item.Registrations = 1;
             itemsByName[item.ItemName] = item;
             itemsByHandle[item.ItemHandle] = item;

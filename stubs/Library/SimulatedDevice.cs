@@ -1,8 +1,9 @@
 // Stand-in for the transmitter: a plain simulated device. It holds the device's parameter values
 // in memory (a download lands here, an upload reads from here) and answers every HART command with
 // response code 0 unless a response code has been set for that command. Its starting values, the
-// enumerations of its parameters, its menus and the records of its sequences come from the device
-// description files (Device/*.xml) beside the program; see README.
+// enumerations of its parameters, the rule event an edit of a parameter raises, its menus and the
+// records of its sequences come from the device description files (Device/*.xml) beside the
+// program; see README.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -14,6 +15,8 @@ namespace DRAVEVIO.DTM500.Library
     public sealed class SimulatedDevice
     {
         private readonly Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.Ordinal);
+        private readonly Dictionary<string, object> startingValues = new Dictionary<string, object>(StringComparer.Ordinal);
+        private readonly Dictionary<string, int> ruleEvents = new Dictionary<string, int>(StringComparer.Ordinal);
         private readonly Dictionary<int, int> responseCodes = new Dictionary<int, int>();
         private readonly Dictionary<string, List<KeyValuePair<int, string>>> enumerations = new Dictionary<string, List<KeyValuePair<int, string>>>();
         private readonly Dictionary<string, string> parameterEnumeration = new Dictionary<string, string>(StringComparer.Ordinal);
@@ -64,6 +67,20 @@ namespace DRAVEVIO.DTM500.Library
         public void SetValue(string name, object value)
         {
             values[name] = value;
+        }
+
+        /// <summary>The value the description gives a parameter, or null.</summary>
+        internal object GetStartingValue(string name)
+        {
+            object value;
+            return startingValues.TryGetValue(name, out value) ? value : null;
+        }
+
+        /// <summary>The code of the rule event an edit of the parameter raises, or null.</summary>
+        internal int? GetRuleEvent(string parameter)
+        {
+            int code;
+            return ruleEvents.TryGetValue(parameter, out code) ? code : (int?)null;
         }
 
         /// <summary>Response code the device answers to a HART command (0 when none was set).</summary>
@@ -137,7 +154,9 @@ namespace DRAVEVIO.DTM500.Library
                 switch (node.Name)
                 {
                     case "Parameter":
-                        values[Attribute(node, "name")] = ParseValue(Attribute(node, "value"), Attribute(node, "type"));
+                        values[Attribute(node, "name")] = startingValues[Attribute(node, "name")] = ParseValue(Attribute(node, "value"), Attribute(node, "type"));
+                        if (!string.IsNullOrEmpty(Attribute(node, "rule")))
+                            ruleEvents[Attribute(node, "name")] = int.Parse(Attribute(node, "rule"), CultureInfo.InvariantCulture);
                         if (Attribute(node, "observe") == "true" && !observed.Contains(Attribute(node, "name")))
                             observed.Add(Attribute(node, "name"));
                         if (!string.IsNullOrEmpty(Attribute(node, "enum")))
