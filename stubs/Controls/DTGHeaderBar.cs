@@ -3,14 +3,16 @@
 // buttons) and an identification area (tag, description, device) on top of a DTM view. The
 // Enable*/Visible*/Check* properties drive the buttons, the ToolTip* properties give their tool
 // tips, the Show* properties choose which parts are shown, and the buttons raise the click events.
-// Written from its callers in 001_OBLETIA and 002_MELSANOR.
+// Once registered (by DTGCtrlItemHandler) the identification shows the items TAG, descriptor and
+// DEVICE_ID (the device ID AlwaysView keeps for the frame to show). Written from its callers in
+// 001_OBLETIA and 002_MELSANOR.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 
 namespace DRAVEVIO.DTM500.Library
 {
-    public class DTGHeaderBar : System.Windows.Forms.UserControl
+    public class DTGHeaderBar : System.Windows.Forms.UserControl, IItemControl
     {
         /// <summary>The parts shown: one of the Show* layouts, or all of them.</summary>
         private enum HeaderLayout
@@ -23,6 +25,11 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         private const int IdentHeight = 68;
+
+        /// <summary>The items the identification shows: tag, description and device.</summary>
+        private static readonly string[] IdentItems = { "TAG", "descriptor", "DEVICE_ID" };
+        private readonly ItemLink objLink;
+        private int[] intIdentHandles = new int[IdentItems.Length];
 
         private readonly MenuStrip mnuHeader = new MenuStrip { Dock = DockStyle.Top };
         private readonly ToolStrip tlsHeader = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
@@ -83,6 +90,7 @@ namespace DRAVEVIO.DTM500.Library
 
         public DTGHeaderBar()
         {
+            objLink = new ItemLink(this, OnItemChanged);
             BackColor = Color.White;
             mnuFile.DropDownItems.AddRange(new ToolStripItem[] { mnuNew, mnuImpFile, mnuExpFile, mnuLoadFromDatabase, mnuSaveToDatabase, new ToolStripSeparator(), mnuPrint, new ToolStripSeparator(), mnuClose });
             mnuUs.DropDownItems.AddRange(new ToolStripItem[] { mnuUsCrtnStngAll, mnuUsDftStng });
@@ -110,6 +118,42 @@ namespace DRAVEVIO.DTM500.Library
             btnNavigation.Click += (sender, e) => Raise(HideNavClick, e);
             ApplyLayout();
         }
+
+        #region identification
+
+        void IItemControl.Register(IAppletItemManager manager, object resource)
+        {
+            if (objLink.Open(manager))
+                intIdentHandles = Array.ConvertAll(IdentItems, objLink.Bind);
+            OnItemChanged(0);
+        }
+
+        void IItemControl.UnRegister()
+        {
+            objLink.Close();
+        }
+
+        void IItemControl.CommitParameterChange()
+        {
+        }
+
+        void IItemControl.Discard()
+        {
+        }
+
+        DataState IItemControl.State
+        {
+            get { return DataState.NODATACHANGE; }
+        }
+
+        private void OnItemChanged(int itemHandle)
+        {
+            lblTagValue.Text = objLink.Text(intIdentHandles[0], 0);
+            lblDescValue.Text = objLink.Text(intIdentHandles[1], 0);
+            lblDeviceValue.Text = objLink.Text(intIdentHandles[2], 0);
+        }
+
+        #endregion
 
         #region events
 

@@ -1,14 +1,20 @@
 // Stand-in for the runtime's DTG status bar (see README): a status strip showing what the view sets:
-// connection state, data source, device status, user role, communication and a progress bar.
+// connection state, data source, device status, user role, communication and a progress bar. Once
+// registered (by DTGCtrlItemHandler) it shows the connection state, data source and device status
+// that the private items (connect, current source, diagnosis status) hold in the item store.
 // Written from its callers in 001_OBLETIA and 002_MELSANOR.
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace DRAVEVIO.DTM500.Library
 {
-    public class DTGStatusBar : System.Windows.Forms.UserControl
+    public class DTGStatusBar : System.Windows.Forms.UserControl, IItemControl
     {
+        /// <summary>The private items of the connection state, data source and device status.</summary>
+        private static readonly string[] StateItems = { AppletItemManager.ConnectItem, "&&private&&CurrentSource", "&&private&&DiagnosisStatus" };
+        private readonly ItemLink objLink;
         private readonly StatusStrip stsBar = new StatusStrip { Dock = DockStyle.Fill, SizingGrip = false };
         private readonly ToolStripStatusLabel lblConnection = new ToolStripStatusLabel();
         private readonly ToolStripStatusLabel lblDataSource = new ToolStripStatusLabel();
@@ -26,6 +32,7 @@ namespace DRAVEVIO.DTM500.Library
 
         public DTGStatusBar()
         {
+            objLink = new ItemLink(this, OnItemChanged);
             Size = new Size(600, 22);
             stsBar.Items.AddRange(new ToolStripItem[] { lblConnection, lblDataSource, lblDiagnosis, lblInstance, lblCommunication, prgProgress, lblUserRole });
             Controls.Add(stsBar);
@@ -42,6 +49,48 @@ namespace DRAVEVIO.DTM500.Library
                 + (blnDirectMode ? " (direct)" : string.Empty);
             lblUserRole.Text = strUserRole;
         }
+
+        #region IItemControl
+
+        void IItemControl.Register(IAppletItemManager manager, object resource)
+        {
+            if (objLink.Open(manager))
+                Array.ForEach(StateItems, name => objLink.Bind(name));
+            OnItemChanged(0);
+        }
+
+        void IItemControl.UnRegister()
+        {
+            objLink.Close();
+        }
+
+        void IItemControl.CommitParameterChange()
+        {
+        }
+
+        void IItemControl.Discard()
+        {
+        }
+
+        DataState IItemControl.State
+        {
+            get { return DataState.NODATACHANGE; }
+        }
+
+        /// <summary>Shows the states the private items hold (a state whose item holds no value stays as set).</summary>
+        private void OnItemChanged(int itemHandle)
+        {
+            object[] values = Array.ConvertAll(StateItems, objLink.ValueOf);
+            if (values[0] != null)
+                enmConnectionState = (ConnectionState)Convert.ToInt32(values[0], CultureInfo.InvariantCulture);
+            if (values[1] != null)
+                enmDataSetSource = (DataSource)Convert.ToInt32(values[1], CultureInfo.InvariantCulture);
+            if (values[2] != null)
+                enmDeviceDiagnosisStatus = (DeviceDiagnosisStatus)Convert.ToInt32(values[2], CultureInfo.InvariantCulture);
+            ShowState();
+        }
+
+        #endregion
 
         /// <summary>Set by the views; kept for them.</summary>
         public bool ChangeDirectOnDevice { get; set; }

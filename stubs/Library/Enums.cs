@@ -32,10 +32,11 @@ namespace DRAVEVIO.DTM500.Library
         CONS_ITEM_Connect
     }
 
-    /// <summary>Connection shown in the status bar.</summary>
+    /// <summary>Connection shown in the status bar (the connect item holds a ConnectState).</summary>
     public enum ConnectionState
     {
-        Disconnected = 0, NOT_CONNECTED = Disconnected, OFFLINE = Disconnected, Offline = Disconnected, cnstate_NotConnected = Disconnected
+        Disconnected = 0, NOT_CONNECTED = Disconnected, OFFLINE = Disconnected, Offline = Disconnected, cnstate_NotConnected = Disconnected,
+        Connected = 1
     }
 
     public enum CrossState
