@@ -1,9 +1,10 @@
 // Stand-in for the runtime's DTG trend (see README): plots process values over time. It plots the
-// item ObjectNameTrend when that item holds a number; otherwise it plots the device's observed
-// process values that the view chose in the item TREND_FILTER (their indexes, as "0;1;2;"), which
-// Operate writes before it registers the trend again. Once registered it takes a sample when it
-// starts and each time a plotted item changes, and shows the samples of the last
-// TimeScopeInSeconds seconds (y scaled to them). Written from its callers in 001_OBLETIA.
+// item ObjectNameTrend when that item holds a number; otherwise it plots the trend channels that
+// the view chose in the item TREND_FILTER (their indexes, as "0;1;2;"), which Operate writes before
+// it registers the trend again. The trend channels are the device's observed process values without
+// the totalizers. Once registered it takes a sample when it starts and each time a plotted item
+// changes, and shows the samples of the last TimeScopeInSeconds seconds (y scaled to them); the
+// samples stay when the same items are registered again. Written from its callers in 001_OBLETIA.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -36,13 +37,19 @@ namespace DRAVEVIO.DTM500.Library
 
         #region binding
 
-        /// <summary>Registers the trend at the items it plots and takes the first sample.</summary>
+        /// <summary>Registers the trend at the items it plots and takes a sample (other items than before start new samples).</summary>
         public void Register(IAppletItemManager p0, object p1)
         {
             UnRegister();
             if (objLink.Open(p0))
             {
-                foreach (string name in PlottedItems(p0 as AppletItemManager))
+                List<string> names = PlottedItems(p0 as AppletItemManager).ToList();
+                if (!names.SequenceEqual(objChart.SeriesList.Select(s => s.Name)))
+                {
+                    dicSamples.Clear();
+                    objChart.SeriesList.Clear();
+                }
+                foreach (string name in names)
                 {
                     int handle = objLink.Bind(name);
                     if (handle != 0 && !dicSamples.ContainsKey(handle))
@@ -60,13 +67,10 @@ namespace DRAVEVIO.DTM500.Library
             Plot();
         }
 
-        /// <summary>Stops sampling and clears the samples.</summary>
+        /// <summary>Stops sampling; the samples stay for a registration of the same items.</summary>
         public void UnRegister()
         {
             objLink.Close();
-            dicSamples.Clear();
-            objChart.SeriesList.Clear();
-            Plot();
         }
 
         /// <summary>The trend edits nothing: there is nothing to commit.</summary>
@@ -83,7 +87,7 @@ namespace DRAVEVIO.DTM500.Library
             get { return DataState.NODATACHANGE; }
         }
 
-        /// <summary>ObjectNameTrend when it holds a number, else the observed values TREND_FILTER lists.</summary>
+        /// <summary>ObjectNameTrend when it holds a number, else the trend channels TREND_FILTER lists.</summary>
         private IEnumerable<string> PlottedItems(AppletItemManager store)
         {
             if (store == null)
@@ -91,7 +95,7 @@ namespace DRAVEVIO.DTM500.Library
             AppletItemManager.Item own = store.GetItem(ObjectNameTrend, false);
             if (own != null && IsNumber(own.Value))
                 return new[] { ObjectNameTrend };
-            List<string> observed = store.Device.ObservedParameters.ToList();
+            List<string> observed = store.Device.ObservedParameters.Where(n => !n.StartsWith("totalizer", StringComparison.Ordinal)).ToList();
             string filter = Convert.ToString(objLink.ValueOf(TrendFilterItem), CultureInfo.InvariantCulture) ?? string.Empty;
             List<string> names = new List<string>();
             foreach (string part in filter.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))

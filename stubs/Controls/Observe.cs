@@ -1,9 +1,9 @@
 // Stand-in for the runtime's observe control (see README): a list of process values, one row per
 // observed item (its caption from the resources, its value, its unit), refreshed when an item
 // changes. Without a list from the view it shows the values the device description offers for
-// observation. The unit of a value "nameValue" is the text of the item "nameUnit" (of "name_x" that
-// of "name_unit") when the store holds one. Written from its callers in 001_OBLETIA and
-// 002_MELSANOR.
+// observation. The unit of a value "nameValue" is the text of the item "nameUnit" or
+// "nameScaleIn_unit" (of "name_x" that of "name_unit") when the store holds one. Written from its
+// callers in 001_OBLETIA and 002_MELSANOR.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -121,13 +121,14 @@ namespace DRAVEVIO.DTM500.Library
             }
         }
 
-        /// <summary>The unit item of a value that the store holds: "nameValue" has "nameUnit", "name_x" has "name_unit"; null when none.</summary>
+        /// <summary>The unit item of a value that the store holds: "nameValue" has "nameUnit" or "nameScaleIn_unit", "name_x" has "name_unit"; null when none.</summary>
         private string UnitItem(string name)
         {
             int separator = name.LastIndexOf('_');
             string[] candidates =
             {
                 name.EndsWith("Value", StringComparison.Ordinal) ? name.Substring(0, name.Length - 5) + "Unit" : null,
+                name.EndsWith("Value", StringComparison.Ordinal) ? name.Substring(0, name.Length - 5) + "ScaleIn_unit" : null,
                 separator > 0 ? name.Substring(0, separator) + "_unit" : null
             };
             foreach (string candidate in candidates)
