@@ -1020,7 +1020,7 @@ namespace OBLETIA
             this.userCurve.TabStop = false;
             this.userCurve.Tag = "1";
             this.userCurve.UserCurveCaptionID = "DTGUserCurve_Curve";
-            this.userCurve.VisibleReadWriteCmdItems = true;
+            this.userCurve.VisibleReadWriteCmdItems = false;
             this.userCurve.X_AxisTitle = "DTM_DIFF_PRESSURE";
             this.userCurve.X_DuplicatesAllowed = false;
             this.userCurve.X_MaxValue = 100D;

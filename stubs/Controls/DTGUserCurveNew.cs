@@ -1,12 +1,16 @@
 // Stand-in for the runtime's DTG user curve (see README): a points table (x, y; up to MaxNoOfRows
 // rows) beside a drawn chart of the table and of the fixed curve (UserCurveEquation) that the item
-// ObjectNameFixedCurves selects. Once registered the table is bound to the items
-// ObjectNameX_00, ObjectNameY_00, ... (one pair per row) and ObjectNamePointCount; the items hold
-// each point as a fraction of its axis span (X_MinValue..X_MaxValue), the table shows the axis
-// values. An edit of the table is pending until CommitParameterChange writes the items (then
-// OnXYObjectsUpdation is raised); loading the table from the items raises OnImportAndLoadfromDB.
-// Values outside the axis limits, x not increasing (unless X_DuplicatesAllowed) and y against
-// Y_CurveBehaviour are marked and refused. Written from its callers in 001_OBLETIA and 002_MELSANOR.
+// ObjectNameFixedCurves selects; a list above them offers that item's fixed curves (its
+// enumeration) and writes the one chosen to the item at once (CommitParameterChange keeps it, a
+// discard puts back the one before). The read and write command buttons follow EnableReadCmdItem
+// and EnableWriteCmdItem (shown while one of them is enabled). Once registered the table is bound
+// to the items ObjectNameX_00, ObjectNameY_00, ... (one pair per row) and ObjectNamePointCount; the
+// items hold each point as a fraction of its axis span (X_MinValue..X_MaxValue), the table shows
+// the axis values. An edit of the table is pending until CommitParameterChange writes the items
+// (then OnXYObjectsUpdation is raised); loading the table from the items raises
+// OnImportAndLoadfromDB. Values outside the axis limits, x not increasing (unless
+// X_DuplicatesAllowed) and y against Y_CurveBehaviour are marked and refused. Written from its
+// callers in 001_OBLETIA and 002_MELSANOR.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -32,6 +36,8 @@ namespace DRAVEVIO.DTM500.Library
         private readonly FlowLayoutPanel pnlCommands = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 30, FlowDirection = FlowDirection.RightToLeft };
         private readonly Button btnWrite = new Button { Text = "Write", Size = new Size(90, 24) };
         private readonly Button btnRead = new Button { Text = "Read", Size = new Size(90, 24) };
+        private readonly ComboBox cboFixedCurves = new ComboBox { Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList, Visible = false };
+        private List<KeyValuePair<int, string>> lstFixedCurves = new List<KeyValuePair<int, string>>();
         private readonly UserCurveEquation objEquation = new UserCurveEquation();
         private readonly ItemLink objLink;
         private object objResource;
@@ -59,11 +65,13 @@ namespace DRAVEVIO.DTM500.Library
             Controls.Add(objChart);
             Controls.Add(grdPoints);
             Controls.Add(pnlCommands);
+            Controls.Add(cboFixedCurves);
             Controls.Add(lblCaption);
             objChart.SeriesList.Add(new Chart.Series { Color = Color.Blue });
             objChart.SeriesList.Add(new Chart.Series { Color = Color.Red });
             btnRead.Click += (sender, e) => Raise(ReadUserCurve);
             btnWrite.Click += (sender, e) => Raise(WriteUserCurve);
+            cboFixedCurves.SelectedIndexChanged += (sender, e) => OnFixedCurveChosen();
             grdPoints.CellValueChanged += (sender, e) => OnTableEdited();
             grdPoints.RowsRemoved += (sender, e) => OnTableEdited();
             objEquation.Changed += (sender, e) => Plot();
@@ -122,8 +130,7 @@ namespace DRAVEVIO.DTM500.Library
             intXHandles = new int[0];
             intYHandles = new int[0];
             blnPending = false;
-            objEquation.EquationCode = -1;
-            Plot();
+            ShowEquationCode();
         }
 
         /// <summary>
@@ -133,6 +140,7 @@ namespace DRAVEVIO.DTM500.Library
         /// </summary>
         public void CommitParameterChange()
         {
+            objLink.Forget();
             if (!blnPending || intXHandles.Length == 0)
                 return;
             blnInvalid = !CheckTable();
@@ -159,6 +167,7 @@ namespace DRAVEVIO.DTM500.Library
 
         void IItemControl.Discard()
         {
+            objLink.Restore();
             blnPending = false;
             blnInvalid = false;
             LoadFromItems();
@@ -166,7 +175,7 @@ namespace DRAVEVIO.DTM500.Library
 
         DataState IItemControl.State
         {
-            get { return !blnPending ? DataState.NODATACHANGE : blnInvalid ? DataState.UNVALIDDATA : DataState.MODIFIED; }
+            get { return !blnPending ? (objLink.Written ? DataState.MODIFIED : DataState.NODATACHANGE) : blnInvalid ? DataState.UNVALIDDATA : DataState.MODIFIED; }
         }
 
         /// <summary>Name of the item of a row, as the views name the table items: prefix_00, prefix_01 ...</summary>
@@ -186,11 +195,26 @@ namespace DRAVEVIO.DTM500.Library
                 ShowEquationCode();
         }
 
+        /// <summary>Selects the fixed curve the item holds, among the item's fixed curves on offer.</summary>
         private void ShowEquationCode()
         {
             object value = objLink.Value(intFixedCurvesHandle);
             objEquation.EquationCode = value == null || value is Array || value is string ? -1 : Convert.ToInt32(value, CultureInfo.CurrentCulture);
+            blnShowing = true;
+            lstFixedCurves = AppletItemManager.GetEnumeration(objLink.Manager, intFixedCurvesHandle) ?? new List<KeyValuePair<int, string>>();
+            cboFixedCurves.Items.Clear();
+            lstFixedCurves.ForEach(curve => cboFixedCurves.Items.Add(curve.Value));
+            cboFixedCurves.SelectedIndex = lstFixedCurves.FindIndex(curve => curve.Key == objEquation.EquationCode);
+            cboFixedCurves.Visible = lstFixedCurves.Count > 0;
+            blnShowing = false;
             Plot();
+        }
+
+        /// <summary>Writes the fixed curve chosen to the item at once.</summary>
+        private void OnFixedCurveChosen()
+        {
+            if (!blnShowing && cboFixedCurves.SelectedIndex >= 0)
+                objLink.WriteThrough(intFixedCurvesHandle, () => objLink.Manager.fncPutUIntValue(intFixedCurvesHandle, lstFixedCurves[cboFixedCurves.SelectedIndex].Key));
         }
 
         /// <summary>
@@ -396,13 +420,13 @@ namespace DRAVEVIO.DTM500.Library
         public bool EnableReadCmdItem
         {
             get { return btnRead.Enabled; }
-            set { btnRead.Enabled = value; }
+            set { btnRead.Enabled = value; pnlCommands.Visible = btnRead.Enabled || btnWrite.Enabled; }
         }
 
         public bool EnableWriteCmdItem
         {
             get { return btnWrite.Enabled; }
-            set { btnWrite.Enabled = value; }
+            set { btnWrite.Enabled = value; pnlCommands.Visible = btnRead.Enabled || btnWrite.Enabled; }
         }
 
         /// <summary>The fixed curves the control can show.</summary>
@@ -446,11 +470,8 @@ namespace DRAVEVIO.DTM500.Library
             set { strCaptionId = value; lblCaption.Text = value; }
         }
 
-        public bool VisibleReadWriteCmdItems
-        {
-            get { return pnlCommands.Visible; }
-            set { pnlCommands.Visible = value; }
-        }
+        /// <summary>Set by the views; kept for them (the commands follow EnableReadCmdItem and EnableWriteCmdItem).</summary>
+        public bool VisibleReadWriteCmdItems { get; set; }
 
         /// <summary>Title of the x axis (a resource id or a text).</summary>
         public string X_AxisTitle
