@@ -182,7 +182,7 @@ internal sealed class StaticPressure_Output : System.Windows.Forms.UserControl, 
         {
             // Any exception while resolving or raising the item is traced as a warning and still
             // reported as success, so one bad notification does not fail the container call.
-            global::DRAVEVIO.DTM500.Library.DTGDebuggerHelper.GetInstance.DTGTraceMessage("Parameterize -> Static Pressure - Output", global::DRAVEVIO.DTM500.Library.Severity.TraceWarning,
+            _ = global::DRAVEVIO.DTM500.Library.DTGDebuggerHelper.GetInstance.DTGTraceMessage("Parameterize -> Static Pressure - Output", global::DRAVEVIO.DTM500.Library.Severity.TraceWarning,
                     ex.Message + ex.StackTrace);
             functionReturnValue = global::DRAVEVIO.DTM500.Library.ViewResult.DTM_MSG_SUCCESS;
         }

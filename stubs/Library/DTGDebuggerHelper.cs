@@ -17,7 +17,7 @@ namespace DRAVEVIO.DTM500.Library
             get { return instance; }
         }
 
-        public void DTGTraceMessage(string component, Severity severity, string message)
+        public GeneralCodes DTGTraceMessage(string component, Severity severity, string message)
         {
             string line = string.Format(CultureInfo.InvariantCulture, "{0:HH:mm:ss.fff} {1} {2}: {3}", DateTime.Now, severity, component, message);
             if (!string.IsNullOrEmpty(traceFile))
@@ -31,6 +31,7 @@ namespace DRAVEVIO.DTM500.Library
             {
                 Console.Error.WriteLine(line);
             }
+            return GeneralCodes.OK;
         }
     }
 }
