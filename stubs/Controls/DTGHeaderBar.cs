@@ -124,7 +124,7 @@ namespace DRAVEVIO.DTM500.Library
         void IItemControl.Register(IAppletItemManager manager, object resource)
         {
             if (objLink.Open(manager))
-                intIdentHandles = Array.ConvertAll(IdentItems, objLink.Bind);
+                intIdentHandles = Array.ConvertAll(IdentItems, name => objLink.Bind(name));
             OnItemChanged(0);
         }
 
