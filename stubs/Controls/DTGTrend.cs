@@ -2,8 +2,8 @@
 // item ObjectNameTrend when that item holds a number; otherwise it plots the trend channels that
 // the view chose in the item TREND_FILTER (their indexes, as "0;1;2;"), which Operate writes before
 // it registers the trend again. The trend channels are the device's observed process values without
-// the totalizers. Once registered it takes a sample when it starts and each time a plotted item
-// changes, and shows the samples of the last TimeScopeInSeconds seconds (y scaled to them); the
+// the totalizers. Once registered it reads its items cyclically and takes a sample when it starts
+// and each time a plotted item is read, and shows the samples of the last TimeScopeInSeconds seconds (y scaled to them); the
 // samples stay when the same items are registered again. Written from its callers in 001_OBLETIA.
 using System;
 using System.Collections.Generic;
@@ -51,7 +51,7 @@ namespace DRAVEVIO.DTM500.Library
                 }
                 foreach (string name in names)
                 {
-                    int handle = objLink.Bind(name);
+                    int handle = objLink.Bind(name, 1);
                     if (handle != 0 && !dicSamples.ContainsKey(handle))
                     {
                         dicSamples.Add(handle, new List<KeyValuePair<DateTime, double>>());

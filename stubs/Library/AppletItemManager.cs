@@ -170,7 +170,10 @@ namespace DRAVEVIO.DTM500.Library
             item.CyclicViews.Remove(viewHandle);
         }
 
-        /// <summary>Reads the device values of the items registered with a cycle time into both buffers.</summary>
+        /// <summary>
+        /// Reads the device values of the items registered with a cycle time into both buffers;
+        /// the views are told of each read, of an unchanged value too.
+        /// </summary>
         private void ReadCyclicItems()
         {
             if (!Connected || runningSequences.Count > 0)
@@ -183,8 +186,14 @@ namespace DRAVEVIO.DTM500.Library
                     object value = item.CyclicViews.Count > 0 ? Device.GetValue(item.Name) : null;
                     if (value != null)
                     {
+                        object before = item.Value;
                         Write(item, value, true);
                         Write(item, value, false);
+                        if (ReferenceEquals(before, item.Value))
+                        {
+                            Notify(item, true, ValueChangedState);
+                            Notify(item, false, ValueChangedState);
+                        }
                     }
                 }
             }
