@@ -60,6 +60,15 @@ namespace Frame
             PutFrameItem("&&Menu_State&&Connect", (int)MenuState.Act);
         }
 
+        /// <summary>
+        /// Sets the data source the runtime sets for a view it opens online: the device. It is set
+        /// once the view has registered for it, as the item store tells a view of changes only.
+        /// </summary>
+        public void SetOnlineSource()
+        {
+            PutFrameItem("&&private&&CurrentSource", (int)DataSource.DEVICE);
+        }
+
         /// <summary>Asks the DTM for a full upload or download, as the frame does, and waits for its sequences.</summary>
         public GeneralCodes Transfer(OnlineParameterizeRequest request)
         {

@@ -157,7 +157,7 @@ namespace Frame
         }
 
         /// <summary>
-        /// Creates the view and opens it as the frame does: a DTM view through Init with the DTM;
+        /// Creates the view and opens it online as the frame does: a DTM view through Init with the DTM;
         /// a page is handed what its host gives it (the always view, through the member it offers
         /// for it, and the item store, resources and sequence manager it takes), an item view is
         /// then registered at the item store and shown, and the DTG controls of a page without an
@@ -189,6 +189,8 @@ namespace Frame
             Form window = new Form { Text = viewType.Name, ClientSize = view.Size };
             view.Dock = DockStyle.Fill;
             window.Controls.Add(view);
+            // What the frame adds to a view it opens online: the data source (the device).
+            host.SetOnlineSource();
             DTGCtrlItemHandler itemHandler = null;
             if (dtmView == null && !Descendants(view).OfType<DTGCtrlItemHandler>().Any())
             {
