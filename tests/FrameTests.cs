@@ -1,0 +1,35 @@
+using DRAVEVIO.DTM500.Library;
+using Frame;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The DTM functions of the frame's menu, called as its entries call them on a connected and uploaded device.</summary>
+    public class FrameTests
+    {
+        [Fact]
+        public void ASingleValueOutsideTheChecksFailsTheDataSetAndDiffersFromTheDevice()
+        {
+            DtmHost host = AlwaysViewTests.Connected();
+            host.Transfer(OnlineParameterizeRequest.FullUpload);
+            Assert.Equal("VerifyDataset: True", FrameMenu.VerifyDataset(host));
+
+            FrameMenu.WriteSingle(host, "linearizationPoint", "25");
+
+            Assert.Equal("VerifyDataset: False", FrameMenu.VerifyDataset(host));
+            Assert.Contains("\nlinearizationPoint = 25", FrameMenu.ReadSingle(host));
+            Assert.EndsWith("Stat_Incompatible\nlinearizationPoint = 25", FrameMenu.Compare(host));
+        }
+
+        [Fact]
+        public void TheDeviceStatusNamesTheAlarmTheDeviceReports()
+        {
+            DtmHost host = AlwaysViewTests.Connected();
+            // The six diagnosis bytes the plug-in reads; bit 2 of the first is SENSOR_TEMP_FAIL.
+            host.Device.SetValue("diagnosisDeviceStatus", new[] { 4, 0, 0, 0, 0, 0 });
+            host.Transfer(OnlineParameterizeRequest.FullUpload);
+
+            Assert.Equal("GetOnlineDeviceStatus: True, STATUS_FAILURE\nSENSOR_TEMP_FAIL", FrameMenu.DeviceStatus(host));
+        }
+    }
+}
