@@ -76,12 +76,10 @@ namespace Tests
             return Convert.ToSingle(host.Device.GetValue(name), CultureInfo.InvariantCulture);
         }
 
-        private static void Next(Control view, out int nextIndex, out bool isLast)
+        /// <summary>The wizard's Next on the page's window, pressed through the frame.</summary>
+        private static void Next(DtmHost host, Form window, out int nextIndex, out bool isLast)
         {
-            nextIndex = -1;
-            isLast = false;
-            bool isError = false;
-            ((IResource)view).NextClickedinEasySetup(ref nextIndex, ref isLast, ref isError);
+            EasySetupHost.Next(host, window, out nextIndex, out isLast);
         }
 
         /// <summary>The message the MV test shows on its own thread, once it is there.</summary>
@@ -105,7 +103,7 @@ namespace Tests
 
                 int nextIndex;
                 bool isLast;
-                Next(view, out nextIndex, out isLast);
+                Next(host, window, out nextIndex, out isLast);
                 host.WaitForSequences();
 
                 Assert.Equal(250f, Device(host, "pdpScaleIn_hiLim"));
@@ -139,7 +137,7 @@ namespace Tests
 
                 int nextIndex;
                 bool isLast;
-                Next(view, out nextIndex, out isLast);
+                Next(host, window, out nextIndex, out isLast);
                 host.WaitForSequences();
 
                 Assert.Equal(lrv, Device(host, "pdpScaleIn_loLim"), 2);
@@ -165,7 +163,7 @@ namespace Tests
 
                 int nextIndex;
                 bool isLast;
-                Next(view, out nextIndex, out isLast);
+                Next(host, window, out nextIndex, out isLast);
                 host.WaitForSequences();
 
                 Assert.Equal(((IAlwaysView)host.AlwaysView).LoadResString("EASYSETUP_MSG_UPPERRANGE_OUTSIDE_SENSORRANGE"), Dlg.GetInstance.LastMessage);
@@ -241,6 +239,31 @@ namespace Tests
             finally
             {
                 Dlg.GetInstance.Answer = null;
+                window.Close();
+            }
+        }
+
+        [Fact]
+        public void ClosedTankLevelsReachTheDeviceWhenNextEndsTheWizard()
+        {
+            DtmHost host = Uploaded(null);
+            Form window;
+            Level_ClosedTank_EasySetup view = Open<Level_ClosedTank_EasySetup>(host, out window);
+            try
+            {
+                Enter(view, "dtgLTULowerLevel_CT", 0.5);
+                Enter(view, "dtgLTUUpperLevel_CT", 1.5);
+
+                int nextIndex;
+                bool isLast;
+                Next(host, window, out nextIndex, out isLast);
+
+                Assert.Equal(0.5f, Device(host, "flowMaxMinLevel_loLim"));
+                Assert.Equal(1.5f, Device(host, "flowMaxMinLevel_hiLim"));
+                Assert.True(window.IsDisposed);
+            }
+            finally
+            {
                 window.Close();
             }
         }
@@ -336,7 +359,7 @@ namespace Tests
             {
                 int nextIndex;
                 bool isLast;
-                Next(view, out nextIndex, out isLast);
+                Next(host, window, out nextIndex, out isLast);
                 host.WaitForSequences();
 
                 Assert.Equal(22, nextIndex);

@@ -1,6 +1,7 @@
 // Stand-in for the FDT frame: starts the DTM on the simulated device and opens the view whose class
 // name is given on the command line in a window, the way the frame opens a DTM user interface, with
-// the frame's menu of the DTM functions (FrameMenu).
+// the frame's menu of the DTM functions (FrameMenu) and, for an Easy Setup page, the wizard's Next
+// (EasySetupHost).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -158,8 +159,8 @@ namespace Frame
         }
 
         /// <summary>
-        /// Creates the view and opens it online as the frame does, in a window with the frame's menu:
-        /// a DTM view through Init with the DTM;
+        /// Creates the view and opens it online as the frame does, in a window with the frame's menu
+        /// (and the wizard's Next for an Easy Setup page): a DTM view through Init with the DTM;
         /// a page is handed what its host gives it (the always view, through the member it offers
         /// for it, and the item store, resources and sequence manager it takes), an item view is
         /// then registered at the item store and shown, and the DTG controls of a page without an
@@ -191,10 +192,12 @@ namespace Frame
             Form window = new Form { Text = viewType.Name, ClientSize = view.Size };
             view.Dock = DockStyle.Fill;
             window.Controls.Add(view);
-            // What the frame adds to a view it opens online: the data source (the device) and the
-            // frame's menu.
+            // What the frame adds to a view it opens online: the data source (the device), the
+            // frame's menu, and the wizard's Next on an Easy Setup page.
             host.SetOnlineSource();
             FrameMenu.Add(window, host);
+            if (EasySetupHost.IsPage(viewType))
+                EasySetupHost.AddNext(window, host);
             DTGCtrlItemHandler itemHandler = null;
             if (dtmView == null && !Descendants(view).OfType<DTGCtrlItemHandler>().Any())
             {
