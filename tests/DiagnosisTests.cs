@@ -69,7 +69,7 @@ namespace Tests
                 Control view = window.Controls[0];
                 ListView records = Records(view);
 
-                Report(host, 0x01, 0, 0x02, 0, 0, 0, 0, 0);
+                Report(host, 0x01, 0, 0x02, 0, 0, 0);
                 WaitFor(() => records.Items.Count == 2);
 
                 Assert.Equal(new[] { "PDP_SENSOR_FAIL", "SENSOR_MEM_FAIL" }, Conditions(view, "diagOverviewTree").Where(n => n.Visible).Select(n => n.Name));
@@ -113,7 +113,7 @@ namespace Tests
             {
                 Control view = window.Controls[0];
                 ListView records = Records(view);
-                Report(host, 0x11, 0, 0, 0, 0, 0, 0, 0);
+                Report(host, 0x11, 0, 0, 0, 0, 0);
                 WaitFor(() => records.Items.Count == 2);
 
                 Raise(records, "OnColumnClick", new ColumnClickEventArgs(1));

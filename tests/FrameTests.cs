@@ -25,7 +25,7 @@ namespace Tests
         public void TheDeviceStatusNamesTheAlarmTheDeviceReports()
         {
             DtmHost host = AlwaysViewTests.Connected();
-            // The six diagnosis bytes the plug-in reads; bit 2 of the first is SENSOR_TEMP_FAIL.
+            // Bit 2 of the first diagnosis byte is SENSOR_TEMP_FAIL.
             host.Device.SetValue("diagnosisDeviceStatus", new[] { 4, 0, 0, 0, 0, 0 });
             host.Transfer(OnlineParameterizeRequest.FullUpload);
 

@@ -84,9 +84,7 @@ namespace Tests
             {
                 using (Form window = Open(host))
                 {
-                    Press(window, "Device");
-                    host.WaitForSequences();
-                    // No limit has been set for the medium's temperature range.
+                    // The view opens online; no limit has been set for the medium's temperature range.
                     DTGLabelTextUnit temperatureMax = Descendants(window).OfType<DTGLabelTextUnit>().Single(c => c.ObjectNameText == "flowMaxMinTempMedia_hiLim");
                     Type(temperatureMax, 150f.ToString(CultureInfo.CurrentCulture));
                     temperatureMax.CommitParameterChange();
