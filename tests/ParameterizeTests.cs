@@ -153,6 +153,30 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void TheMediumOfAGasShowsAndComputesOnlyThePageOfItsCalculation()
+        {
+            DtmHost host = AlwaysViewTests.Connected();
+            host.Device.SetValue("flowCalcMode", (int)MVCalculation.FLOW);
+            host.Device.SetValue("flowMedium", (int)FlowMedium.MEDIUM_GAS);
+            host.Device.SetValue("flowGasDensCalcSel", (int)GasDensityCalcSel.FLOW_GAS_DENSITY_AGA_NX19);
+            host.Transfer(OnlineParameterizeRequest.FullUpload);
+            using (Form window = Open(host))
+            {
+                host.AlwaysView.AppletItemsCollection.PutItemValue("flowComprFactGasTable_8_6", 0.5f);
+                Click(window, MeasurementNode(window, "DTM_MEDIUM"));
+                host.WaitForSequences();
+
+                Assert.False(Find<Control>(window, "medium_CompressibilityFactor1").Visible);
+                Control nx19 = Find<Control>(window, "medium_GasAGANX191");
+                Assert.True(nx19.Visible);
+                Find<Button>(nx19, "btnTest").PerformClick();
+                host.WaitForSequences();
+
+                Assert.Equal(1f, host.AlwaysView.AppletItemsCollection.GetItemCurrentValue("flowComprFactGasTable_8_6", false));
+            }
+        }
+
         /// <summary>A click on a node of the tree, as the tree reports it to Parameterize.</summary>
         private static void Click(Form window, RadTreeNode node)
         {
