@@ -257,25 +257,21 @@ namespace Tests
         }
 
         [Fact]
-        public void EndingTheSimulationWritesTheEnteredValues()
+        public void EndingTheSimulationWritesItsResetToTheDevice()
         {
-            DtmHost host = Uploaded();
+            DtmHost host = AlwaysViewTests.Connected();
+            host.Device.SetValue("SimulationModeEnable", 1);
+            host.Device.SetValue("pdpSimulationEnable", 1);
+            host.Device.SetValue("pdpSimulation_value", 12.5f);
+            host.Transfer(OnlineParameterizeRequest.FullUpload);
             using (Form window = Open(host, "InputOutputSimulation"))
             {
-                // The simulation view that hosts the page names its write sequence.
-                InputOutputSimulation page = Find<InputOutputSimulation>(window, "InputOutputSimulation");
-                typeof(InputOutputSimulation).GetProperty("SetWriteSequenceName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .SetValue(page, "SIMULATION_WRITE_NONMV", null);
-                DTGCheckBox simulation = Find<DTGCheckBox>(window, "chkSimulationModeOnOff");
-                simulation.CheckState = CheckState.Checked;
-                host.WaitForSequences();
-                Find<DTGCheckBox>(window, "chkPressureValue").Checked = true;
-                Type(Find<DTGLabelTextUnit>(window, "txtPressureValue"), Number(host, 12.5));
+                Assert.True(Find<DTGCheckBox>(window, "chkPressureValue").Checked);
 
                 Dlg.GetInstance.Answer = (text, caption) => DialogResult.Yes;
                 try
                 {
-                    simulation.CheckState = CheckState.Unchecked;
+                    Find<DTGCheckBox>(window, "chkSimulationModeOnOff").CheckState = CheckState.Unchecked;
                     host.WaitForSequences();
                 }
                 finally
@@ -283,8 +279,9 @@ namespace Tests
                     Dlg.GetInstance.Answer = null;
                 }
 
-                Assert.Equal(12.5f, host.Device.GetValue("pdpSimulation_value"));
                 Assert.Equal(0, host.Device.GetValue("SimulationModeEnable"));
+                Assert.Equal(0, host.Device.GetValue("pdpSimulationEnable"));
+                Assert.Equal(0f, host.Device.GetValue("pdpSimulation_value"));
             }
         }
 

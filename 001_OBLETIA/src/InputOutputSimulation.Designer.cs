@@ -110,6 +110,7 @@ namespace OBLETIA
             // 
             this.chkPressureValue.Location = new System.Drawing.Point(8, 20);
             this.chkPressureValue.Name = "chkPressureValue";
+            this.chkPressureValue.ObjectNameCheck = "pdpSimulationEnable";
             this.chkPressureValue.Size = new System.Drawing.Size(160, 20);
             this.chkPressureValue.TabIndex = 0;
             this.chkPressureValue.Text = "DTM_PRESSURE";
@@ -163,6 +164,7 @@ namespace OBLETIA
             // 
             this.chkStaticPressure.Location = new System.Drawing.Point(8, 46);
             this.chkStaticPressure.Name = "chkStaticPressure";
+            this.chkStaticPressure.ObjectNameCheck = "staticPressureSimulationEnable";
             this.chkStaticPressure.Size = new System.Drawing.Size(160, 20);
             this.chkStaticPressure.TabIndex = 3;
             this.chkStaticPressure.Text = "DTM_STATICPRESSURE";
@@ -216,6 +218,7 @@ namespace OBLETIA
             // 
             this.chkSnsrTemperature.Location = new System.Drawing.Point(8, 72);
             this.chkSnsrTemperature.Name = "chkSnsrTemperature";
+            this.chkSnsrTemperature.ObjectNameCheck = "tProcSimEna";
             this.chkSnsrTemperature.Size = new System.Drawing.Size(160, 20);
             this.chkSnsrTemperature.TabIndex = 6;
             this.chkSnsrTemperature.Text = "DTM_SENSORTEMPERATURE";
@@ -287,6 +290,7 @@ namespace OBLETIA
             // 
             this.chkFlowvalue.Location = new System.Drawing.Point(8, 0);
             this.chkFlowvalue.Name = "chkFlowvalue";
+            this.chkFlowvalue.ObjectNameCheck = "flowSimEnaMassFlow";
             this.chkFlowvalue.Size = new System.Drawing.Size(160, 20);
             this.chkFlowvalue.TabIndex = 0;
             this.chkFlowvalue.Text = "DTM_MASSFLOW";
@@ -340,6 +344,7 @@ namespace OBLETIA
             // 
             this.chkVolumeFlow.Location = new System.Drawing.Point(8, 26);
             this.chkVolumeFlow.Name = "chkVolumeFlow";
+            this.chkVolumeFlow.ObjectNameCheck = "flowSimEnaVolFlow";
             this.chkVolumeFlow.Size = new System.Drawing.Size(160, 20);
             this.chkVolumeFlow.TabIndex = 3;
             this.chkVolumeFlow.Text = "DTM_VOLUMEFLOW";
@@ -393,6 +398,7 @@ namespace OBLETIA
             // 
             this.chkHeatFlow.Location = new System.Drawing.Point(8, 52);
             this.chkHeatFlow.Name = "chkHeatFlow";
+            this.chkHeatFlow.ObjectNameCheck = "flowSimEnaHeatTransferRate";
             this.chkHeatFlow.Size = new System.Drawing.Size(160, 20);
             this.chkHeatFlow.TabIndex = 6;
             this.chkHeatFlow.Text = "DTM_HEATFLOW";
@@ -509,6 +515,7 @@ namespace OBLETIA
             // 
             this.chkLevelValue.Location = new System.Drawing.Point(8, 0);
             this.chkLevelValue.Name = "chkLevelValue";
+            this.chkLevelValue.ObjectNameCheck = "flowSimEnaLevel";
             this.chkLevelValue.Size = new System.Drawing.Size(160, 20);
             this.chkLevelValue.TabIndex = 0;
             this.chkLevelValue.Text = "DTM_LEVEL";
@@ -562,6 +569,7 @@ namespace OBLETIA
             // 
             this.chkVolume.Location = new System.Drawing.Point(8, 26);
             this.chkVolume.Name = "chkVolume";
+            this.chkVolume.ObjectNameCheck = "flowSimEnaVolume";
             this.chkVolume.Size = new System.Drawing.Size(160, 20);
             this.chkVolume.TabIndex = 3;
             this.chkVolume.Text = "DTM_VOLUME";
@@ -615,6 +623,7 @@ namespace OBLETIA
             // 
             this.chkMass.Location = new System.Drawing.Point(8, 52);
             this.chkMass.Name = "chkMass";
+            this.chkMass.ObjectNameCheck = "flowSimEnaMass";
             this.chkMass.Size = new System.Drawing.Size(160, 20);
             this.chkMass.TabIndex = 6;
             this.chkMass.Text = "DTM_MASS";
@@ -686,6 +695,7 @@ namespace OBLETIA
             // 
             this.chkOutputSimulation.Location = new System.Drawing.Point(8, 20);
             this.chkOutputSimulation.Name = "chkOutputSimulation";
+            this.chkOutputSimulation.ObjectNameCheck = "CurOutSimEnable";
             this.chkOutputSimulation.Size = new System.Drawing.Size(160, 20);
             this.chkOutputSimulation.TabIndex = 0;
             this.chkOutputSimulation.Text = "DTM_CURRENTOUTPUT";
@@ -739,6 +749,7 @@ namespace OBLETIA
             // 
             this.chkBinaryStateOutput.Location = new System.Drawing.Point(8, 46);
             this.chkBinaryStateOutput.Name = "chkBinaryStateOutput";
+            this.chkBinaryStateOutput.ObjectNameCheck = "SimulationEnableStateOfOutput";
             this.chkBinaryStateOutput.Size = new System.Drawing.Size(160, 20);
             this.chkBinaryStateOutput.TabIndex = 3;
             this.chkBinaryStateOutput.Text = "DTM_BINARY_STATE";
@@ -786,6 +797,7 @@ namespace OBLETIA
             // 
             this.chkBinaryPulseFreq.Location = new System.Drawing.Point(8, 72);
             this.chkBinaryPulseFreq.Name = "chkBinaryPulseFreq";
+            this.chkBinaryPulseFreq.ObjectNameCheck = "SimulationEnablePulseFreq";
             this.chkBinaryPulseFreq.Size = new System.Drawing.Size(160, 20);
             this.chkBinaryPulseFreq.TabIndex = 6;
             this.chkBinaryPulseFreq.Text = "DTM_PULSE_FREQUENCY";

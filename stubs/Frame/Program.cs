@@ -117,6 +117,21 @@ namespace Frame
         }
 
         /// <summary>
+        /// Hands the simulation page (SetWriteSequenceName) the write sequence of the calculation
+        /// mode from DTMConstants, as the view hosting it would; that view is not in the plug-in.
+        /// </summary>
+        private static void HandSimulationWriteSequence(Control view, DtmHost host)
+        {
+            const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            PropertyInfo property = view.GetType().GetProperty("SetWriteSequenceName", flags);
+            if (property == null)
+                return;
+            MVCalculation mode = host.AlwaysView.MVCalculationMode;
+            string constant = mode == MVCalculation.LEVEL ? "SEQ_SIM_DOWLOAD_MV_LEVEL" : mode == MVCalculation.FLOW ? "SEQ_SIM_DOWLOAD_MV_FLOW" : "SEQ_SIM_DOWLOAD_NONMV";
+            property.SetValue(view, typeof(OBLETIA.DTMConstants).GetField(constant, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null), null);
+        }
+
+        /// <summary>
         /// The sequence manager a view hosting pages hands them: the pages' sequences are
         /// registered on the host's items, and the host passes their states to them.
         /// </summary>
@@ -183,6 +198,7 @@ namespace Frame
                 sequences = new SequenceHost();
                 host.ItemManager.fncRegisterView(sequences);
                 HandHostParts(view, host, sequences);
+                HandSimulationWriteSequence(view, host);
                 if (view is IView)
                 {
                     host.ItemManager.fncRegisterView(view);
