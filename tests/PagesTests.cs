@@ -120,7 +120,7 @@ namespace Tests
         }
 
         [Fact]
-        public void RefusedSensorTrimIsPutBackAndReportedWithTheNextTrim()
+        public void RefusedSensorTrimIsPutBackAndReported()
         {
             DtmHost host = Uploaded();
             using (Messages messages = new Messages())
@@ -134,6 +134,9 @@ namespace Tests
 
                 Assert.Equal(0f, host.Device.GetValue("pdpLowSensorTrimming_value"));
                 Assert.Equal(0f, Value(host, "pdpLowSensorTrimming_value"));
+                Assert.True(messages.Shown);
+                Assert.Contains("167", messages.Text);
+                Assert.Contains("Passed parameter too large", messages.Text);
 
                 host.Device.SetResponseCode(167, 0);
                 Type(lowerBalancePoint, Number(host, 0.25));
@@ -141,9 +144,6 @@ namespace Tests
                 host.WaitForSequences();
 
                 Assert.Equal(0.25f, host.Device.GetValue("pdpLowSensorTrimming_value"));
-                Assert.True(messages.Shown);
-                Assert.Contains("167", messages.Text);
-                Assert.Contains("Passed parameter too large", messages.Text);
             }
         }
 
@@ -178,7 +178,7 @@ namespace Tests
         }
 
         [Fact]
-        public void RefusedStaticPressureTrimIsPutBackAndReportedWithTheNextTrim()
+        public void RefusedStaticPressureTrimIsPutBackAndReported()
         {
             DtmHost host = Uploaded();
             using (Messages messages = new Messages())
@@ -192,6 +192,9 @@ namespace Tests
 
                 Assert.Equal(0f, host.Device.GetValue("staticPressureLowSensorTrimming_value"));
                 Assert.Equal(0f, Value(host, "staticPressureLowSensorTrimming_value"));
+                Assert.True(messages.Shown);
+                Assert.Contains("169", messages.Text);
+                Assert.Contains("Passed parameter too small", messages.Text);
 
                 host.Device.SetResponseCode(169, 0);
                 Type(lowerBalancePoint, Number(host, 0.5));
@@ -199,9 +202,6 @@ namespace Tests
                 host.WaitForSequences();
 
                 Assert.Equal(0.5f, host.Device.GetValue("staticPressureLowSensorTrimming_value"));
-                Assert.True(messages.Shown);
-                Assert.Contains("169", messages.Text);
-                Assert.Contains("Passed parameter too small", messages.Text);
             }
         }
 

@@ -183,7 +183,7 @@ namespace OBLETIA
 
         /// <summary>
         /// When single messages are not suppressed, responses are collected and shown together when
-        /// the sequence succeeds. Otherwise each one is shown at once.
+        /// the sequence succeeds or is aborted. Otherwise each one is shown at once.
         /// </summary>
         private void AddMessage(string message)
         {
@@ -577,14 +577,16 @@ namespace OBLETIA
                     case Sequence.SEQUENCE_WRITING_ACTIVE:
                         blnDPAdjustLowerBalWriteActive = true;
                         break;
+                    case Sequence.SEQUENCE_ABORT:
                     case Sequence.SEQUENCE_SUCCESS:
-                        // Success counts only after a writing phase has been seen. A success
-                        // without a write leaves the sequence registered and the communication
-                        // flag set.
+                        // Success, or the abort after a refused record, counts only after a
+                        // writing phase has been seen. An end without a write leaves the sequence
+                        // registered and the communication flag set.
                         if (blnDPAdjustLowerBalWriteActive)
                         {
                             //Apply the Adjusted Sensor value to the corresponding download object               
-                            AdjustPressureSensorValDownload();
+                            if (e.SeqState == Sequence.SEQUENCE_SUCCESS)
+                                AdjustPressureSensorValDownload();
 
                             // The handler is removed before unregistering, so a later sequence
                             // does not call it again for the old object.

@@ -179,7 +179,8 @@ namespace OBLETIA
 
     /// <summary>
     /// When single-response suppression is on, each message is shown at once. Otherwise it is
-    /// queued, and all queued messages are shown together when the sequence unregisters.
+    /// queued, and all queued messages are shown together when the sequence unregisters or is
+    /// aborted.
     /// </summary>
     private void AddMessage(string message)
     {
@@ -429,8 +430,9 @@ namespace OBLETIA
     }
 
     /// <summary>
-    /// Keeps the sequence moving by answering each state with PROCESS_SEQUENCE. UNREGISTER counts
-    /// as the end only after WRITE_ACTIVE has been seen. At that point the queued device messages
+    /// Keeps the sequence moving by answering each state with PROCESS_SEQUENCE. UNREGISTER, or
+    /// SEQUENCE_ABORT after a refused record, counts as the end only after WRITE_ACTIVE has been
+    /// seen. At that point the queued device messages
     /// are joined with blank lines and shown on a separate thread, so the sequence callback does
     /// not block on the dialog.
     /// </summary>
@@ -449,6 +451,7 @@ namespace OBLETIA
             this.blnSPAdjustLowerBalWriteActive = true;
             break;
 
+          case Sequence.SEQUENCE_ABORT:
           case Sequence.UNREGISTER:
             if (this.blnSPAdjustLowerBalWriteActive)
             {
