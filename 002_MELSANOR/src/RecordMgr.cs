@@ -283,7 +283,7 @@ namespace MELSANOR
             }
             else
             {              
-                currentRecord.DoAction(RecordState.COMPLETED);
+                currentRecord.DoAction(rState == RecordState.READY ? RecordState.READY : RecordState.COMPLETED);
             }
         }
 
