@@ -38,7 +38,11 @@ namespace OBLETIA
         /// </summary>
         private void objDocument_PrintPage(object sender, PrintPageEventArgs e)
         {
-            Rectangle rctBounds = e.MarginBounds;
+            // Laid out in points (the margins are in hundredths of an inch): on a printer, Mono's
+            // GDI+ draws a point per hundredth but clips a cell's rectangle in true hundredths,
+            // which leaves the cell blank; in points the two agree.
+            e.Graphics.PageUnit = GraphicsUnit.Point;
+            RectangleF rctBounds = new RectangleF(e.MarginBounds.X * 0.72f, e.MarginBounds.Y * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
             int intTotalWidth = 0;
             foreach (ColumnHeader objColumn in Columns)
             {
