@@ -257,16 +257,42 @@ namespace Tests
         }
 
         [Fact]
-        public void EndingTheSimulationWritesItsResetToTheDevice()
+        public void RefusedTotalizerPasswordIsReportedAndNotStored()
         {
-            DtmHost host = AlwaysViewTests.Connected();
-            host.Device.SetValue("SimulationModeEnable", 1);
-            host.Device.SetValue("pdpSimulationEnable", 1);
-            host.Device.SetValue("pdpSimulation_value", 12.5f);
-            host.Transfer(OnlineParameterizeRequest.FullUpload);
+            DtmHost host = Uploaded();
+            object stored = host.Device.GetValue("totalizerPassWord");
+            using (Messages messages = new Messages())
+            using (Form window = Open(host, "ExtrasTotalizer"))
+            {
+                host.Device.SetResponseCode(233, 16);
+                Put(host, "totalizerPassWordEntry", "12");
+                Find<Button>(window, "btnExecutePassword").PerformClick();
+                host.WaitForSequences();
+
+                Assert.True(messages.Shown);
+                Assert.Contains("233", messages.Text);
+                Assert.Equal(stored, host.Device.GetValue("totalizerPassWord"));
+            }
+        }
+
+        [Fact]
+        public void StartedSimulationWritesItsValuesAndEndingItTheReset()
+        {
+            DtmHost host = Uploaded();
             using (Form window = Open(host, "InputOutputSimulation"))
             {
-                Assert.True(Find<DTGCheckBox>(window, "chkPressureValue").Checked);
+                Find<DTGCheckBox>(window, "chkSimulationModeOnOff").CheckState = CheckState.Checked;
+                Find<DTGCheckBox>(window, "chkPressureValue").Checked = true;
+                Type(Find<DTGLabelTextUnit>(window, "txtPressureValue"), Number(host, 45.5));
+                Find<DTGCheckBox>(window, "chkStaticPressure").Checked = true;
+                Type(Find<DTGLabelTextUnit>(window, "txtStaticPressure"), Number(host, 2.5));
+                // The Apply of the view hosting the page, which the frame gives its window.
+                window.Controls.OfType<Button>().Single(b => b.Text == "Apply").PerformClick();
+                host.WaitForSequences();
+
+                Assert.Equal(1, host.Device.GetValue("SimulationModeEnable"));
+                Assert.Equal(45.5f, host.Device.GetValue("pdpSimulation_value"));
+                Assert.Equal(2.5f, host.Device.GetValue("staticPressureSimulation_value"));
 
                 Dlg.GetInstance.Answer = (text, caption) => DialogResult.Yes;
                 try

@@ -119,8 +119,10 @@ namespace Frame
         /// <summary>
         /// Hands the simulation page (SetWriteSequenceName) the write sequence of the calculation
         /// mode from DTMConstants, as the view hosting it would; that view is not in the plug-in.
+        /// Its window gets that view's Apply: the page puts the simulated values the user chose
+        /// into the data set (SetItemValues) and the write sequence takes them to the device.
         /// </summary>
-        private static void HandSimulationWriteSequence(Control view, DtmHost host)
+        private static void HandSimulationWriteSequence(Control view, DtmHost host, Form window)
         {
             const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
             PropertyInfo property = view.GetType().GetProperty("SetWriteSequenceName", flags);
@@ -128,7 +130,16 @@ namespace Frame
                 return;
             MVCalculation mode = host.AlwaysView.MVCalculationMode;
             string constant = mode == MVCalculation.LEVEL ? "SEQ_SIM_DOWLOAD_MV_LEVEL" : mode == MVCalculation.FLOW ? "SEQ_SIM_DOWLOAD_MV_FLOW" : "SEQ_SIM_DOWLOAD_NONMV";
-            property.SetValue(view, typeof(OBLETIA.DTMConstants).GetField(constant, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null), null);
+            string sequence = (string)typeof(OBLETIA.DTMConstants).GetField(constant, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            property.SetValue(view, sequence, null);
+            Button apply = new Button { Text = "Apply", Dock = DockStyle.Bottom };
+            apply.Click += (sender, e) =>
+            {
+                view.GetType().GetMethod("SetItemValues", flags).Invoke(view, null);
+                ((IAlwaysView)host.AlwaysView).StartSequence(sequence, true);
+            };
+            window.Controls.Add(apply);
+            window.ClientSize = new System.Drawing.Size(window.ClientSize.Width, window.ClientSize.Height + apply.Height);
         }
 
         /// <summary>
@@ -198,7 +209,6 @@ namespace Frame
                 sequences = new SequenceHost();
                 host.ItemManager.fncRegisterView(sequences);
                 HandHostParts(view, host, sequences);
-                HandSimulationWriteSequence(view, host);
                 if (view is IView)
                 {
                     host.ItemManager.fncRegisterView(view);
@@ -212,6 +222,7 @@ namespace Frame
             // frame's menu, and the wizard's Next on an Easy Setup page.
             host.SetOnlineSource();
             FrameMenu.Add(window, host);
+            HandSimulationWriteSequence(view, host, window);
             if (EasySetupHost.IsPage(viewType))
                 EasySetupHost.AddNext(window, host);
             DTGCtrlItemHandler itemHandler = null;

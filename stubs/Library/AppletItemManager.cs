@@ -742,8 +742,8 @@ namespace DRAVEVIO.DTM500.Library
 
         /// <summary>
         /// Sends one record: the device answers with its response code and the record reports
-        /// RESPONSE_RECEIVED; the view answers with DoAction. READY sends it again (three times at
-        /// the most); ABORTED stops the sequence. Without an answer, a response code of 0 counts
+        /// RESPONSE_RECEIVED; the view answers with DoAction. READY sends it again (ten sends at
+        /// the most, the views count their own retries); ABORTED stops the sequence. Without an answer, a response code of 0 counts
         /// as completed.
         /// </summary>
         private bool RunRecord(string record)
@@ -751,7 +751,7 @@ namespace DRAVEVIO.DTM500.Library
             Item item = GetItem(record, true);
             MarkRecord(record);
             int command = CommandNumber(record);
-            for (int attempt = 0; attempt < 3; attempt++)
+            for (int attempt = 0; attempt < 10; attempt++)
             {
                 item.Answer = null;
                 item.ResponseCode = new int[] { command, Device.GetResponseCode(command), 0 };
