@@ -3,8 +3,9 @@
 // the view chose in the item TREND_FILTER (their indexes, as "0;1;2;"), which Operate writes before
 // it registers the trend again. The trend channels are the device's observed process values without
 // the totalizers. Once registered it reads its items cyclically and takes a sample when it starts
-// and each time a plotted item is read, and shows the samples of the last TimeScopeInSeconds seconds (y scaled to them); the
-// samples stay when the same items are registered again. Written from its callers in 001_OBLETIA.
+// and each time a plotted item is read, and shows the samples of the last TimeScopeInSeconds
+// seconds (y scaled to them); the samples stay when the same items are registered again. Written
+// from its callers in 001_OBLETIA.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

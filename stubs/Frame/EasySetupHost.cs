@@ -5,7 +5,6 @@
 // wizard ends there with the Easy Setup download and the window closes.
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
@@ -43,8 +42,7 @@ namespace Frame
                 bool isLast;
                 Next(host, window, out nextIndex, out isLast);
             };
-            window.Controls.Add(next);
-            window.ClientSize = new Size(window.ClientSize.Width, window.ClientSize.Height + next.Height);
+            Program.AddToWindow(window, next);
         }
 
         /// <summary>

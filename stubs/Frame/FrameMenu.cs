@@ -28,9 +28,8 @@ namespace Frame
             Entry(functions, "Single data access: write...", () => AskAndWriteSingle(host));
             MenuStrip menu = new MenuStrip { Dock = DockStyle.Top };
             menu.Items.Add(functions);
-            window.Controls.Add(menu);
+            Program.AddToWindow(window, menu);
             window.MainMenuStrip = menu;
-            window.ClientSize = new Size(window.ClientSize.Width, window.ClientSize.Height + menu.Height);
         }
 
         private static ToolStripMenuItem Entry(ToolStripMenuItem menu, string text, System.Func<string> call)

@@ -138,8 +138,14 @@ namespace Frame
                 view.GetType().GetMethod("SetItemValues", flags).Invoke(view, null);
                 ((IAlwaysView)host.AlwaysView).StartSequence(sequence, true);
             };
-            window.Controls.Add(apply);
-            window.ClientSize = new System.Drawing.Size(window.ClientSize.Width, window.ClientSize.Height + apply.Height);
+            AddToWindow(window, apply);
+        }
+
+        /// <summary>Adds a part of the frame (its menu, a host's button) to the view's window, which grows by its height.</summary>
+        internal static void AddToWindow(Form window, Control part)
+        {
+            window.Controls.Add(part);
+            window.ClientSize = new System.Drawing.Size(window.ClientSize.Width, window.ClientSize.Height + part.Height);
         }
 
         /// <summary>

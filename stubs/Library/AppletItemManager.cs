@@ -144,8 +144,8 @@ namespace DRAVEVIO.DTM500.Library
                 item.Value = converted;
             }
             Notify(item, deviceValue, ValueChangedState);
-            int? ruleEvent = Device.GetRuleEvent(item.Name);
-            if (!deviceValue && !blnReading && ruleEvent.HasValue)
+            int? ruleEvent = deviceValue || blnReading ? null : Device.GetRuleEvent(item.Name);
+            if (ruleEvent.HasValue)
                 Write(GetItem("RaiseEvent", true), ruleEvent.Value, false);
             return GeneralCodes.OK;
         }
