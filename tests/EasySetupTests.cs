@@ -318,6 +318,12 @@ namespace Tests
             {
                 DTGUserCurveNew curve = Find<DTGUserCurveNew>(view, "userCurve");
                 curve.DisplayUserCurve(points);
+                // A cell typed beyond its axis (x up to 100) keeps its point.
+                DataGridView grid = curve.Controls.OfType<DataGridView>().Single();
+                grid.CurrentCell = grid.Rows[2].Cells[0];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "150";
+                grid.EndEdit();
                 Command(curve, "Write").PerformClick();
                 host.WaitForSequences();
             }

@@ -34,7 +34,8 @@ namespace OBLETIA
 
         /// <summary>
         /// Prints the column headers and then the rows from the first one not printed yet. The
-        /// columns keep their widths, scaled to the page width.
+        /// columns keep their widths, scaled to the page width; a row is as high as its highest
+        /// cell, so that each cell's text wraps whole within the cell's width.
         /// </summary>
         private void objDocument_PrintPage(object sender, PrintPageEventArgs e)
         {
@@ -49,29 +50,48 @@ namespace OBLETIA
                 intTotalWidth += objColumn.Width;
             }
             float sngScale = intTotalWidth > 0 ? (float)rctBounds.Width / intTotalWidth : 1f;
-            float sngLineHeight = Font.GetHeight(e.Graphics) + 4;
             float sngY = rctBounds.Top;
 
-            PrintRow(e.Graphics, rctBounds.Left, sngY, sngScale, sngLineHeight, i => Columns[i].Text, new Font(Font, FontStyle.Bold));
-            sngY += sngLineHeight;
-            while (intPrintRow < Items.Count && sngY + sngLineHeight <= rctBounds.Bottom)
+            sngY += PrintRow(e.Graphics, rctBounds.Left, sngY, sngScale, i => Columns[i].Text, new Font(Font, FontStyle.Bold));
+            while (intPrintRow < Items.Count)
             {
                 ListViewItem objItem = Items[intPrintRow];
-                PrintRow(e.Graphics, rctBounds.Left, sngY, sngScale, sngLineHeight, i => i < objItem.SubItems.Count ? objItem.SubItems[i].Text : string.Empty, Font);
-                sngY += sngLineHeight;
+                Func<int, string> getText = i => i < objItem.SubItems.Count ? objItem.SubItems[i].Text : string.Empty;
+                if (sngY + RowHeight(e.Graphics, sngScale, getText, Font) > rctBounds.Bottom)
+                {
+                    break;
+                }
+                sngY += PrintRow(e.Graphics, rctBounds.Left, sngY, sngScale, getText, Font);
                 intPrintRow++;
             }
             e.HasMorePages = intPrintRow < Items.Count;
         }
 
-        private void PrintRow(Graphics objGraphics, float sngX, float sngY, float sngScale, float sngHeight, Func<int, string> getText, Font objFont)
+        /// <summary>
+        /// The height of a row: that of its highest cell's text wrapped within the cell's width,
+        /// at least one line, with a small gap.
+        /// </summary>
+        private float RowHeight(Graphics objGraphics, float sngScale, Func<int, string> getText, Font objFont)
         {
+            float sngHeight = objFont.GetHeight(objGraphics);
+            for (int i = 0; i < Columns.Count; i++)
+            {
+                sngHeight = Math.Max(sngHeight, objGraphics.MeasureString(getText(i), objFont, new SizeF(Columns[i].Width * sngScale, float.MaxValue)).Height);
+            }
+            return sngHeight + 4;
+        }
+
+        /// <summary>Prints a row and returns its height.</summary>
+        private float PrintRow(Graphics objGraphics, float sngX, float sngY, float sngScale, Func<int, string> getText, Font objFont)
+        {
+            float sngHeight = RowHeight(objGraphics, sngScale, getText, objFont);
             for (int i = 0; i < Columns.Count; i++)
             {
                 float sngWidth = Columns[i].Width * sngScale;
                 objGraphics.DrawString(getText(i), objFont, Brushes.Black, new RectangleF(sngX, sngY, sngWidth, sngHeight));
                 sngX += sngWidth;
             }
+            return sngHeight;
         }
     }
 }

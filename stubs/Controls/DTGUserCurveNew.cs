@@ -8,9 +8,9 @@
 // items hold each point as a fraction of its axis span (X_MinValue..X_MaxValue), the table shows
 // the axis values. An edit of the table is pending until CommitParameterChange writes the items
 // (then OnXYObjectsUpdation is raised); loading the table from the items raises
-// OnImportAndLoadfromDB. Values outside the axis limits, x not increasing (unless
-// X_DuplicatesAllowed) and y against Y_CurveBehaviour are marked and refused. Written from its
-// callers in 001_OBLETIA and 002_MELSANOR.
+// OnImportAndLoadfromDB. A cell typed to a value outside its axis limits keeps the value it had;
+// x not increasing (unless X_DuplicatesAllowed) and y against Y_CurveBehaviour are marked and
+// refused. Written from its callers in 001_OBLETIA and 002_MELSANOR.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -72,6 +72,7 @@ namespace DRAVEVIO.DTM500.Library
             btnRead.Click += (sender, e) => Raise(ReadUserCurve);
             btnWrite.Click += (sender, e) => Raise(WriteUserCurve);
             cboFixedCurves.SelectedIndexChanged += (sender, e) => OnFixedCurveChosen();
+            grdPoints.CellValidating += (sender, e) => OnCellValidating(e);
             grdPoints.CellValueChanged += (sender, e) => OnTableEdited();
             grdPoints.RowsRemoved += (sender, e) => OnTableEdited();
             objEquation.Changed += (sender, e) => Plot();
@@ -299,6 +300,23 @@ namespace DRAVEVIO.DTM500.Library
                 blnShowing = false;
             }
             Plot();
+        }
+
+        /// <summary>
+        /// A cell typed to a value that is no number within its axis keeps the value it had, as a
+        /// number box keeps its value on a refused entry (an empty cell is still being filled).
+        /// </summary>
+        private void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+        {
+            double value;
+            string text = Convert.ToString(e.FormattedValue, CultureInfo.CurrentCulture);
+            double min = e.ColumnIndex == 0 ? dblXMin : dblYMin, max = e.ColumnIndex == 0 ? dblXMax : dblYMax;
+            if (grdPoints.IsCurrentCellInEditMode && text.Length > 0
+                && !(double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out value) && value >= min && value <= max))
+            {
+                e.Cancel = true;
+                grdPoints.EditingControl.Text = Convert.ToString(grdPoints[e.ColumnIndex, e.RowIndex].Value, CultureInfo.CurrentCulture);
+            }
         }
 
         private void OnTableEdited()
