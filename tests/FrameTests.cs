@@ -14,6 +14,11 @@ namespace Tests
             host.Transfer(OnlineParameterizeRequest.FullUpload);
             Assert.Equal("VerifyDataset: True", FrameMenu.VerifyDataset(host));
 
+            // A name the DTM does not offer for single data access is not written.
+            FrameMenu.WriteSingle(host, "noSuchParameter", "5");
+            host.Transfer(OnlineParameterizeRequest.FullDownload);
+            Assert.Null(host.Device.GetValue("noSuchParameter"));
+
             FrameMenu.WriteSingle(host, "linearizationPoint", "25");
 
             Assert.Equal("VerifyDataset: False", FrameMenu.VerifyDataset(host));

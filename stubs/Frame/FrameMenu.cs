@@ -86,13 +86,23 @@ namespace Frame
                 + Lines(dataset.Where(item => item.Parameter != null).Select(item => item.Parameter + " = " + item.Value));
         }
 
+        /// <summary>The parameters the DTM lists in its data set for single data access (writing).</summary>
+        private static string[] SingleDataAccessParameters(DtmHost host)
+        {
+            DatasetItem[] dataset = null;
+            ((IDTMStartAlwaysCallback)host.AlwaysView).FetchDatasetforSingleDataAccess(ref dataset, SingleDataAccessType.WriteSingle);
+            return (dataset ?? new DatasetItem[0]).Where(item => item.Parameter != null).Select(item => item.Parameter).Distinct().ToArray();
+        }
+
         /// <summary>
         /// Puts the value the user gives into the data set by the parameter's name, then has the
         /// DTM verify and update it: the put's code, the DTM's answer and the parameters it found
-        /// not valid.
+        /// not valid. A parameter the DTM does not offer for single data access is not written.
         /// </summary>
         public static string WriteSingle(DtmHost host, string parameter, string value)
         {
+            if (!SingleDataAccessParameters(host).Contains(parameter))
+                return parameter + ": not in the data set for single data access";
             int handle;
             host.ItemManager.GetItemHandle(parameter, out handle);
             GeneralCodes put = host.ItemManager.fncPutValueAsString(handle, value);
@@ -102,12 +112,13 @@ namespace Frame
             return parameter + " = " + value + ": " + Code(put) + ", VerifyDatasetandUpdateforSingleDataAccess: " + valid + Lines(Names(invalid));
         }
 
-        /// <summary>Asks the user for a parameter and its value and writes it; null when cancelled.</summary>
+        /// <summary>Asks the user for a parameter of the single data access data set and its value and writes it; null when cancelled.</summary>
         private static string AskAndWriteSingle(DtmHost host)
         {
             using (Form form = new Form { Text = "Single data access: write", FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent, ClientSize = new Size(300, 110) })
             {
-                TextBox parameter = new TextBox { Location = new Point(90, 10), Width = 200 };
+                ComboBox parameter = new ComboBox { Location = new Point(90, 10), Width = 200, DropDownStyle = ComboBoxStyle.DropDownList };
+                parameter.Items.AddRange(SingleDataAccessParameters(host));
                 TextBox value = new TextBox { Location = new Point(90, 40), Width = 200 };
                 Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(130, 75) };
                 Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(215, 75) };
@@ -115,7 +126,7 @@ namespace Frame
                     new Label { Text = "Value", Location = new Point(10, 43) }, value, ok, cancel });
                 form.AcceptButton = ok;
                 form.CancelButton = cancel;
-                return form.ShowDialog() == DialogResult.OK ? WriteSingle(host, parameter.Text, value.Text) : null;
+                return form.ShowDialog() == DialogResult.OK && parameter.SelectedItem != null ? WriteSingle(host, (string)parameter.SelectedItem, value.Text) : null;
             }
         }
 

@@ -36,6 +36,8 @@ namespace Frame
                 return 1;
             }
             Application.Run(window);
+            // The sequences the view started as it closed (OK's write) end before the frame exits.
+            host.WaitForSequences();
             return 0;
         }
 
@@ -221,7 +223,7 @@ namespace Frame
                     ((IView)view).Show();
                 }
             }
-            Form window = new Form { Text = viewType.Name, ClientSize = view.Size };
+            Form window = new Form { Text = viewType.Name, ClientSize = Extent(view) };
             view.Dock = DockStyle.Fill;
             window.Controls.Add(view);
             // What the frame adds to a view it opens online: the data source (the device), the
@@ -259,6 +261,25 @@ namespace Frame
                     host.ItemManager.fncUnRegisterView(view);
             };
             return window;
+        }
+
+        /// <summary>
+        /// The size that holds a control: its own, or as far as the controls in it reach beyond
+        /// it. A control that fills its parent grows with it, so what it holds counts too; the
+        /// other controls in a control that scrolls are reached by scrolling.
+        /// </summary>
+        private static System.Drawing.Size Extent(Control control)
+        {
+            System.Drawing.Size size = control.Size;
+            ScrollableControl scrolling = control as ScrollableControl;
+            foreach (Control child in control.Controls)
+            {
+                if (child.Dock != DockStyle.Fill && scrolling != null && scrolling.AutoScroll)
+                    continue;
+                System.Drawing.Size reach = child.Dock == DockStyle.Fill ? Extent(child) : child.Size;
+                size = new System.Drawing.Size(Math.Max(size.Width, child.Left + reach.Width), Math.Max(size.Height, child.Top + reach.Height));
+            }
+            return size;
         }
 
         private static IEnumerable<Control> Descendants(Control control)
