@@ -8,7 +8,7 @@ namespace Tests
     public class FrameTests
     {
         [Fact]
-        public void ASingleValueOutsideTheChecksFailsTheDataSetAndDiffersFromTheDevice()
+        public void ASingleValueIsWrittenWithinItsRangeAndDiffersFromTheDevice()
         {
             DtmHost host = AlwaysViewTests.Connected();
             host.Transfer(OnlineParameterizeRequest.FullUpload);
@@ -19,11 +19,22 @@ namespace Tests
             host.Transfer(OnlineParameterizeRequest.FullDownload);
             Assert.Null(host.Device.GetValue("noSuchParameter"));
 
-            FrameMenu.WriteSingle(host, "linearizationPoint", "25");
+            // A value outside the range VerifyDataset checks (0 to 60) is refused; one within it is taken.
+            Assert.StartsWith("pdpDamping = 61: error 1,", FrameMenu.WriteSingle(host, "pdpDamping", "61"));
+            Assert.Contains("\npdpDamping = 1\n", FrameMenu.ReadSingle(host));
+            FrameMenu.WriteSingle(host, "pdpDamping", "2");
+            Assert.Contains("\npdpDamping = 2\n", FrameMenu.ReadSingle(host));
+            Assert.EndsWith("Stat_Incompatible\npdpDamping = 2", FrameMenu.Compare(host));
+        }
+
+        [Fact]
+        public void ADeviceValueOutsideTheChecksFailsTheDataSet()
+        {
+            DtmHost host = AlwaysViewTests.Connected();
+            host.Device.SetValue("linearizationPoint", 25f);
+            host.Transfer(OnlineParameterizeRequest.FullUpload);
 
             Assert.Equal("VerifyDataset: False", FrameMenu.VerifyDataset(host));
-            Assert.Contains("\nlinearizationPoint = 25", FrameMenu.ReadSingle(host));
-            Assert.EndsWith("Stat_Incompatible\nlinearizationPoint = 25", FrameMenu.Compare(host));
         }
 
         [Fact]

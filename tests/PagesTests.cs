@@ -348,6 +348,12 @@ namespace Tests
                 Assert.Equal(9f, Convert.ToSingle(Value(host, "flowPressGasTable_4")));
                 Assert.Equal(30f, Convert.ToSingle(Value(host, "flowTempGasTable_3")));
                 Assert.Equal(1f, Convert.ToSingle(Value(host, "flowComprFactGasTable_8_6")));
+
+                // A factor cell refuses text.
+                DTGLabelTextUnit factor = Find<DTGLabelTextUnit>(window, "dtgLTUT3P3");
+                Type(factor, "abc");
+                factor.CommitParameterChange();
+                Assert.Equal(1f, Value(host, "flowComprFactGasTable_2_2"));
             }
         }
 

@@ -102,6 +102,26 @@ namespace Tests
         }
 
         [Fact]
+        public void AUnitChosenOnAPageThatReadsItCyclicallyIsWrittenWithApply()
+        {
+            DtmHost host = Uploaded();
+            using (Form window = Open(host))
+            {
+                Click(window, Find<RadTreeView>(window, "parameterizeTree").Nodes[0].Nodes.Find("DTM_STATICPRESSURE", false)[0].Nodes[0]);
+                Descendants(window).OfType<DTGLblCmbUnit>().First(c => c.ObjectNameCombo == "staticPressureScaleIn_unit").SelectedItem = "mbar";
+                // The page reads the unit every second.
+                System.DateTime until = System.DateTime.Now.AddSeconds(1.5);
+                while (System.DateTime.Now < until)
+                    Application.DoEvents();
+
+                Descendants(Find<DTGButtonControl>(window, "dtgButtonControl1")).OfType<Button>().Single(b => b.Text == "DTGBUTTONCONTROL_APPLY").PerformClick();
+                host.WaitForSequences();
+
+                Assert.Equal(8, host.Device.GetValue("staticPressureScaleIn_unit"));
+            }
+        }
+
+        [Fact]
         public void AnUploadShowsTheDeviceValueOnThePage()
         {
             DtmHost host = Uploaded();

@@ -92,6 +92,8 @@ namespace Tests
             host.Device.SetValue("pdpValue", 57.5f);
             using (Form window = Open(host, "Operate"))
             {
+                // Opening leaves the data set as the device holds it.
+                Assert.EndsWith("Stat_Compatible", FrameMenu.Compare(host));
                 Observe observe = Find<Observe>(window, "objObserve1");
                 Assert.Contains(57.5f.ToString(CultureInfo.CurrentCulture), Descendants(observe).Select(c => c.Text));
 

@@ -6,8 +6,9 @@
 // message loop of the thread that started them), and report their states through the same
 // notification path. Items registered with a cycle time are read from the device every second.
 // An item takes its type from the view that registers it, else from the device description, whose
-// starting values the data set holds until it is written; an edit of a parameter that the
-// description names with a rule event sets the item RaiseEvent to that event's code.
+// starting values the data set holds until it is written; an edit of the data set outside the range
+// the description gives a parameter is refused, and an edit of a parameter that the description
+// names with a rule event sets the item RaiseEvent to that event's code.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -123,13 +124,14 @@ namespace DRAVEVIO.DTM500.Library
 
         /// <summary>
         /// Writes one buffer of an item after converting the value to the item's type. A value
-        /// that does not convert is refused with FAIL. Views registered for that buffer are told
-        /// when the value changed.
+        /// that does not convert, or an edit of the data set outside the parameter's range, is
+        /// refused with FAIL. Views registered for that buffer are told when the value changed.
         /// </summary>
         internal GeneralCodes Write(Item item, object value, bool deviceValue)
         {
             object converted;
-            if (item == null || !TryConvert(item, value, out converted))
+            if (item == null || !TryConvert(item, value, out converted)
+                || (!deviceValue && !blnReading && !Device.InRange(item.Name, converted)))
                 return GeneralCodes.FAIL;
             object old = deviceValue ? item.DeviceValue : item.Value;
             if (SameValue(old, converted))
@@ -171,7 +173,8 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>
-        /// Reads the device values of the items registered with a cycle time into both buffers;
+        /// Reads the device values of the items registered with a cycle time into both buffers,
+        /// except a data-set value that differs from the device value (an edit not yet written);
         /// the views are told of each read, of an unchanged value too.
         /// </summary>
         private void ReadCyclicItems()
@@ -187,8 +190,10 @@ namespace DRAVEVIO.DTM500.Library
                     if (value != null)
                     {
                         object before = item.Value;
+                        bool edited = !SameValue(Read(item, false), Read(item, true));
                         Write(item, value, true);
-                        Write(item, value, false);
+                        if (!edited)
+                            Write(item, value, false);
                         if (ReferenceEquals(before, item.Value))
                         {
                             Notify(item, true, ValueChangedState);

@@ -1,9 +1,9 @@
 // Stand-in for the transmitter: a plain simulated device. It holds the device's parameter values
 // in memory (a download lands here, an upload reads from here) and answers every HART command with
 // response code 0 unless a response code has been set for that command. Its starting values, the
-// enumerations of its parameters, the rule event an edit of a parameter raises, its menus and the
-// records of its sequences come from the device description files (Device/*.xml) beside the
-// program; see README.
+// enumerations and ranges of its parameters, the rule event an edit of a parameter raises, its
+// menus and the records of its sequences come from the device description files (Device/*.xml)
+// beside the program; see README.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -17,6 +17,7 @@ namespace DRAVEVIO.DTM500.Library
         private readonly Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.Ordinal);
         private readonly Dictionary<string, object> startingValues = new Dictionary<string, object>(StringComparer.Ordinal);
         private readonly Dictionary<string, int> ruleEvents = new Dictionary<string, int>(StringComparer.Ordinal);
+        private readonly Dictionary<string, KeyValuePair<double, double>> ranges = new Dictionary<string, KeyValuePair<double, double>>(StringComparer.Ordinal);
         private readonly Dictionary<int, int> responseCodes = new Dictionary<int, int>();
         private readonly Dictionary<string, List<KeyValuePair<int, string>>> enumerations = new Dictionary<string, List<KeyValuePair<int, string>>>();
         private readonly Dictionary<string, string> parameterEnumeration = new Dictionary<string, string>(StringComparer.Ordinal);
@@ -81,6 +82,16 @@ namespace DRAVEVIO.DTM500.Library
         {
             int code;
             return ruleEvents.TryGetValue(parameter, out code) ? code : (int?)null;
+        }
+
+        /// <summary>False for a number outside the range the description gives the parameter (min, max, inclusive).</summary>
+        internal bool InRange(string parameter, object value)
+        {
+            KeyValuePair<double, double> range;
+            if (!ranges.TryGetValue(parameter, out range) || value == null || value is Array || value is string || value is bool)
+                return true;
+            double number = Convert.ToDouble(value, CultureInfo.InvariantCulture);
+            return number >= range.Key && number <= range.Value;
         }
 
         /// <summary>Response code the device answers to a HART command (0 when none was set).</summary>
@@ -157,6 +168,8 @@ namespace DRAVEVIO.DTM500.Library
                         values[Attribute(node, "name")] = startingValues[Attribute(node, "name")] = ParseValue(Attribute(node, "value"), Attribute(node, "type"));
                         if (!string.IsNullOrEmpty(Attribute(node, "rule")))
                             ruleEvents[Attribute(node, "name")] = int.Parse(Attribute(node, "rule"), CultureInfo.InvariantCulture);
+                        if (!string.IsNullOrEmpty(Attribute(node, "min")))
+                            ranges[Attribute(node, "name")] = new KeyValuePair<double, double>(double.Parse(Attribute(node, "min"), CultureInfo.InvariantCulture), double.Parse(Attribute(node, "max"), CultureInfo.InvariantCulture));
                         if (Attribute(node, "observe") == "true" && !observed.Contains(Attribute(node, "name")))
                             observed.Add(Attribute(node, "name"));
                         if (!string.IsNullOrEmpty(Attribute(node, "enum")))
