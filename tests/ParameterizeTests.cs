@@ -50,6 +50,12 @@ namespace Tests
                 .Single(b => b.Text == button).PerformClick();
         }
 
+        /// <summary>Presses Apply below the pages (the data set goes to the device).</summary>
+        private static void Apply(Form window)
+        {
+            Descendants(Find<DTGButtonControl>(window, "dtgButtonControl1")).OfType<Button>().Single(b => b.Text == "DTGBUTTONCONTROL_APPLY").PerformClick();
+        }
+
         [Fact]
         public void TheTreeOffersThePagesOfTheCalculationMode()
         {
@@ -89,7 +95,7 @@ namespace Tests
                     Type(temperatureMax, 150f.ToString(CultureInfo.CurrentCulture));
                     temperatureMax.CommitParameterChange();
 
-                    Descendants(Find<DTGButtonControl>(window, "dtgButtonControl1")).OfType<Button>().Single(b => b.Text == "DTGBUTTONCONTROL_APPLY").PerformClick();
+                    Apply(window);
                     host.WaitForSequences();
 
                     Assert.Equal(150f, System.Convert.ToSingle(host.Device.GetValue("flowMaxMinTempMedia_hiLim"), CultureInfo.CurrentCulture));
@@ -114,7 +120,7 @@ namespace Tests
                 while (System.DateTime.Now < until)
                     Application.DoEvents();
 
-                Descendants(Find<DTGButtonControl>(window, "dtgButtonControl1")).OfType<Button>().Single(b => b.Text == "DTGBUTTONCONTROL_APPLY").PerformClick();
+                Apply(window);
                 host.WaitForSequences();
 
                 Assert.Equal(8, host.Device.GetValue("staticPressureScaleIn_unit"));

@@ -52,16 +52,22 @@ namespace OBLETIA
             float sngScale = intTotalWidth > 0 ? (float)rctBounds.Width / intTotalWidth : 1f;
             float sngY = rctBounds.Top;
 
-            sngY += PrintRow(e.Graphics, rctBounds.Left, sngY, sngScale, i => Columns[i].Text, new Font(Font, FontStyle.Bold));
+            Font objHeaderFont = new Font(Font, FontStyle.Bold);
+            Func<int, string> getHeader = i => Columns[i].Text;
+            float sngHeight = RowHeight(e.Graphics, sngScale, getHeader, objHeaderFont);
+            PrintRow(e.Graphics, rctBounds.Left, sngY, sngScale, sngHeight, getHeader, objHeaderFont);
+            sngY += sngHeight;
             while (intPrintRow < Items.Count)
             {
                 ListViewItem objItem = Items[intPrintRow];
                 Func<int, string> getText = i => i < objItem.SubItems.Count ? objItem.SubItems[i].Text : string.Empty;
-                if (sngY + RowHeight(e.Graphics, sngScale, getText, Font) > rctBounds.Bottom)
+                sngHeight = RowHeight(e.Graphics, sngScale, getText, Font);
+                if (sngY + sngHeight > rctBounds.Bottom)
                 {
                     break;
                 }
-                sngY += PrintRow(e.Graphics, rctBounds.Left, sngY, sngScale, getText, Font);
+                PrintRow(e.Graphics, rctBounds.Left, sngY, sngScale, sngHeight, getText, Font);
+                sngY += sngHeight;
                 intPrintRow++;
             }
             e.HasMorePages = intPrintRow < Items.Count;
@@ -81,17 +87,14 @@ namespace OBLETIA
             return sngHeight + 4;
         }
 
-        /// <summary>Prints a row and returns its height.</summary>
-        private float PrintRow(Graphics objGraphics, float sngX, float sngY, float sngScale, Func<int, string> getText, Font objFont)
+        private void PrintRow(Graphics objGraphics, float sngX, float sngY, float sngScale, float sngHeight, Func<int, string> getText, Font objFont)
         {
-            float sngHeight = RowHeight(objGraphics, sngScale, getText, objFont);
             for (int i = 0; i < Columns.Count; i++)
             {
                 float sngWidth = Columns[i].Width * sngScale;
                 objGraphics.DrawString(getText(i), objFont, Brushes.Black, new RectangleF(sngX, sngY, sngWidth, sngHeight));
                 sngX += sngWidth;
             }
-            return sngHeight;
         }
     }
 }

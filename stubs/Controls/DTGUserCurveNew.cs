@@ -308,11 +308,8 @@ namespace DRAVEVIO.DTM500.Library
         /// </summary>
         private void OnCellValidating(DataGridViewCellValidatingEventArgs e)
         {
-            double value;
-            string text = Convert.ToString(e.FormattedValue, CultureInfo.CurrentCulture);
-            double min = e.ColumnIndex == 0 ? dblXMin : dblYMin, max = e.ColumnIndex == 0 ? dblXMax : dblYMax;
-            if (grdPoints.IsCurrentCellInEditMode && text.Length > 0
-                && !(double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out value) && value >= min && value <= max))
+            if (grdPoints.IsCurrentCellInEditMode && Convert.ToString(e.FormattedValue, CultureInfo.CurrentCulture).Length > 0
+                && !WithinAxis(e.ColumnIndex, Number(e.FormattedValue)))
             {
                 e.Cancel = true;
                 grdPoints.EditingControl.Text = Convert.ToString(grdPoints[e.ColumnIndex, e.RowIndex].Value, CultureInfo.CurrentCulture);
@@ -340,15 +337,21 @@ namespace DRAVEVIO.DTM500.Library
             foreach (DataGridViewRow row in grdPoints.Rows)
             {
                 if (!row.IsNewRow)
-                    rows.Add(new double[] { Number(row.Cells[0]) ?? 0, Number(row.Cells[1]) ?? 0 });
+                    rows.Add(new double[] { Number(row.Cells[0].Value) ?? 0, Number(row.Cells[1].Value) ?? 0 });
             }
             return rows;
         }
 
-        private static double? Number(DataGridViewCell cell)
+        private static double? Number(object cellValue)
         {
             double value;
-            return double.TryParse(Convert.ToString(cell.Value, CultureInfo.CurrentCulture), NumberStyles.Float, CultureInfo.CurrentCulture, out value) ? value : (double?)null;
+            return double.TryParse(Convert.ToString(cellValue, CultureInfo.CurrentCulture), NumberStyles.Float, CultureInfo.CurrentCulture, out value) ? value : (double?)null;
+        }
+
+        /// <summary>True for a number within the axis limits of the column (0: x, 1: y).</summary>
+        private bool WithinAxis(int column, double? value)
+        {
+            return value.HasValue && (column == 0 ? value >= dblXMin && value <= dblXMax : value >= dblYMin && value <= dblYMax);
         }
 
         /// <summary>
@@ -363,11 +366,11 @@ namespace DRAVEVIO.DTM500.Library
             {
                 if (row.IsNewRow)
                     continue;
-                double? x = Number(row.Cells[0]);
-                double? y = Number(row.Cells[1]);
-                bool xValid = x.HasValue && x >= dblXMin && x <= dblXMax
+                double? x = Number(row.Cells[0].Value);
+                double? y = Number(row.Cells[1].Value);
+                bool xValid = WithinAxis(0, x)
                     && (!lastX.HasValue || x > lastX || (X_DuplicatesAllowed && x == lastX));
-                bool yValid = y.HasValue && y >= dblYMin && y <= dblYMax
+                bool yValid = WithinAxis(1, y)
                     && (!lastY.HasValue || Y_CurveBehaviour == EnumCurveBehaviour.None || y > lastY
                         || (Y_CurveBehaviour != EnumCurveBehaviour.ContinuousIncreasing && y == lastY));
                 row.Cells[0].Style.BackColor = xValid ? Color.Empty : ItemLink.InvalidColor;
