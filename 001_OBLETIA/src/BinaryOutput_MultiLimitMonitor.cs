@@ -341,6 +341,11 @@ namespace OBLETIA
         /// <param name="mvCalculation">MV calculation</param>
         internal void ApplyRules(MVCalculation mvCalculation)
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new MethodInvoker(() => ApplyRules(mvCalculation)));
+                return;
+            }
             // Every minimum and maximum field starts disabled. Only EnableDisableTextBoxes at the
             // end of this method turns fields back on, so a field never keeps its enabled state
             // from an earlier calculation mode.
@@ -562,50 +567,49 @@ namespace OBLETIA
         /// </summary>
         internal void EnableDisableTextBoxes()
         {
-            // Each minimum and maximum pair is enabled from its own boolean device object rather
-            // than from the state of its check box. When an object is read as false, the pair
-            // stays disabled.
-            bool laTrue = Helper.GetBooleanSVDObject("BIN_DIFF_PRESSURE", false);
+            // Each minimum and maximum pair is enabled from the state of its check box. When the
+            // check box is cleared, the pair stays disabled.
+            bool laTrue = chkDiffPressure.Checked;
             txtDiffPressMin.Enabled = laTrue;
             txtDiffPressMax.Enabled = laTrue;
 
-            laTrue = Helper.GetBooleanSVDObject("BIN_STATIC_PRESSURE", false);
+            laTrue = chkStaticpressure.Checked;
             txtStaticPressMin.Enabled = laTrue;
             txtStaticPressMax.Enabled = laTrue;
 
-            laTrue = Helper.GetBooleanSVDObject("BIN_TEMPERATURE", false);
+            laTrue = chkTemperature.Checked;
             txtTemperatureMin.Enabled = laTrue;
             txtTemperatureMax.Enabled = laTrue;
 
-            laTrue = Helper.GetBooleanSVDObject("BIN_SENSOR_TEMPERATURE", false);
+            laTrue = chkSensorTemperature.Checked;
             txtSensorTempMin.Enabled = laTrue;
             txtSensorTempMax.Enabled = laTrue;
 
-            laTrue = Helper.GetBooleanSVDObject("BIN_LEVEL", false);
+            laTrue = chkLevel.Checked;
             txtLevelMin.Enabled = laTrue;
             txtLevelMax.Enabled = laTrue;
 
-            laTrue = Helper.GetBooleanSVDObject("BIN_DENSITY", false);
+            laTrue = chkDensity.Checked;
             txtDensityMin.Enabled = laTrue;
             txtDensityMax.Enabled = laTrue;
 
-            laTrue = Helper.GetBooleanSVDObject("BIN_MASS_VOL_FLOW", false);
+            laTrue = chkMassVolFlow.Checked;
             txtMassVolFlowMin.Enabled = laTrue;
             txtMassVolFlowMax.Enabled = laTrue;
 
-            laTrue = Helper.GetBooleanSVDObject("BIN_VOL_FLOW", false);
+            laTrue = chkVolFlow.Checked;
             txtVolFlowMin.Enabled = laTrue;
             txtVolFlowMax.Enabled = laTrue;
 
-            laTrue = Helper.GetBooleanSVDObject("BIN_HEAT_FLOW", false);
+            laTrue = chkHeatFlow.Checked;
             txtHeatFlowMin.Enabled = laTrue;
             txtHeatFlowMax.Enabled = laTrue;
 
-            laTrue = Helper.GetBooleanSVDObject("BIN_VOLUME", false);
+            laTrue = chkVolume.Checked;
             txtVolumeMin.Enabled = laTrue;
             txtVolumeMax.Enabled = laTrue;
 
-            laTrue = Helper.GetBooleanSVDObject("BIN_MASS", false);
+            laTrue = chkMass.Checked;
             txtMassMin.Enabled = laTrue;
             txtMassMax.Enabled = laTrue;
         }
