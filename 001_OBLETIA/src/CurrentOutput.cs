@@ -215,6 +215,8 @@ namespace OBLETIA
             // btnAdjust_Click, whatever the response code was, so a rejected trim does not leave
             // the rejected entry on display.
             Helper.UpdateFloatSVDObject("trimDacLowerEndpoint", (float)dblOldMeasuredCurrentValue);
+            blnSequenceAborted = false;
+            blnModeResetInProgress = false;
         }
 
         // Applies the user access privileges to the controls
@@ -425,11 +427,12 @@ namespace OBLETIA
                 {
                     blnSequenceAborted = false;
                     blnModeResetInProgress = true;
+                    return;
                 }
 
                 // A mode change fires CheckedChanged twice: once on the button being unchecked and
-                // once on the button being checked. The early return uses up the reset flag on the
-                // first of these, and the second runs normally.
+                // once on the button being checked. The reset flag is used up on the second of
+                // these, so neither of them sends a download.
                 if (blnModeResetInProgress)
                 {
                     blnModeResetInProgress = false;
@@ -488,6 +491,7 @@ namespace OBLETIA
                 {
                     blnSequenceAborted = false;
                     blnModeResetInProgress = true;
+                    return;
                 }
 
                 if (blnModeResetInProgress)
@@ -544,6 +548,7 @@ namespace OBLETIA
                 {
                     blnSequenceAborted = false;
                     blnModeResetInProgress = true;
+                    return;
                 }
 
                 // During an abort reset to standard mode, the inputs stay disabled, because no
@@ -611,7 +616,7 @@ namespace OBLETIA
 
                 // The entry is parsed with the frame culture, so the decimal separator follows the
                 // UI language, for example "4,012" under a comma culture. Text that does not parse
-                // throws FormatException, which the NullReferenceException handler does not catch.
+                // throws FormatException, which is caught and traced below.
                 float fltMeasCurrValue = (float)double.Parse(txtMeasCurrent_1.Text, objAlwaysView.CurrentFrameCulture);
                 //Update lowerEndpoint-trimDacLowerEndpoint(float)
                 Helper.UpdateFloatSVDObject("trimDacLowerEndpoint", fltMeasCurrValue);
@@ -640,6 +645,10 @@ namespace OBLETIA
                 }
             }
             catch (NullReferenceException ex)
+            {
+                DTGDebuggerHelper.GetInstance.DTGTraceMessage(strComponentName, Severity.SEVERITY_EXCEPTION, "Exception Occured in btnAdjust_Click :" + ex.Message);
+            }
+            catch (FormatException ex)
             {
                 DTGDebuggerHelper.GetInstance.DTGTraceMessage(strComponentName, Severity.SEVERITY_EXCEPTION, "Exception Occured in btnAdjust_Click :" + ex.Message);
             }
