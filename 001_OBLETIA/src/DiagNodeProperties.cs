@@ -601,11 +601,13 @@ namespace OBLETIA
                                     foreach (RadTreeNode node in diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).Nodes)
                                     {
                                         node.ImageIndex = 0;
+                                        node.SelectedImageIndex = 0;
                                         foreach (RadTreeNode childNode in node.Nodes)
                                         {
                                             if (childNode.ImageIndex == 1)
                                             {
                                                 node.ImageIndex = 1;
+                                                node.SelectedImageIndex = 1;
                                                 if (node.ImageIndex >= node.GetParentByDepth(diagRadTreeNode.Level - 2).ImageIndex)
                                                 {
                                                     node.GetParentByDepth(diagRadTreeNode.Level - 2).ImageIndex = node.ImageIndex;
@@ -617,6 +619,7 @@ namespace OBLETIA
                                             if (node.ImageIndex < childNode.ImageIndex)
                                             {
                                                 node.ImageIndex = childNode.ImageIndex;
+                                                node.SelectedImageIndex = childNode.ImageIndex;
                                             }
                                         }
                                         if (node.ImageIndex >= node.GetParentByDepth(diagRadTreeNode.Level - 2).ImageIndex)
