@@ -400,10 +400,10 @@ namespace OBLETIA {
         // The writer is closed only at the end of the try block. Only NullReferenceException is
         // caught, so other exceptions pass to the caller.
         StreamWriter outCSV = new StreamWriter(strFileName);
-        // The header has five fields and leaves out Count, while column 4 of the list is Count;
-        // the loop below writes subitems 0 to 4, which are Severity to Count.
+        // The header has six fields in the designer column order, with Count as column 4;
+        // the loop below writes subitems 0 to 5, which are Severity to Timestamp.
         string strHearderWrite = objAlwaysView.LoadResString("DTM_DIAG_SEVERITY") + "," + objAlwaysView.LoadResString("DTM_DIAG_COND") + "," +
-          objAlwaysView.LoadResString("DTM_DIAG_POSS_CAUSE") + "," + objAlwaysView.LoadResString("DTM_DIAG_SUGG_ACT") + "," + objAlwaysView.LoadResString("DTM_DIAG_TIMESTAMP");
+          objAlwaysView.LoadResString("DTM_DIAG_POSS_CAUSE") + "," + objAlwaysView.LoadResString("DTM_DIAG_SUGG_ACT") + "," + objAlwaysView.LoadResString("DTM_ALARMCOUNT") + "," + objAlwaysView.LoadResString("DTM_DIAG_TIMESTAMP");
         outCSV.WriteLine(strHearderWrite);
         for (int i = 0; i < prntlstviewDiagnosisRec.Items.Count; i++) {
           strHearderWrite = string.Empty;
@@ -412,7 +412,7 @@ namespace OBLETIA {
           // Fields are joined with plain commas and no quoting. The comma is skipped only while
           // the builder is still empty, so if the first subitems are empty the separators that
           // follow are dropped too.
-          for (int j = 0; j < 5; j++) {
+          for (int j = 0; j < 6; j++) {
             if (string.IsNullOrEmpty(stb.ToString())) {
               stb.Append(li.SubItems[j].Text);
             } else {
