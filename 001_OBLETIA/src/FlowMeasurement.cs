@@ -812,7 +812,7 @@ namespace OBLETIA
         {
             // When the view was started from Easy Setup, it closes its own ActiveX before cleanup,
             // using the invoke id from Init.
-            if(blnIsLaunchedfromEasySetup)
+            if(blnIsLaunchedfromEasySetup && objSvItems != null)
             {
                 objSvItems.CloseActivex(strInvokeID);
             }
