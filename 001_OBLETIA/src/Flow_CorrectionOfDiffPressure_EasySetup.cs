@@ -227,8 +227,8 @@ namespace OBLETIA
             //Register the correction of flow Point X int and Y int
             for (int i = 0; i <= 21; i++)
             {
-                objSvItems.Register(DataTypeId.Float, "tableXValue_FLOW_" + i, false, DTGSVItemType.STATUS);
-                objSvItems.Register(DataTypeId.Float, "tableYValue_FLOW_" + i, false, DTGSVItemType.STATUS);
+                objSvItems.Register(DataTypeId.Float, "tableXValue_FLOW_" + i.ToString(objAlwaysView.CurrentFrameCulture).PadLeft(2, '0'), false, DTGSVItemType.STATUS);
+                objSvItems.Register(DataTypeId.Float, "tableYValue_FLOW_" + i.ToString(objAlwaysView.CurrentFrameCulture).PadLeft(2, '0'), false, DTGSVItemType.STATUS);
             }
             if (this.InvokeRequired)
             {
