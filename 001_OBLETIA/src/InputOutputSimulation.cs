@@ -248,7 +248,7 @@ namespace OBLETIA
             {
                 //Mass Flow Rate MassFlow
                 if (chkFlowvalue.Checked)
-                    PutObjectValue("flowMassFlowSimVal", double.Parse(txtFlowValue.Text, objAlwaysView.CurrentFrameCulture), DataTypeId.FloatingPoint, false);
+                    PutObjectValue("flowMassFlowSimVal", double.Parse(flowSel == 0 ? txtFlowValue.Text : txtFlowValue2.Text, objAlwaysView.CurrentFrameCulture), DataTypeId.FloatingPoint, false);
                 else
                     PutObjectValue("flowMassFlowSimVal", 0, DataTypeId.FloatingPoint, false);
                 itemValue = Convert.ToDouble(GetObjectValue("flowMassFlowUnit", DataTypeId.Unsigned16, false, false), objAlwaysView.CurrentFrameCulture);
