@@ -612,7 +612,7 @@ namespace OBLETIA
 		{
 			// The ActiveX instance is closed through the item collection only when the page was
 			// opened from easy setup. Cleanup always runs afterwards.
-			if (IsLaunchedfromEasySetup)
+			if (IsLaunchedfromEasySetup && objSvItems != null)
 				objSvItems.CloseActivex(strInvokeID);
 			Cleanup();
 			return true;
