@@ -485,9 +485,14 @@ namespace OBLETIA
             // Only here are they copied into the device limits pdpScaleIn_loLim and
             // pdpScaleIn_hiLim.
             retCode = objSvItems.PutItemValue("pdpScaleIn_loLim", GetObjectValue("LowerRangeTemp", DataTypeId.VT_R4, false));
-            // The two return codes are OR-ed, but the combined code is not checked before the
+            // The two return codes are OR-ed, and the combined code is checked before the
             // commit and download below.
             retCode = retCode | objSvItems.PutItemValue("pdpScaleIn_hiLim", GetObjectValue("UpperRangeTemp", DataTypeId.VT_R4, false));
+            if (retCode != GeneralCodes.OK)
+            {
+                IsLastControl = false;
+                return;
+            }
             // Changes are committed before the write sequence starts, so the sequence sends the
             // new limits and not the previous ones.
             dtgCtrlItemHandler1.CommitDataChanges();
