@@ -155,7 +155,7 @@ namespace OBLETIA
             {
                 // Display error message and trace the exception
                 CloseOnError(ex);
-                throw ex.InnerException;
+                throw;
             }
 
         }
@@ -476,7 +476,7 @@ namespace OBLETIA
                 {
                     return objViewReturn;
                 }
-                if (objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.DTGSVITEM_VIEW) == null)
+                if (objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false, DTGSVItemType.DTGSVITEM_VIEW) == null)
                 {
                     return objViewReturn;
                 }
