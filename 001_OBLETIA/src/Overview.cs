@@ -246,7 +246,7 @@ namespace OBLETIA
                 // designer values below.
                 btnSensorMaterial.Text              = objAlwaysView.LoadResString(btnSensorMaterial.Text);
                 btnRemoteSeal.Text                  = objAlwaysView.LoadResString(btnRemoteSeal.Text);
-                btnGeneral.Text                     = objAlwaysView.LoadResString(btnGeneral.Text);
+                btnGeneral.Text                     = strParaGeneralNoBreak;
                 btnSensorSetup.Text                 = objAlwaysView.LoadResString(btnSensorSetup.Text);
                 lblGaugePressure.Text               = objAlwaysView.LoadResString("DTM_PDP");
                 btnProcessVariable.Text             = strParaProcessVariable_pdp;
