@@ -830,11 +830,11 @@ namespace OBLETIA
             }
             // When a name exists more than once, or is the transfer function or general page, the
             // owner is chosen from the parent or grandparent text and the current enmGUIType.
-            // nodes[0] must exist for the Text checks; when Find returns nothing, the Length > 1
-            // test is false and nodes[0] is read anyway.
+            // nodes[0] must exist for the Text checks; when Find returns nothing, no node is
+            // bolded here.
             if ((nodes.Length > 1)
-                || (nodes[0].Text.Equals(strParaTransferFunction, StringComparison.InvariantCultureIgnoreCase))
-                || (nodes[0].Text.Equals(strParaGeneral, StringComparison.InvariantCultureIgnoreCase)))
+                || (nodes.Length > 0 && nodes[0].Text.Equals(strParaTransferFunction, StringComparison.InvariantCultureIgnoreCase))
+                || (nodes.Length > 0 && nodes[0].Text.Equals(strParaGeneral, StringComparison.InvariantCultureIgnoreCase)))
             {
                 foreach (RadTreeNode curNode in nodes)
                 {
