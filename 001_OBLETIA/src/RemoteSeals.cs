@@ -80,6 +80,7 @@ namespace OBLETIA
             if (highModuleState)
             {
                 grpHighSide.Location = new Point(17, 63);
+                grpLowSide.Location = new Point(17, 170);
             }
             // If remote seal high not accessible then move remote seal low to high location.
             else if (lowModuleState)
