@@ -184,6 +184,7 @@ namespace OBLETIA
                             objSequence.SequenceStateChanged -= OnWriteSequenceStateChanged;
                             objSequenceManager.UnRegisterSequence(objSequence.Identifier);
                             blnWriteActive = false;
+                            objSequence = null;
                         }
                         break;
 
@@ -277,9 +278,15 @@ namespace OBLETIA
             {
                 if (!string.IsNullOrEmpty(sequenceName))
                 {
-                    // objSequence and strCurrentSequence are overwritten on every call, so a
-                    // second adjust started before the first finishes leaves the earlier sequence
-                    // with no field reference while its handler is still attached.
+                    // objSequence and strCurrentSequence are overwritten on every call; a sequence
+                    // still held from an earlier adjust is detached and unregistered first so its
+                    // callbacks cannot act on the new one.
+                    if (objSequence != null)
+                    {
+                        objSequence.SequenceStateChanged -= OnWriteSequenceStateChanged;
+                        objSequenceManager.UnRegisterSequence(objSequence.Identifier);
+                        blnWriteActive = false;
+                    }
                     strCurrentSequence = sequenceName;
                     // Create Sequence Instance
                     objSequence = objSequenceManager.RegisterSequence(sequenceName, 0);
