@@ -147,10 +147,10 @@ namespace OBLETIA
             // resource key rather than display text.
             if (objAlwaysView != null)
             {
-                // This uses the label's current text as the lookup key. It works the first time,
-                // when the text still holds the designer key.
-                lblWindowName.Text = objAlwaysView.LoadResString(lblWindowName.Text);
-                grpWriteProtection.Text = objAlwaysView.LoadResString(grpWriteProtection.Text);
+                // This uses the designer resource key for the lookup, so it works on every
+                // culture change.
+                lblWindowName.Text = objAlwaysView.LoadResString("DTM_WRITEPROTECTION");
+                grpWriteProtection.Text = objAlwaysView.LoadResString("DTM_WRITEPROTECTION");
                 
             }
         }
