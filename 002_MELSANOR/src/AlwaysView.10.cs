@@ -100,8 +100,8 @@ namespace MELSANOR
                             break;
 
                         case "descriptor":
-                            // descriptor is checked as a byte enumeration, not as text like TAG.
-                            bool bdescriptor = SingleDataAccessCheckValidity(DataTypeId.Byte_Enumerated, objItem.Parameter, intDatasetcount, ref StatusInfo);
+                            // descriptor is checked as packed ASCII text, like TAG.
+                            bool bdescriptor = SingleDataAccessCheckValidity(DataTypeId.Packed_ASCII, objItem.Parameter, intDatasetcount, ref StatusInfo);
                             if (bdescriptor == true)
                                 continue;
                             else
