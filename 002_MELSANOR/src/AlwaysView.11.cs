@@ -199,7 +199,7 @@ namespace MELSANOR
                 Helper.GetUIntObjectValue(strTableCount, false);
 
             // Item names are zero-padded to two digits, so index 5 reads "tableXValue_05".
-            for (int i = 0; i <= 22; i++)
+            for (int i = 0; i <= 22 && count < dblLinear22PointsTemp[0].Length; i++)
             {
                 x = Convert.ToDouble(objDtgItems.GetItemCurrentValue(strTableXValue + i.ToString(objCurrentFrameCulture).PadLeft(2, '0'), shadow), objCurrentFrameCulture);
                 y = Convert.ToDouble(objDtgItems.GetItemCurrentValue(strTableYValue + i.ToString(objCurrentFrameCulture).PadLeft(2, '0'), shadow), objCurrentFrameCulture);
