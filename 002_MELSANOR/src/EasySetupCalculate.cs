@@ -483,6 +483,8 @@ namespace MELSANOR
             upperlevel = Helper.ChangeHeightUnitValue(upperlevel, (HARTUnitValue)intHighUnit, HARTUnitValue.METER);
             height = Helper.ChangeHeightUnitValue(height, (HARTUnitValue)intHighUnit, HARTUnitValue.METER);
             gasDensity = Helper.ChangeUnitValueHart(gasDensity, (HARTUnitValue)intDensityUnit, HARTUnitValue.KG_PER_METER3);
+            steamDensity = Helper.ChangeUnitValueHart(steamDensity, (HARTUnitValue)intDensityUnit, HARTUnitValue.KG_PER_METER3);
+            condensateDensity = Helper.ChangeUnitValueHart(condensateDensity, (HARTUnitValue)intDensityUnit, HARTUnitValue.KG_PER_METER3);
             ambientTemperature = Helper.ChangeUnitValueHart(ambientTemperature, (HARTUnitValue)intTempUnit, HARTUnitValue.CELCIUS);
 
             double lowerRange = 0;
