@@ -271,11 +271,12 @@ namespace MELSANOR
         public static double ChangeUnitValueHart(double value, HARTUnitValue oldDim, HARTUnitValue newDim)
         {
             // A zero in most units stays zero after a pure scale factor, so it returns early.
-            // Temperature and the density scales Twaddell and Baume heavy have an offset (0
-            // degrees F is not 0 degrees C, and 0 degrees Twaddell is 1000 g/l), so zero in those
-            // units must run through the full conversion.
+            // Temperature and the density scales Twaddell, Baume heavy, Baume light and API have an
+            // offset (0 degrees F is not 0 degrees C, and 0 degrees Twaddell is 1000 g/l), so zero
+            // in those units must run through the full conversion.
             if (value == 0 && oldDim != HARTUnitValue.CELCIUS && oldDim != HARTUnitValue.FARENHEIGHT && oldDim != HARTUnitValue.RANKINE && oldDim != HARTUnitValue.KELVIN
-                    && oldDim != HARTUnitValue.DEGREE_TWADDELL && oldDim != HARTUnitValue.DEGREE_BAUME_HEAVY)
+                    && oldDim != HARTUnitValue.DEGREE_TWADDELL && oldDim != HARTUnitValue.DEGREE_BAUME_HEAVY
+                    && oldDim != HARTUnitValue.DEGREE_BAUME_LIGHT && oldDim != HARTUnitValue.DEGREE_API)
             {
                 return value;
             }
