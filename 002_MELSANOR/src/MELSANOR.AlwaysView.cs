@@ -133,13 +133,13 @@ namespace MELSANOR
                 string strItemValue = string.Empty;
                 if (enmDataTypeId == DataTypeId.Enumerated)
                 {
-                    objAppletItemManager.fncGetAsString(objDtgItems.GetItemByName(svdObject).ItemHandle, ref strItemValue, false);
+                    objAppletItemManager.fncGetAsString(objDtgItems.GetItemByName(svdObject).ItemHandle, ref strItemValue, shadow);
                 }
                 else if (enmDataTypeId == DataTypeId.StatusEnumerated)
                 {
-                    // StatusEnumerated always reads the non-shadow value, whatever shadow is set
-                    // to; only the default branch below respects the flag.
-                    int[] dateArray = (int[])objDtgItems.GetItemCurrentValue(svdObject, false);
+                    // StatusEnumerated reads the buffer selected by the shadow flag, like the
+                    // other branches.
+                    int[] dateArray = (int[])objDtgItems.GetItemCurrentValue(svdObject, shadow);
                     strItemValue = ConvertToString(dateArray);
                 }
                 else
@@ -361,9 +361,8 @@ namespace MELSANOR
             {
                 return false;
             }
-            // The loop stops at Length - 1, so the last element of the two arrays is never
-            // compared; arrays that differ only in their final entry count as equal.
-            for (int count = 0; count < arrCmp.Length - 1; count++)
+            // Every element of the two arrays is compared.
+            for (int count = 0; count < arrCmp.Length; count++)
             {
                 if (arrCmp[count] != arrBase[count])
                 {
