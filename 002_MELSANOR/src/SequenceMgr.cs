@@ -402,6 +402,7 @@ namespace MELSANOR
                             if (objSequence != null)
                             {
                                 string strSeqIdentifier = objSequence.Identifier;
+                                bool blnOpCodeForced = false;
                                 // All queued device responses are joined with blank lines and
                                 // shown in one box on a worker thread, so completion handling
                                 // carries on while the box is open. The list is cleared afterwards
@@ -459,6 +460,7 @@ namespace MELSANOR
                                         // further is started.
                                         Helper.UpdateUIntSVDObject("flowSplineTabOpCode", 2);
                                         Helper.AlwaysView.ForceSequence("WRITE_SPLINETABLEOPERATIONALCODE");
+                                        blnOpCodeForced = true;
                                     }
                                     else if (strSeqIdentifier == "WRITE_USERCURVE" ||
                                              strSeqIdentifier == "WRITE_USERCURVE_FLOW" ||
@@ -468,6 +470,7 @@ namespace MELSANOR
                                         // WRITE_TABLEOPERATIONALCODE to close the table transfer.
                                         Helper.UpdateUIntSVDObject("tableOperationalCode", 3);
                                         Helper.AlwaysView.ForceSequence("WRITE_TABLEOPERATIONALCODE");
+                                        blnOpCodeForced = true;
                                     }
                                     else if (Helper.DownloadSequences.Count > 0) // Fix for issue#652
                                     {
@@ -644,9 +647,9 @@ namespace MELSANOR
                                         Helper.AlwaysView.CommunicationActive = false;
                                     }
                                 }
-                                else if (strSeqIdentifier == "WRITE_USERCURVE" ||
+                                else if (!blnOpCodeForced && (strSeqIdentifier == "WRITE_USERCURVE" ||
                                          strSeqIdentifier == "WRITE_USERCURVE_FLOW" ||
-                                         strSeqIdentifier == "WRITE_USERCURVE_VOLUME")
+                                         strSeqIdentifier == "WRITE_USERCURVE_VOLUME"))
                                 {
                                     Helper.UpdateUIntSVDObject("tableOperationalCode", 3);
                                     Helper.AlwaysView.ForceSequence("WRITE_TABLEOPERATIONALCODE");
@@ -662,10 +665,10 @@ namespace MELSANOR
                                         OnParameterizeReadComplete(this, new CustomEventArgs(strSeqIdentifier));
                                     }
                                 }
-                                else if (strSeqIdentifier == "WRITE_SPLINETABLELIQUIDVALUES" ||
+                                else if (!blnOpCodeForced && (strSeqIdentifier == "WRITE_SPLINETABLELIQUIDVALUES" ||
                                          strSeqIdentifier == "WRITE_SPLINETABLE_3x3" ||
                                          strSeqIdentifier == "WRITE_SPLINETABLE_4x3" ||
-                                         strSeqIdentifier == "WRITE_SPLINETABLE_9x7")
+                                         strSeqIdentifier == "WRITE_SPLINETABLE_9x7"))
                                 {
                                     Helper.UpdateUIntSVDObject("flowSplineTabOpCode", 2);
                                     Helper.AlwaysView.ForceSequence("WRITE_SPLINETABLEOPERATIONALCODE");
@@ -1049,8 +1052,8 @@ namespace MELSANOR
                                 currReadSequence.Adjust();
                             }
                             // CurrentSequenceName is cleared here after Adjust. In the second
-                            // pass, removing the finished entry from UploadSequences and the user
-                            // curve checks use the name as it stands then.
+                            // pass, the finished entry is removed from UploadSequences by its
+                            // identifier, and the user curve checks use the name as it stands then.
                             Helper.CurrentSequenceName = string.Empty;
                             blnAdjustActive = false;
                         }
@@ -1086,7 +1089,7 @@ namespace MELSANOR
                             if (Helper.UploadSequences != null && Helper.UploadSequences.Count > 0)
                             {
                                 #region "Upload sequences"
-                                Helper.UploadSequences.Remove(Helper.CurrentSequenceName);
+                                Helper.UploadSequences.Remove(currReadSequence.Identifier);
 
                                 if (Helper.CurrentSequenceName == "READ_USERCURVE" ||
                                         Helper.CurrentSequenceName == "READ_USERCURVE_FLOW" ||
