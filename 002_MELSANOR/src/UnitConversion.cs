@@ -713,11 +713,6 @@ namespace MELSANOR
             var flowMaxMinSPMedia_hiLimValue = Convert.ToDouble(svItems.GetItemCurrentValue("flowMaxMinSPMedia_hiLim"), objAlwaysView.CurrentFrameCulture);
             var flowMaxMinSPMedia_loLimValue = Convert.ToDouble(svItems.GetItemCurrentValue("flowMaxMinSPMedia_loLim"), objAlwaysView.CurrentFrameCulture);
 
-			// Writing these media limits can raise their ValueChanged events. Those handlers
-			// update the gas pressure table entries and the base value limits.
-			svItems.PutItemValue("flowMaxMinSPMedia_hiLim", Helper.ChangeUnitValueHart(flowMaxMinSPMedia_hiLimValue, (HARTUnitValue)this.oldStaticPressureUnit, (HARTUnitValue)value));
-			svItems.PutItemValue("flowMaxMinSPMedia_loLim", Helper.ChangeUnitValueHart(flowMaxMinSPMedia_loLimValue, (HARTUnitValue)this.oldStaticPressureUnit, (HARTUnitValue)value));
-
 			var staticPressureBias = Convert.ToDouble(svItems.GetItemCurrentValue("staticPressureBias_value"), objAlwaysView.CurrentFrameCulture);
 			svItems.PutItemValue("staticPressureBias_value", Helper.ChangeUnitValueHart(staticPressureBias, (HARTUnitValue)this.oldStaticPressureUnit, (HARTUnitValue)value));
 
@@ -733,6 +728,11 @@ namespace MELSANOR
                 svItems.PutItemValue("flowPressGasTable_" + index, Helper.ChangeUnitValueHart(flowPressGasTableValue, (HARTUnitValue)this.oldStaticPressureUnit, (HARTUnitValue)value));
                 ++index;
             }
+
+			// Writing these media limits can raise their ValueChanged events. Those handlers
+			// update the gas pressure table entries and the base value limits.
+			svItems.PutItemValue("flowMaxMinSPMedia_hiLim", Helper.ChangeUnitValueHart(flowMaxMinSPMedia_hiLimValue, (HARTUnitValue)this.oldStaticPressureUnit, (HARTUnitValue)value));
+			svItems.PutItemValue("flowMaxMinSPMedia_loLim", Helper.ChangeUnitValueHart(flowMaxMinSPMedia_loLimValue, (HARTUnitValue)this.oldStaticPressureUnit, (HARTUnitValue)value));
 
 			var flowStaticPresBaseVal = Convert.ToDouble(svItems.GetItemCurrentValue("flowStaticPresBaseVal"), objAlwaysView.CurrentFrameCulture);
 			svItems.PutItemValue("flowStaticPresBaseVal", Helper.ChangeUnitValueHart(flowStaticPresBaseVal, (HARTUnitValue)this.oldStaticPressureUnit, (HARTUnitValue)value));
@@ -1288,9 +1288,9 @@ namespace MELSANOR
 
             Helper.UpdateFloatSVDObject("flowTempSubstVal", (float)Helper.ChangeUnitValueHart(processTempSubstValue, (HARTUnitValue)oldtProcUnit, (HARTUnitValue)value));
 
-            // This loop converts flowTempGasTable_0 up to flowTempGasTable_8.
+            // This loop converts flowTempGasTable_0 up to flowTempGasTable_6.
             index = 0;
-            while (index < 9)
+            while (index < 7)
             {
                 var processTemp = Convert.ToDouble(svItems.GetItemCurrentValue("flowTempGasTable_" + index), objAlwaysView.CurrentFrameCulture);
                 svItems.PutItemValue("flowTempGasTable_" + index, Helper.ChangeUnitValueHart(processTemp, (HARTUnitValue)oldtProcUnit, (HARTUnitValue)value));
