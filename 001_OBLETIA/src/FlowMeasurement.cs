@@ -791,7 +791,7 @@ namespace OBLETIA
             catch (NullReferenceException e)
             {
                 CloseOnError(e);
-                throw e.InnerException;
+                throw;
             }
         }
 

@@ -466,9 +466,7 @@ namespace OBLETIA
             catch (NullReferenceException ex)
             {
                 CloseOnError(ex);
-                // InnerException of a NullReferenceException is usually null, and throwing null
-                // raises a new NullReferenceException.
-                throw ex.InnerException;
+                throw;
             }
         }
 

@@ -479,7 +479,7 @@ namespace OBLETIA
 			}
 			catch(System.NullReferenceException exNulREf){
 				CloseOnError(exNulREf);
-				throw exNulREf.InnerException;
+				throw;
 			}
 			return true;
 		}

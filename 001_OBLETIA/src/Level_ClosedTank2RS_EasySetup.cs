@@ -611,7 +611,7 @@ namespace OBLETIA
             catch (NullReferenceException ex)
             {
                 CloseOnError(ex);
-                throw ex.InnerException;
+                throw;
 
             }
         }

@@ -595,7 +595,7 @@ namespace OBLETIA
 			catch (NullReferenceException nex)
 			{
 				CloseOnError(nex);
-				throw nex.InnerException;
+				throw;
 			}
 		}
 		private void ReSize()

@@ -285,7 +285,7 @@ namespace OBLETIA {
              catch (System.NullReferenceException ex)
              {
                  this.CloseOnError(ex);
-                 throw ex.InnerException;
+                 throw;
                  
              }
 		}

@@ -776,8 +776,7 @@ namespace OBLETIA
             catch (NullReferenceException ex)
             {
                 CloseOnError(ex);
-                // The original NullReferenceException is not rethrown, only its InnerException.
-                throw ex.InnerException;
+                throw;
             }
         }
 

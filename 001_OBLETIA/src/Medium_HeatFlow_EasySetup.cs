@@ -262,11 +262,7 @@ namespace OBLETIA
             catch (NullReferenceException ex)
             {
                 CloseOnError(ex);
-                // Rethrows the inner exception, not ex itself. A NullReferenceException normally
-                // has no inner exception, so this can throw null, which surfaces as a fresh
-                // NullReferenceException without the original stack trace. CloseOnError has
-                // already logged the first one.
-                throw ex.InnerException;
+                throw;
             }
         }
         #endregion

@@ -2381,8 +2381,7 @@ namespace OBLETIA
             catch (NullReferenceException ex)
             {
                 CloseOnError(ex);
-                // Rethrows only the inner exception, which is null for a plain null reference.
-                throw ex.InnerException;
+                throw;
             }
         }
         private void ReSize()
