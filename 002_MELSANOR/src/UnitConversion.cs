@@ -1266,6 +1266,15 @@ namespace MELSANOR
             SetTemperatureRangeLimits(Convert.ToDouble(svItems.GetItemCurrentValue(processTemp_loLim.ItemName, false), objAlwaysView.CurrentFrameCulture),
                 Convert.ToDouble(svItems.GetItemCurrentValue(processTemp_hiLim.ItemName, false), objAlwaysView.CurrentFrameCulture));
 
+            // This loop converts flowTempGasTable_0 up to flowTempGasTable_6.
+            index = 0;
+            while (index < 7)
+            {
+                var processTemp = Convert.ToDouble(svItems.GetItemCurrentValue("flowTempGasTable_" + index), objAlwaysView.CurrentFrameCulture);
+                svItems.PutItemValue("flowTempGasTable_" + index, Helper.ChangeUnitValueHart(processTemp, (HARTUnitValue)oldtProcUnit, (HARTUnitValue)value));
+                ++index;
+            }
+
             var tempMediaHilim = Convert.ToDouble(svItems.GetItemCurrentValue("flowMaxMinTempMedia_hiLim"), objAlwaysView.CurrentFrameCulture);
             var tempMediaLowlim = Convert.ToDouble(svItems.GetItemCurrentValue("flowMaxMinTempMedia_loLim"), objAlwaysView.CurrentFrameCulture);
 
@@ -1287,15 +1296,6 @@ namespace MELSANOR
             var processTempSubstValue = Convert.ToDouble(Helper.GetFloatObjectValue("flowTempSubstVal"), objAlwaysView.CurrentFrameCulture);
 
             Helper.UpdateFloatSVDObject("flowTempSubstVal", (float)Helper.ChangeUnitValueHart(processTempSubstValue, (HARTUnitValue)oldtProcUnit, (HARTUnitValue)value));
-
-            // This loop converts flowTempGasTable_0 up to flowTempGasTable_6.
-            index = 0;
-            while (index < 7)
-            {
-                var processTemp = Convert.ToDouble(svItems.GetItemCurrentValue("flowTempGasTable_" + index), objAlwaysView.CurrentFrameCulture);
-                svItems.PutItemValue("flowTempGasTable_" + index, Helper.ChangeUnitValueHart(processTemp, (HARTUnitValue)oldtProcUnit, (HARTUnitValue)value));
-                ++index;
-            }
 
             svItems.PutItemValue("flowTempLiqDensTable_0", Helper.ChangeUnitValueHart(fconvdblAttrnewlldt0, (HARTUnitValue)oldtProcUnit, (HARTUnitValue)value));
             svItems.PutItemValue("flowTempLiqDensTable_1", Helper.ChangeUnitValueHart(fconvdblAttrnewlldt1, (HARTUnitValue)oldtProcUnit, (HARTUnitValue)value));
