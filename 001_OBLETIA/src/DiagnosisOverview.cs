@@ -275,10 +275,10 @@ namespace OBLETIA {
     internal void UpdateDisplay() {
       gbxDiagnosisRecording.Text = objAlwaysView.LoadResString("DTM_DIAG_REC");
 
-      // The designer texts are used as resource keys here, so this method should run only once; on
-      // a second call the keys would already be replaced by translated text.
-      chkSimOffOn.Text = objAlwaysView.LoadResString(chkSimOffOn.Text);
-      ChkStartProtolRec.Text = objAlwaysView.LoadResString(ChkStartProtolRec.Text);
+      // The designer texts are the resource keys, so a later call, as on a culture change, looks
+      // up the same keys.
+      chkSimOffOn.Text = objAlwaysView.LoadResString("Simulation off");
+      ChkStartProtolRec.Text = objAlwaysView.LoadResString("Start Protocol Recording");
       // The column indexes follow the designer order, where Count is column 4 and Timestamp is
       // column 5, not the order in which the fields are declared.
       prntlstviewDiagnosisRec.Columns[0].Text = objAlwaysView.LoadResString("DTM_DIAG_SEVERITY");
