@@ -484,7 +484,7 @@ namespace OBLETIA
         {
             // The ActiveX is closed only for Easy Setup launches, and it must happen before
             // Cleanup sets objSvItems to null.
-            if (blnIsLaunchedfromEasySetup)
+            if (blnIsLaunchedfromEasySetup && objSvItems != null)
             {
                 objSvItems.CloseActivex(strInvokeID);
             }

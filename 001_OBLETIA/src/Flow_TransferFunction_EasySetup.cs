@@ -498,7 +498,7 @@ namespace OBLETIA
 		{
 			// The ActiveX host is closed only when this page was opened from Easy Setup, then the
 			// usual cleanup follows.
-			if(this.blnIsLaunchedfromEasySetup)
+			if(this.blnIsLaunchedfromEasySetup && this.objSvItems != null)
 			{
 				this.objSvItems.CloseActivex(strInvokeID);
 			}

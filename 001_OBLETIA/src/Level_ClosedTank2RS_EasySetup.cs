@@ -627,7 +627,7 @@ namespace OBLETIA
         /// </summary>
         bool IDtmActiveXControl.PrepareToRelease()
         {
-            if (IsLaunchedfromEasySetup)
+            if (IsLaunchedfromEasySetup && this.objSvItems != null)
             {
                 this.objSvItems.CloseActivex(this.strInvokeID);
             }

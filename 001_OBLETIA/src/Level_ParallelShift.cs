@@ -303,7 +303,7 @@ namespace OBLETIA {
 		bool IDtmActiveXControl.PrepareToRelease()
 		{
 		
-			   if (this.blnIsLaunchedfromEasySetup)
+			   if (this.blnIsLaunchedfromEasySetup && this.objSvItems != null)
                 {
                     this.objSvItems.CloseActivex(strInvokeID);
                 }

@@ -796,7 +796,7 @@ namespace OBLETIA
         {
             // Only a page launched from Easy Setup closes its host control, and it does so before
             // the cleanup releases the item store.
-            if (blnIsLaunchedfromEasySetup)
+            if (blnIsLaunchedfromEasySetup && objSvItems != null)
             {
                 objSvItems.CloseActivex(strInvokeID);
             }

@@ -172,7 +172,7 @@ namespace OBLETIA
         /// </summary>
         bool IDtmActiveXControl.PrepareToRelease()
         {
-            if (blnIsLaunchedfromEasySetup)
+            if (blnIsLaunchedfromEasySetup && objSvItems != null)
             {
                 objSvItems.CloseActivex(strInvokeID);
             }
