@@ -104,5 +104,19 @@ namespace Tests
 
             Assert.Equal(200.0, Convert.ToDouble(Value(host, "pdpSensorLimits_hiLim"), CultureInfo.InvariantCulture), 3);
         }
+
+        [Fact]
+        public void UnitChangesConvertTheGasTableEntriesTheMediaLimitsFillOnce()
+        {
+            // The lower media limits (1 bar, 0 °C) are also the first entries of the gas tables.
+            DtmHost host = Connected();
+            host.Transfer(OnlineParameterizeRequest.FullUpload);
+
+            host.AlwaysView.AppletItemsCollection.PutItemValue("staticPressureScaleIn_unit", (int)HARTUnitValue.KILOPASCAL);
+            host.AlwaysView.AppletItemsCollection.PutItemValue("tProcUnit", (int)HARTUnitValue.KELVIN);
+
+            Assert.Equal(100.0, Convert.ToDouble(Value(host, "flowPressGasTable_0"), CultureInfo.InvariantCulture), 3);
+            Assert.Equal(273.0, Convert.ToDouble(Value(host, "flowTempGasTable_0"), CultureInfo.InvariantCulture), 3);
+        }
     }
 }
