@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -74,6 +75,20 @@ namespace Tests
 
                 Assert.Equal(new[] { "PDP_SENSOR_FAIL", "SENSOR_MEM_FAIL" }, Conditions(view, "diagOverviewTree").Where(n => n.Visible).Select(n => n.Name));
                 Assert.Equal(new[] { "PDP_SENSOR_FAIL", "SENSOR_MEM_FAIL" }, records.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+
+                // Saved, each record keeps all six columns under the six headers.
+                Dlg.GetInstance.Answer = (text, caption) => DialogResult.OK;
+                try
+                {
+                    ((Button)Find(view, "btnSave")).PerformClick();
+                }
+                finally
+                {
+                    Dlg.GetInstance.Answer = null;
+                }
+                string[] lines = File.ReadAllLines(Path.Combine(Path.GetTempPath(), "DiagnosisOverview..csv"));
+                Assert.Equal(6, lines[0].Split(',').Length);
+                Assert.Equal(records.Items[0].SubItems[5].Text, lines[1].Split(',')[5]);
             }
         }
 
