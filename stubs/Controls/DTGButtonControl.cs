@@ -1,7 +1,7 @@
 // Stand-in for the runtime's DTG button bar (see README): up to four buttons in a row at the right
 // (OK, Cancel, Apply ... as the view names them); each shows its text, can be hidden or disabled,
-// and the first three raise their click events. Written from its callers in 001_OBLETIA and
-// 002_MELSANOR.
+// and the first three raise their click events. Written from its callers in OBLETIA and
+// MELSANOR.
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,7 +1,7 @@
 // Stand-in for the runtime's DTG check box (see README): a check box that, once registered and
 // bound to a Boolean item (ObjectNameCheck), shows the item's data-set value and writes a change to
 // it at once; DiscardDataChanges of the item handler puts back what the item held before, until
-// CommitParameterChange keeps it. Written from its callers in 001_OBLETIA and 002_MELSANOR.
+// CommitParameterChange keeps it. Written from its callers in OBLETIA and MELSANOR.
 using System;
 using System.Drawing;
 using System.Globalization;

@@ -1,7 +1,7 @@
 // Stand-in for the runtime's DTG control item handler (see README): an invisible control on a view
 // that registers the view's DTG controls (found among the controls of its parent, at any depth) at
 // the item store, and commits or discards their pending edits together. Written from its callers
-// in 001_OBLETIA and 002_MELSANOR.
+// in OBLETIA and MELSANOR.
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

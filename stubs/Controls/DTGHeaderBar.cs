@@ -5,7 +5,7 @@
 // tips, the Show* properties choose which parts are shown, and the buttons raise the click events.
 // Once registered (by DTGCtrlItemHandler) the identification shows the items TAG, descriptor and
 // DEVICE_ID (the device ID AlwaysView keeps for the frame to show). Written from its callers in
-// 001_OBLETIA and 002_MELSANOR.
+// OBLETIA and MELSANOR.
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,6 +1,6 @@
 // Stand-in for the runtime's DTG text box (see README): a caption label, a parameter icon, a text
 // box and a unit label in one row, laid out by the Left*/Width* properties. DTGLabelTextUnit binds
-// it to items. Written from its callers in 001_OBLETIA and 002_MELSANOR.
+// it to items. Written from its callers in OBLETIA and MELSANOR.
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,6 +1,6 @@
 // Stand-in for the runtime's DTG label (see README): a label showing its caption, or, once
 // registered (by DTGCtrlItemHandler), the text of the resource LabelTextID or the value of the item
-// ObjectNameLabel. Written from its callers in 001_OBLETIA and 002_MELSANOR.
+// ObjectNameLabel. Written from its callers in OBLETIA and MELSANOR.
 using System;
 using System.Drawing;
 using System.Windows.Forms;

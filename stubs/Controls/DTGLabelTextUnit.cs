@@ -5,7 +5,7 @@
 // item, and DiscardDataChanges of the item handler puts back what the item held before, until
 // CommitParameterChange keeps it. A value outside the limits (MinLimt/MaxLimt, else the items
 // &&CurrentLimitMin&&name / &&CurrentLimitMax&&name) or one the item refuses stays pending and is
-// marked. Written from its callers in 001_OBLETIA and 002_MELSANOR.
+// marked. Written from its callers in OBLETIA and MELSANOR.
 using System;
 using System.Globalization;
 using System.Windows.Forms;

@@ -3,7 +3,7 @@
 // enumeration texts, or its current value alone) and a unit label showing ObjectNameUnit. A
 // selection is written to the item at once; DiscardDataChanges of the item handler puts back what
 // the item held before, until CommitParameterChange keeps it. Written from its callers in
-// 001_OBLETIA and 002_MELSANOR.
+// OBLETIA and MELSANOR.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -2,7 +2,7 @@
 // connection state, data source, device status, user role, communication and a progress bar. Once
 // registered (by DTGCtrlItemHandler) it shows the connection state, data source and device status
 // that the private items (connect, current source, diagnosis status) hold in the item store.
-// Written from its callers in 001_OBLETIA and 002_MELSANOR.
+// Written from its callers in OBLETIA and MELSANOR.
 using System;
 using System.Drawing;
 using System.Globalization;

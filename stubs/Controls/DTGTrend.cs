@@ -5,7 +5,7 @@
 // the totalizers. Once registered it reads its items cyclically and takes a sample when it starts
 // and each time a plotted item is read, and shows the samples of the last TimeScopeInSeconds
 // seconds (y scaled to them); the samples stay when the same items are registered again. Written
-// from its callers in 001_OBLETIA.
+// from its callers in OBLETIA.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

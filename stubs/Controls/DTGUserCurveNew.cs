@@ -10,7 +10,7 @@
 // (then OnXYObjectsUpdation is raised); loading the table from the items raises
 // OnImportAndLoadfromDB. A cell typed to a value outside its axis limits keeps the value it had;
 // x not increasing (unless X_DuplicatesAllowed) and y against Y_CurveBehaviour are marked and
-// refused. Written from its callers in 001_OBLETIA and 002_MELSANOR.
+// refused. Written from its callers in OBLETIA and MELSANOR.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,6 +1,6 @@
 // Stand-in for the runtime's DTG x/y plot (see README): axes and curves added by the view, each
 // DrawCurve call adds a point to a curve, Reset clears the plot. Drawn on a plain chart (the first
-// x and y axis give the scales). Written from its callers in 001_OBLETIA and 002_MELSANOR.
+// x and y axis give the scales). Written from its callers in OBLETIA and MELSANOR.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

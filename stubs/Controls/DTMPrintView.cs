@@ -1,7 +1,7 @@
 // Stand-in for the runtime's DTM print view (see README): a view the DTM views register at the item
 // store and show when the user asks to print. There is no print service here, so it prints
-// nothing; Destroy drops its registration. Written from its callers in 001_OBLETIA and
-// 002_MELSANOR.
+// nothing; Destroy drops its registration. Written from its callers in OBLETIA and
+// MELSANOR.
 using System;
 using System.Windows.Forms;
 

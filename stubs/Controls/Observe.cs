@@ -3,7 +3,7 @@
 // changes. Without a list from the view it shows the values the device description offers for
 // observation. The unit of a value "nameValue" is the text of the item "nameUnit" or
 // "nameScaleIn_unit" (of "name_x" that of "name_unit") when the store holds one. Written from its
-// callers in 001_OBLETIA and 002_MELSANOR.
+// callers in OBLETIA and MELSANOR.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,5 +1,5 @@
 // Stand-in for the FDT 1.0 interfaces a DTM's user interface implements for the frame: the DTM
-// (IDtm) and its ActiveX view (IDtmActiveXControl). Written from their callers in 001_OBLETIA.
+// (IDtm) and its ActiveX view (IDtmActiveXControl). Written from their callers in OBLETIA.
 namespace Jigfdt.Fdt100
 {
     /// <summary>The DTM business object as the frame hands it to a view.</summary>

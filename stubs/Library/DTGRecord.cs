@@ -1,5 +1,5 @@
 // Stand-in for a runtime record: one HART command of a sequence, with the response the simulated
-// device gave. Written from its callers in 001_OBLETIA and 002_MELSANOR.
+// device gave. Written from its callers in OBLETIA and MELSANOR.
 using System;
 
 namespace DRAVEVIO.DTM500.Library

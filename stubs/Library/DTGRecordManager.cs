@@ -1,5 +1,5 @@
 // Stand-in for the runtime's record manager of one view: the HART records (one command each) a
-// view listens to. Written from its callers in 001_OBLETIA and 002_MELSANOR.
+// view listens to. Written from its callers in OBLETIA and MELSANOR.
 using System;
 using System.Collections.Generic;
 

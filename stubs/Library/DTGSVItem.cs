@@ -1,5 +1,5 @@
 // Stand-in for the runtime's view-side item: one applet item as a view registered it. Written from
-// its callers in 001_OBLETIA and 002_MELSANOR.
+// its callers in OBLETIA and MELSANOR.
 using System;
 
 namespace DRAVEVIO.DTM500.Library

@@ -1,6 +1,6 @@
 // Stand-in for the runtime's item collection of one view: the items a view registered with the
 // applet item manager (AppletItemManager), read and written by name. Written from its callers in
-// 001_OBLETIA and 002_MELSANOR.
+// OBLETIA and MELSANOR.
 using System;
 using System.Collections;
 using System.Collections.Generic;

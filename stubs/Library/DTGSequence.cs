@@ -1,6 +1,6 @@
 // Stand-in for a runtime sequence: a named run of HART records that moves values between the
 // data set and the device (see AppletItemManager.RunSequence). Written from its callers in
-// 001_OBLETIA and 002_MELSANOR.
+// OBLETIA and MELSANOR.
 using System;
 using System.Globalization;
 

@@ -1,5 +1,5 @@
 // Stand-in for the runtime's sequence manager of one view: the sequences a view registered, by
-// identifier. Written from its callers in 001_OBLETIA and 002_MELSANOR.
+// identifier. Written from its callers in OBLETIA and MELSANOR.
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 // Stand-in for the enums of the DTM runtime library (DRAVEVIO.DTM500.Library), written from their
-// callers in 001_OBLETIA and 002_MELSANOR. The callers spell one meaning several ways; each meaning
+// callers in OBLETIA and MELSANOR. The callers spell one meaning several ways; each meaning
 // has one value and the other spellings are aliases of it. Members that share a switch with
 // another member keep a value of their own.
 namespace DRAVEVIO.DTM500.Library

@@ -1,5 +1,5 @@
 // Stand-in for the interfaces of the DTM runtime library (DRAVEVIO.DTM500.Library) between the
-// runtime, the frame and the plug-in, written from their callers in 001_OBLETIA and 002_MELSANOR.
+// runtime, the frame and the plug-in, written from their callers in OBLETIA and MELSANOR.
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -1,5 +1,5 @@
 // Stand-ins for the small types of the DTM runtime library (DRAVEVIO.DTM500.Library), written
-// from their callers in 001_OBLETIA and 002_MELSANOR.
+// from their callers in OBLETIA and MELSANOR.
 using System;
 
 namespace DRAVEVIO.DTM500.Library

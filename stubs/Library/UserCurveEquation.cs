@@ -1,8 +1,8 @@
 // Stand-in for the runtime's user-curve equations (see README): the fixed curves a DTGUserCurveNew
 // can show, by code. An equation is made of parts, each a formula in x ("10*x^(1/2)", numbers, x,
 // + - * / ^ and brackets) drawn from one x to another in steps. EquationCode is the code the
-// control's fixed-curves item selects (-1 while none). Written from its callers in 001_OBLETIA and
-// 002_MELSANOR.
+// control's fixed-curves item selects (-1 while none). Written from its callers in OBLETIA and
+// MELSANOR.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

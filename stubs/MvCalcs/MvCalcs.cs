@@ -1,5 +1,5 @@
 // Stand-in (see README) for the multivariable calculation library MvCalcs, written from its caller
-// 002_MELSANOR/src/MVCalcMgr.cs. It is a PLAIN stand-in: it does not solve the gas equations (AGA3,
+// MELSANOR/src/MVCalcMgr.cs. It is a PLAIN stand-in: it does not solve the gas equations (AGA3,
 // AGA8 gross methods 1 and 2, AGA NX19, GERG88). Every equation gives the ideal-gas result,
 // compressibility factor Z = 1 and density rho = p * M / (R * T), from the pressure and temperature
 // in the HART unit codes given. AGA3 takes the molar mass from its 21 mole fractions (AGA8 component

@@ -2,7 +2,7 @@
 // TreeView: RadTreeView wraps a TreeView, each RadTreeNode a TreeNode, and the node collections keep
 // the inner tree in step (a node added to a node that is not in a tree yet goes along when that
 // node is added). A click on an enabled node raises NodeMouseUp. Written from its callers in
-// 001_OBLETIA and 002_MELSANOR.
+// OBLETIA and MELSANOR.
 using System;
 using System.Collections;
 using System.Collections.Generic;
