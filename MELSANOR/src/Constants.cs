@@ -824,7 +824,6 @@ namespace MELSANOR
         internal const string SVD_MODULETYPEDISPLAY = "moduleTypeDisplay";
         internal const string SVD_LONGTAG = "longTag";
         internal const string SVD_LOCALOPERATIONENABLE = "localOperationEnable";
-        //- Changed code for CDR50-Ticket
         internal const string SVD_DEVICEVARIABLEGENERICCODE_PDP = "deviceVariableGenericCode_PDP";
         internal const string SVD_SETPDPVALUETOINPUTVALUE = "setPdpValueToInputValue_value";
         internal const string SVD_RESETPDPBIAS = "resetPdpBias";

@@ -472,7 +472,7 @@ namespace MELSANOR
                                         Helper.AlwaysView.ForceSequence("WRITE_TABLEOPERATIONALCODE");
                                         blnOpCodeForced = true;
                                     }
-                                    else if (Helper.DownloadSequences.Count > 0) // Fix for issue#652
+                                    else if (Helper.DownloadSequences.Count > 0)
                                     {
                                         if (Helper.AlwaysView.ForceDownload == false)
                                         {
@@ -1129,7 +1129,7 @@ namespace MELSANOR
                                 #endregion
                             }
                             //Engineering Report
-                            else if (currReadSequence.Identifier == "Parameterize_Upload" ||//FIX - Engineering report creation
+                            else if (currReadSequence.Identifier == "Parameterize_Upload" ||
                                         currReadSequence.Identifier == "READ_USERCURVE" ||
                                             currReadSequence.Identifier == "READ_USERCURVE_FLOW" ||
                                                 currReadSequence.Identifier == "READ_USERCURVE_VOLUME")
@@ -1189,7 +1189,7 @@ namespace MELSANOR
                             // Each non-READY state looks up the named sequence again and marks it
                             // in progress, so currReadSequence follows the sequence that is
                             // currently running.
-                            currReadSequence = objSeqMgr.GetSequenceByIdentifier(Helper.CurrentSequenceName);//FIX - manual reload function exception handling - sequence name parameter to registered sequences
+                            currReadSequence = objSeqMgr.GetSequenceByIdentifier(Helper.CurrentSequenceName);
                             if (currReadSequence != null)
                             {
                             currReadSequence.DOAction(Sequence.INPROGRESS);
@@ -1307,7 +1307,7 @@ namespace MELSANOR
         /// </summary>
         private void OnUploadCompletion()
         {
-            //FIX - number formatting with object not present in device description
+            //Number formatting with an object not present in the device description
             UpdateVolumeFlowUnit();
             // Copies device values into their display objects before screens are notified.
             // Viscosity is shown scaled by 1000, so 0.0012 displays as 1.2.
