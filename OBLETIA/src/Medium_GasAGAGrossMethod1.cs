@@ -273,8 +273,8 @@ namespace OBLETIA
         /// </summary>
         private void BeginAGAGrossCalculation()
         {
-            double dblMolarMass = 0;
-            double dblCompressFact = 0;
+            double dblCompFactor = 0;
+            double dblMassDensity = 0;
             // Retrieve values from all parameters.
             double dblMinSatic = Convert.ToDouble(this.GetObjectValue("flowMaxMinSPMedia_loLim", DataTypeId.FLOAT, false), objAlwaysView.CurrentFrameCulture);
             double dblMaxSatic = Convert.ToDouble(this.GetObjectValue("flowMaxMinSPMedia_hiLim", DataTypeId.FLOAT, false), objAlwaysView.CurrentFrameCulture);
@@ -331,7 +331,7 @@ namespace OBLETIA
                     // Calling DLL to Calculate
                     iRetVal = MVCalcMgr.AGA8GrossMethod1Calc(dblPresVal4Table, intPressUnit, dblTempVal4Table, intTempUnit
                             , intCalTemp, dblGasDensity, intStandardUnit, dblCurrFloVal, 0, dblCO2, dblHydrogen
-                            , dblCO, ref dblMolarMass, ref dblCompressFact);
+                            , dblCO, ref dblCompFactor, ref dblMassDensity);
 
                     // A return code of zero or below counts as success, and only then is a table
                     // cell written. A positive code is looked up as a response description under
@@ -339,7 +339,7 @@ namespace OBLETIA
                     if (iRetVal <= 0)
                     {
                         // update the ouput parameter
-                        this.PutObjectValue("flowComprFactGasTable_" + strPresCount4Table + "_" + strTempCount4Table, dblMolarMass, DataTypeId.FLOAT, false);
+                        this.PutObjectValue("flowComprFactGasTable_" + strPresCount4Table + "_" + strTempCount4Table, dblCompFactor, DataTypeId.FLOAT, false);
                     }
                     else
                     {
