@@ -569,49 +569,49 @@ namespace OBLETIA
         {
             // Each minimum and maximum pair is enabled from the state of its check box. When the
             // check box is cleared, the pair stays disabled.
-            bool laTrue = chkDiffPressure.Checked;
-            txtDiffPressMin.Enabled = laTrue;
-            txtDiffPressMax.Enabled = laTrue;
+            bool blnEnabled = chkDiffPressure.Checked;
+            txtDiffPressMin.Enabled = blnEnabled;
+            txtDiffPressMax.Enabled = blnEnabled;
 
-            laTrue = chkStaticpressure.Checked;
-            txtStaticPressMin.Enabled = laTrue;
-            txtStaticPressMax.Enabled = laTrue;
+            blnEnabled = chkStaticpressure.Checked;
+            txtStaticPressMin.Enabled = blnEnabled;
+            txtStaticPressMax.Enabled = blnEnabled;
 
-            laTrue = chkTemperature.Checked;
-            txtTemperatureMin.Enabled = laTrue;
-            txtTemperatureMax.Enabled = laTrue;
+            blnEnabled = chkTemperature.Checked;
+            txtTemperatureMin.Enabled = blnEnabled;
+            txtTemperatureMax.Enabled = blnEnabled;
 
-            laTrue = chkSensorTemperature.Checked;
-            txtSensorTempMin.Enabled = laTrue;
-            txtSensorTempMax.Enabled = laTrue;
+            blnEnabled = chkSensorTemperature.Checked;
+            txtSensorTempMin.Enabled = blnEnabled;
+            txtSensorTempMax.Enabled = blnEnabled;
 
-            laTrue = chkLevel.Checked;
-            txtLevelMin.Enabled = laTrue;
-            txtLevelMax.Enabled = laTrue;
+            blnEnabled = chkLevel.Checked;
+            txtLevelMin.Enabled = blnEnabled;
+            txtLevelMax.Enabled = blnEnabled;
 
-            laTrue = chkDensity.Checked;
-            txtDensityMin.Enabled = laTrue;
-            txtDensityMax.Enabled = laTrue;
+            blnEnabled = chkDensity.Checked;
+            txtDensityMin.Enabled = blnEnabled;
+            txtDensityMax.Enabled = blnEnabled;
 
-            laTrue = chkMassVolFlow.Checked;
-            txtMassVolFlowMin.Enabled = laTrue;
-            txtMassVolFlowMax.Enabled = laTrue;
+            blnEnabled = chkMassVolFlow.Checked;
+            txtMassVolFlowMin.Enabled = blnEnabled;
+            txtMassVolFlowMax.Enabled = blnEnabled;
 
-            laTrue = chkVolFlow.Checked;
-            txtVolFlowMin.Enabled = laTrue;
-            txtVolFlowMax.Enabled = laTrue;
+            blnEnabled = chkVolFlow.Checked;
+            txtVolFlowMin.Enabled = blnEnabled;
+            txtVolFlowMax.Enabled = blnEnabled;
 
-            laTrue = chkHeatFlow.Checked;
-            txtHeatFlowMin.Enabled = laTrue;
-            txtHeatFlowMax.Enabled = laTrue;
+            blnEnabled = chkHeatFlow.Checked;
+            txtHeatFlowMin.Enabled = blnEnabled;
+            txtHeatFlowMax.Enabled = blnEnabled;
 
-            laTrue = chkVolume.Checked;
-            txtVolumeMin.Enabled = laTrue;
-            txtVolumeMax.Enabled = laTrue;
+            blnEnabled = chkVolume.Checked;
+            txtVolumeMin.Enabled = blnEnabled;
+            txtVolumeMax.Enabled = blnEnabled;
 
-            laTrue = chkMass.Checked;
-            txtMassMin.Enabled = laTrue;
-            txtMassMax.Enabled = laTrue;
+            blnEnabled = chkMass.Checked;
+            txtMassMin.Enabled = blnEnabled;
+            txtMassMax.Enabled = blnEnabled;
         }
 
         #region "Designer Code"

@@ -402,11 +402,11 @@ namespace OBLETIA {
         StreamWriter outCSV = new StreamWriter(strFileName);
         // The header has six fields in the designer column order, with Count as column 4;
         // the loop below writes subitems 0 to 5, which are Severity to Timestamp.
-        string strHearderWrite = objAlwaysView.LoadResString("DTM_DIAG_SEVERITY") + "," + objAlwaysView.LoadResString("DTM_DIAG_COND") + "," +
+        string strHeaderWrite = objAlwaysView.LoadResString("DTM_DIAG_SEVERITY") + "," + objAlwaysView.LoadResString("DTM_DIAG_COND") + "," +
           objAlwaysView.LoadResString("DTM_DIAG_POSS_CAUSE") + "," + objAlwaysView.LoadResString("DTM_DIAG_SUGG_ACT") + "," + objAlwaysView.LoadResString("DTM_ALARMCOUNT") + "," + objAlwaysView.LoadResString("DTM_DIAG_TIMESTAMP");
-        outCSV.WriteLine(strHearderWrite);
+        outCSV.WriteLine(strHeaderWrite);
         for (int i = 0; i < prntlstviewDiagnosisRec.Items.Count; i++) {
-          strHearderWrite = string.Empty;
+          strHeaderWrite = string.Empty;
           ListViewItem li = prntlstviewDiagnosisRec.Items[i];
           System.Text.StringBuilder stb = new System.Text.StringBuilder();
           // Fields are joined with plain commas and no quoting. The comma is skipped only while

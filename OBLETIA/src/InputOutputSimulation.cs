@@ -317,11 +317,11 @@ namespace OBLETIA
             // Set whenever any simulation is found active. Current output simulation alone does
             // not set it, so with only current output active the whole group still ends up
             // disabled.
-            bool falg = false;
+            bool blnSimulationActive = false;
 
             if (Helper.GetUIntObjectValue("pdpSimulationEnable", true) == (uint)PvSimulationEnable.Enable)
             {
-                falg = true;
+                blnSimulationActive = true;
                 chkPressureValue.Checked = true;
                 txtPressureValue.Enabled = true;
                 // Each active value gets a cyclic read of its device counterpart: register after
@@ -335,7 +335,7 @@ namespace OBLETIA
 
             if (Helper.GetUIntObjectValue("tProcSimEna", true) == (uint)TProcSimulationEnable.Enabled)
             {
-                falg = true;
+                blnSimulationActive = true;
                 chkSnsrTemperature.Checked = true;
                 txtSnsrTemperature.Enabled = true;
                 txtSnsrTemperatureDevValue.CycleTimeText = SCAN_RATE_TIME;
@@ -346,7 +346,7 @@ namespace OBLETIA
             }
             if (Helper.GetUIntObjectValue("staticPressureSimulationEnable", true) == (uint)PvSimulationEnable.Enable)
             {
-                falg = true;
+                blnSimulationActive = true;
                 chkStaticPressure.Checked = true;
                 txtStaticPressure.Enabled = true;
                 txtStaticPressureDevValue.CycleTimeText = SCAN_RATE_TIME;
@@ -373,7 +373,7 @@ namespace OBLETIA
             int temp = Helper.GetUIntObjectValue("digiOutSimulationEnable", true);            
             if (temp != (uint)DigiOutSimulationEnable.Disable)
             {
-                falg = true;
+                blnSimulationActive = true;
                 if (temp == (uint)DigiOutSimulationEnable.PulseFrequency)
                 {
                     // Pulse and binary paths set only the cycle time, not the cycle unit, before
@@ -403,7 +403,7 @@ namespace OBLETIA
                 {
                     if (Helper.GetUIntObjectValue("flowSimEnaMassFlow", true) == (uint)EnumFlag.Enable)
                     {
-                        falg = true;
+                        blnSimulationActive = true;
                         chkFlowvalue.Checked = true;
                         // flowSel picks which of the two flow boxes receives the device value,
                         // matching the one shown by OnFlowSelChanged.
@@ -428,7 +428,7 @@ namespace OBLETIA
                     }
                     if (Helper.GetUIntObjectValue("flowSimEnaVolFlow", true) == (uint)EnumFlag.Enable)
                     {
-                        falg = true;
+                        blnSimulationActive = true;
                         chkVolumeFlow.Checked = true;
                         txtVolumeFlow.Enabled = true;
                         txtVolumeFlowDevValue.CycleTimeText = SCAN_RATE_TIME;
@@ -439,7 +439,7 @@ namespace OBLETIA
                     }
                     if (Helper.GetUIntObjectValue("flowSimEnaHeatTransferRate", true) == (uint)EnumFlag.Enable)
                     {
-                        falg = true;
+                        blnSimulationActive = true;
                         chkHeatFlow.Checked = true;
                         txtHeatFlow.Enabled = true;
                         txtHeatFlowDev.CycleTimeText = SCAN_RATE_TIME;
@@ -453,7 +453,7 @@ namespace OBLETIA
                 {
                     if (Helper.GetUIntObjectValue("flowSimEnaLevel", true) == (uint)EnumFlag.Enable)
                     {
-                        falg = true;
+                        blnSimulationActive = true;
                         chkLevelValue.Checked = true;
                         txtLevelValue.Enabled = true;
                         txtLevelValueDev.CycleTimeText = SCAN_RATE_TIME;
@@ -464,7 +464,7 @@ namespace OBLETIA
                     }
                     if (Helper.GetUIntObjectValue("flowSimEnaVolume", true) == (uint)EnumFlag.Enable)
                     {
-                        falg = true;
+                        blnSimulationActive = true;
                         chkVolume.Checked = true;
                         txtVolume.Enabled = true;
                         txtVolumeDev.CycleTimeText = SCAN_RATE_TIME;
@@ -475,7 +475,7 @@ namespace OBLETIA
                     }
                     if (Helper.GetUIntObjectValue("flowSimEnaMass", true) == (uint)EnumFlag.Enable)
                     {
-                        falg = true;
+                        blnSimulationActive = true;
                         chkMass.Checked = true;
                         txtMass.Enabled = true;
                         txtMassDevValue.CycleTimeText = SCAN_RATE_TIME;
@@ -488,7 +488,7 @@ namespace OBLETIA
             }
             // No simulation is active, so simulation mode is written as disabled and the terminate
             // prompt is suppressed.
-            if (!falg)
+            if (!blnSimulationActive)
             {
                 // No Simulation is set.
                 // Disable UI and do not ask user to terminate simulation.

@@ -304,26 +304,26 @@ namespace OBLETIA
             string strPresCount4Table = "0";
             string strTempCount4Table = "0";
 
-            int dblIncrTemp;
-            int dblIncrPres;
+            int intIncrTemp;
+            int intIncrPres;
 
             // The pressure and temperature table points are read below through Helper, so the
             // range is calculated before the loop starts.
             Helper.CalculatePressureTemperatureRange();
 
-            dblIncrPres = 9;
-            dblIncrTemp = 7;
+            intIncrPres = 9;
+            intIncrTemp = 7;
 
             // The table has 9 pressure rows by 7 temperature columns, 63 points in all. The
             // counters run from 1, but the device names are zero-based. For example,
             // iPresCount4Ref = 3 and iTempCount4Ref = 5 read flowPressGasTable_2 and
             // flowTempGasTable_4, and write flowComprFactGasTable_2_4.
-            for (iPresCount4Ref = 1; iPresCount4Ref <= dblIncrPres; iPresCount4Ref++)
+            for (iPresCount4Ref = 1; iPresCount4Ref <= intIncrPres; iPresCount4Ref++)
             {
                 strPresCount4Table = Convert.ToString(iPresCount4Ref - 1, objAlwaysView.CurrentFrameCulture);
                 dblPresVal4Table = Helper.GetFloatObjectValue("flowPressGasTable_" + strPresCount4Table, false);
 
-                for (iTempCount4Ref = 1; iTempCount4Ref <= dblIncrTemp; iTempCount4Ref++)
+                for (iTempCount4Ref = 1; iTempCount4Ref <= intIncrTemp; iTempCount4Ref++)
                 {
                     strTempCount4Table = Convert.ToString(iTempCount4Ref - 1, objAlwaysView.CurrentFrameCulture);
                     dblTempVal4Table = Helper.GetFloatObjectValue("flowTempGasTable_" + strTempCount4Table, false);
