@@ -93,7 +93,7 @@ namespace Tests
         }
 
         [Fact]
-        public void PressureUnitChangeRescalesTheSensorLimits()
+        public void UnitChangesRescaleTheSensorLimitsAndTheGasTableEntriesOnce()
         {
             DtmHost host = Connected();
             host.Device.SetValue("pdpScaleIn_unit", (int)HARTUnitValue.BAR);
@@ -103,15 +103,8 @@ namespace Tests
             host.AlwaysView.AppletItemsCollection.PutItemValue("pdpScaleIn_unit", (int)HARTUnitValue.KILOPASCAL);
 
             Assert.Equal(200.0, Convert.ToDouble(Value(host, "pdpSensorLimits_hiLim"), CultureInfo.InvariantCulture), 3);
-        }
 
-        [Fact]
-        public void UnitChangesConvertTheGasTableEntriesTheMediaLimitsFillOnce()
-        {
             // The lower media limits (1 bar, 0 °C) are also the first entries of the gas tables.
-            DtmHost host = Connected();
-            host.Transfer(OnlineParameterizeRequest.FullUpload);
-
             host.AlwaysView.AppletItemsCollection.PutItemValue("staticPressureScaleIn_unit", (int)HARTUnitValue.KILOPASCAL);
             host.AlwaysView.AppletItemsCollection.PutItemValue("tProcUnit", (int)HARTUnitValue.KELVIN);
 
