@@ -341,6 +341,9 @@ namespace OBLETIA
         /// <param name="mvCalculation">MV calculation</param>
         internal void ApplyRules(MVCalculation mvCalculation)
         {
+            // Calls that arrive from a thread other than the UI thread are queued onto the UI
+            // thread, because control state may only be changed there. BeginInvoke does not wait,
+            // so the rules are applied after this method has already returned.
             if (this.InvokeRequired)
             {
                 this.BeginInvoke(new MethodInvoker(() => ApplyRules(mvCalculation)));
@@ -523,17 +526,7 @@ namespace OBLETIA
                 txtHeatFlowMin.Visible = false;
             }
 
-            // Calls that arrive from a thread other than the UI thread are queued onto the UI
-            // thread, because control state may only be changed there. BeginInvoke does not wait,
-            // so the fields are enabled after this method has already returned.
-            if (this.InvokeRequired)
-            {
-                this.BeginInvoke(new MethodInvoker(this.EnableDisableTextBoxes));
-            }
-            else
-            {
-                EnableDisableTextBoxes();
-            }
+            EnableDisableTextBoxes();
         }
 
         /// <summary>
