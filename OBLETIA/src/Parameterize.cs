@@ -833,8 +833,8 @@ namespace OBLETIA
             // nodes[0] must exist for the Text checks; when Find returns nothing, no node is
             // bolded here.
             if ((nodes.Length > 1)
-                || (nodes.Length > 0 && nodes[0].Text.Equals(strParaTransferFunction, StringComparison.InvariantCultureIgnoreCase))
-                || (nodes.Length > 0 && nodes[0].Text.Equals(strParaGeneral, StringComparison.InvariantCultureIgnoreCase)))
+                || (nodes.Length > 0 && (nodes[0].Text.Equals(strParaTransferFunction, StringComparison.InvariantCultureIgnoreCase)
+                    || nodes[0].Text.Equals(strParaGeneral, StringComparison.InvariantCultureIgnoreCase))))
             {
                 foreach (RadTreeNode curNode in nodes)
                 {
