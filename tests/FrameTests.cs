@@ -46,6 +46,8 @@ namespace Tests
             host.Transfer(OnlineParameterizeRequest.FullUpload);
 
             Assert.Equal("GetOnlineDeviceStatus: True, STATUS_FAILURE\nSENSOR_TEMP_FAIL", FrameMenu.DeviceStatus(host));
+            // A second query while the alarm stays set reports it again.
+            Assert.Equal("GetOnlineDeviceStatus: True, STATUS_FAILURE\nSENSOR_TEMP_FAIL", FrameMenu.DeviceStatus(host));
         }
     }
 }

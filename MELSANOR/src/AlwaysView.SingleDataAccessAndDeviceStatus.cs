@@ -230,8 +230,8 @@ namespace MELSANOR
                     // only bit 2 is reported.
                     dwValues = BitConverter.ToUInt32(bytarrDiagbytes, 0);
 
-                    // The diagnosis text is rebuilt only when the raw word differs from the last
-                    // one seen. When it is unchanged, no entries are added and blnFlag stays true.
+                    // The bit names are fetched again only when the raw word differs from the last
+                    // one seen; the set bits are reported on every call.
                     if (lDiagValue != dwValues)
                     {
 
@@ -240,42 +240,42 @@ namespace MELSANOR
                         enmStr = objDtgItems.FncEnumFromDdm2String("Diagnosis_Bit_Def");
 
                         lDiagValue = dwValues;
+                    }
 
-                        // The mask starts at bit 0 and is doubled after every pass. It takes the
-                        // values 1, 2, 4 and so on up to 0x80000000 at i = 31, so each of the 32
-                        // bits is tested once.
-                        ulErrValue = 0x00000001;
+                    // The mask starts at bit 0 and is doubled after every pass. It takes the
+                    // values 1, 2, 4 and so on up to 0x80000000 at i = 31, so each of the 32
+                    // bits is tested once.
+                    ulErrValue = 0x00000001;
 
-                        for (int i = 0; i <= 31; i++)
+                    for (int i = 0; i <= 31; i++)
+                    {
+
+                        if ((dwValues & ulErrValue) != 0)
                         {
 
-                            if ((dwValues & ulErrValue) != 0)
+                            // The bit index selects the matching entry of the
+                            // Diagnosis_Bit_Def enumeration.
+                            string strEnum = DTGHelper.FncStringValFromEnmString(ref enmStr, i);
+
+                            // A set bit with no name in the enumeration is ignored. It neither
+                            // marks the device as failed nor takes a slot.
+                            if (!String.IsNullOrEmpty(strEnum))
                             {
-
-                                // The bit index selects the matching entry of the
-                                // Diagnosis_Bit_Def enumeration.
-                                string strEnum = DTGHelper.FncStringValFromEnmString(ref enmStr, i);
-
-                                // A set bit with no name in the enumeration is ignored. It neither
-                                // marks the device as failed nor takes a slot.
-                                if (!String.IsNullOrEmpty(strEnum))
-                                {
-                                    blnFlag = false;
-                                    StatusInfo[iPosition].description = "Alarm detetced in " + strEnum;
-                                    StatusInfo[iPosition].name = strEnum; ;
-                                    StatusInfo[iPosition].index = iPosition;
-                                    // Entries are packed from slot 0 with no gaps. iPosition
-                                    // counts the named alarms found.
-                                    iPosition = iPosition + 1;
-                                }
-
-
-
+                                blnFlag = false;
+                                StatusInfo[iPosition].description = "Alarm detetced in " + strEnum;
+                                StatusInfo[iPosition].name = strEnum; ;
+                                StatusInfo[iPosition].index = iPosition;
+                                // Entries are packed from slot 0 with no gaps. iPosition
+                                // counts the named alarms found.
+                                iPosition = iPosition + 1;
                             }
 
-                            ulErrValue *= 2;
+
 
                         }
+
+                        ulErrValue *= 2;
+
                     }
 
                     // The item is unregistered after every read, so each call registers it again
