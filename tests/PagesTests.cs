@@ -169,6 +169,12 @@ namespace Tests
             DtmHost host = Uploaded();
             using (Form window = Open(host, "StaticPressure"))
             {
+                // An empty entry writes nothing.
+                Type(Find<DTGLabelTextUnit>(window, "txtUpperBalancePoint"), "");
+                Find<Button>(window, "btnAdjustUpperBP").PerformClick();
+                host.WaitForSequences();
+                Assert.Equal(0f, host.Device.GetValue("staticPressureHighSensorTrimming_value"));
+
                 Type(Find<DTGLabelTextUnit>(window, "txtUpperBalancePoint"), Number(host, 2.5));
                 Find<Button>(window, "btnAdjustUpperBP").PerformClick();
                 host.WaitForSequences();

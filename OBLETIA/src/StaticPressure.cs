@@ -6,6 +6,7 @@ namespace OBLETIA
   using System.Collections.Generic;
   using System.ComponentModel;
   using System.Drawing;
+  using System.Globalization;
   using System.Windows.Forms;
 
   /// <summary>
@@ -419,8 +420,13 @@ namespace OBLETIA
     {
       this.txtUpperBalancePoint.CommitParameterChange();
       // The entered text is parsed with the frame culture, so "1,5" reads as 1.5 under a
-      // comma-decimal culture. Text that cannot be parsed throws from this handler.
-      float setValue = (float)double.Parse(this.txtUpperBalancePoint.Text, this.objAlwaysView.CurrentFrameCulture);
+      // comma-decimal culture. Text that cannot be parsed writes nothing and starts no download.
+      double dblSetValue;
+      if (!double.TryParse(this.txtUpperBalancePoint.Text, NumberStyles.Float | NumberStyles.AllowThousands, this.objAlwaysView.CurrentFrameCulture, out dblSetValue))
+      {
+        return;
+      }
+      float setValue = (float)dblSetValue;
       Helper.UpdateFloatSVDObject("staticPressureHighSensorTrimming_value", setValue);
 
       this.blnAdjustLowerBPClick = false;
@@ -507,7 +513,12 @@ namespace OBLETIA
       // HandleResponseHART restores it once the device has answered.
       this.dblLowerValue = Helper.GetFloatObjectValue("staticPressureLowSensorTrimming_value", true);
 
-      float setValue = (float)double.Parse(this.txtLowerBalancePoint.Text, this.objAlwaysView.CurrentFrameCulture);
+      double dblSetValue;
+      if (!double.TryParse(this.txtLowerBalancePoint.Text, NumberStyles.Float | NumberStyles.AllowThousands, this.objAlwaysView.CurrentFrameCulture, out dblSetValue))
+      {
+        return;
+      }
+      float setValue = (float)dblSetValue;
       Helper.UpdateFloatSVDObject("staticPressureLowSensorTrimming_value", setValue);
 
       this.blnAdjustLowerBPClick = true;
