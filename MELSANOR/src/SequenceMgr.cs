@@ -474,30 +474,50 @@ namespace MELSANOR
                                     }
                                     else if (Helper.DownloadSequences.Count > 0)
                                     {
-                                        if (Helper.AlwaysView.ForceDownload == false)
+                                        // A head that cannot be started or forced is dropped,
+                                        // and the next one is tried until one runs or the
+                                        // queue is empty.
+                                        bool blnHeadDropped;
+                                        do
                                         {
-                                            // The digital output sequences in this list are
-                                            // started, which may prompt or validate. All other
-                                            // queued sequences are forced. When ForceDownload is
-                                            // set, everything is forced.
-                                            if (Helper.DownloadSequences[0] == "DIGIOUT_FLOW" || Helper.DownloadSequences[0] == "DIGIOUT_LEVEL" ||
-                                                Helper.DownloadSequences[0] == "DOWNLOAD_DIGIOUT_NOCALC")
-                                            { //Sequences to be started
-                                                if (Helper.AlwaysView.StartSequence(Helper.DownloadSequences[0], false) == GeneralCodes.SUCCESS)
-                                                { //Sequence Start call successfull
-                                                    DTGDebuggerHelper.GetInstance.DTGTraceMessage(strComponentName, Severity.Info, "SEQUENCE STARTED:" + Helper.DownloadSequences[0]);
+                                            blnHeadDropped = false;
+                                            if (Helper.AlwaysView.ForceDownload == false)
+                                            {
+                                                // The digital output sequences in this list are
+                                                // started, which may prompt or validate. All other
+                                                // queued sequences are forced. When ForceDownload is
+                                                // set, everything is forced.
+                                                if (Helper.DownloadSequences[0] == "DIGIOUT_FLOW" || Helper.DownloadSequences[0] == "DIGIOUT_LEVEL" ||
+                                                    Helper.DownloadSequences[0] == "DOWNLOAD_DIGIOUT_NOCALC")
+                                                { //Sequences to be started
+                                                    if (Helper.AlwaysView.StartSequence(Helper.DownloadSequences[0], false) == GeneralCodes.SUCCESS)
+                                                    { //Sequence Start call successfull
+                                                        DTGDebuggerHelper.GetInstance.DTGTraceMessage(strComponentName, Severity.Info, "SEQUENCE STARTED:" + Helper.DownloadSequences[0]);
+                                                    }
+                                                    else
+                                                    { //Sequence Start call failed - Skip the sequence and continue with other sequences
+                                                        // If the start or force call fails, that entry is
+                                                        // dropped so it is not tried again on the next
+                                                        // READY, and the loop tries the new head.
+                                                        Helper.DownloadSequences.Remove(Helper.DownloadSequences[0]);
+                                                        blnHeadDropped = true;
+                                                    }
                                                 }
                                                 else
-                                                { //Sequence Start call failed - Skip the sequence and continue with other sequences
-                                                    // If the start or force call fails, that entry is
-                                                    // dropped so it is not tried again on the next
-                                                    // READY. The queue then stays idle until another
-                                                    // sequence completes.
-                                                    Helper.DownloadSequences.Remove(Helper.DownloadSequences[0]);
+                                                { //Sequences to be forced
+                                                    if (Helper.AlwaysView.ForceSequence(Helper.DownloadSequences[0]) == GeneralCodes.SUCCESS)
+                                                    {
+                                                        DTGDebuggerHelper.GetInstance.DTGTraceMessage(strComponentName, Severity.Info, "SEQUENCE FORCED:" + Helper.DownloadSequences[0]);
+                                                    }
+                                                    else
+                                                    {
+                                                        Helper.DownloadSequences.Remove(Helper.DownloadSequences[0]);
+                                                        blnHeadDropped = true;
+                                                    }
                                                 }
                                             }
                                             else
-                                            { //Sequences to be forced
+                                            {
                                                 if (Helper.AlwaysView.ForceSequence(Helper.DownloadSequences[0]) == GeneralCodes.SUCCESS)
                                                 {
                                                     DTGDebuggerHelper.GetInstance.DTGTraceMessage(strComponentName, Severity.Info, "SEQUENCE FORCED:" + Helper.DownloadSequences[0]);
@@ -505,20 +525,10 @@ namespace MELSANOR
                                                 else
                                                 {
                                                     Helper.DownloadSequences.Remove(Helper.DownloadSequences[0]);
+                                                    blnHeadDropped = true;
                                                 }
                                             }
-                                        }
-                                        else
-                                        {
-                                            if (Helper.AlwaysView.ForceSequence(Helper.DownloadSequences[0]) == GeneralCodes.SUCCESS)
-                                            {
-                                                DTGDebuggerHelper.GetInstance.DTGTraceMessage(strComponentName, Severity.Info, "SEQUENCE FORCED:" + Helper.DownloadSequences[0]);
-                                            }
-                                            else
-                                            {
-                                                Helper.DownloadSequences.Remove(Helper.DownloadSequences[0]);
-                                            }
-                                        }
+                                        } while (blnHeadDropped && Helper.DownloadSequences.Count > 0);
                                     }
                                     else
                                     {
