@@ -6,7 +6,7 @@ namespace MELSANOR
     /// Any handler can update the gui argument parameter
     /// and return an updated selection
     /// </summary>
-    public class AbortSeqEventArgs : EventArgs
+    public partial class AbortSeqEventArgs : EventArgs
     {
         /// <summary>
         /// Property to get or set the state of the enum values

@@ -6,7 +6,7 @@ namespace MELSANOR
     /// Carries the response code of an aborted sequence. The sequence and record names are null
     /// when only the code is given.
     /// </summary>
-    public class AbortSeqEventArgs : EventArgs
+    public partial class AbortSeqEventArgs : EventArgs
     {
         private int responseCode;
         private string seqName;
